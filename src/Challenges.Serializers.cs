@@ -20,7 +20,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         
         // Field 1 has no Specified flag, so it is written on every call. Enum members map to fixed
         // wire numbers 1 to 3, and any other value throws instead of being sent.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (@object.state)
         {
             case Assets.Code.Model.Proto.ChallengeStatusReply.State.pending:
@@ -50,13 +50,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         if(@object.timeToEndSpecified)
         {
             var tmp = @object.timeToEnd;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         if(@object.placeSpecified)
         {
             var tmp = @object.place;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         // Unknown fields captured on read are appended after the known ones, so they survive a
@@ -104,7 +104,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(Assets.Code.Model.Proto.ChallengeStatusReply.State value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case Assets.Code.Model.Proto.ChallengeStatusReply.State.pending:

@@ -22,7 +22,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         if(@object.scoreSpecified)
         {
             var tmp = @object.score;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         if(@object.fishSizeIdSpecified)
@@ -62,7 +62,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         
         {
             var tmp = @object.currentPlace;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
@@ -115,7 +115,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         if(@object.myPlaceSpecified)
         {
             var tmp = @object.myPlace;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
@@ -131,7 +131,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // score has no Specified flag and is always written, zero included.
             var tmp = @object.score;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
@@ -191,7 +191,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         
         {
             var tmp = @object.place;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
@@ -206,7 +206,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var tmp = @object.points;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {

@@ -218,7 +218,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if(value.maxAmountSpecified)
         {
             var tmp1 = value.maxAmount;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // WriteInt32 under a Varint header encodes negative values as ten bytes, not in zigzag
             // form; the reader must use ReadInt32 to match.
             ProtoWriter.WriteInt32(tmp1, dest);
@@ -226,7 +226,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if(value.refreshTimeSpecified)
         {
             var tmp2 = value.refreshTime;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp2, dest);
         }
         if(value.rewardSpecified)
@@ -250,7 +250,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if(value.tutorialRefreshTimeSpecified)
         {
             var tmp5 = value.tutorialRefreshTime;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp5, dest);
         }
         if(value.tutorialRewardSpecified)

@@ -370,7 +370,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.expNeededSpecified)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Int32 is written as a plain varint. A negative value sign-extends to ten bytes. For
 			// example, order -1 is encoded as 0x18 followed by nine 0xFF bytes and 0x01.
 			ProtoBuf.ProtoWriter.WriteInt32(instance.expNeeded, dest);
@@ -382,12 +382,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.orderSpecified)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(instance.order, dest);
 		}
 		if (instance.rateUsSpecified)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			// A bool is a one-byte varint, 0 or 1. For example, rateUs true is encoded as 0x20
 			// 0x01.
 			ProtoBuf.ProtoWriter.WriteBoolean(instance.rateUs, dest);
@@ -509,12 +509,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.oneTimeLimitSpecified)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(instance.oneTimeLimit, dest);
 		}
 		if (instance.requestAmountSpecified)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(instance.requestAmount, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -601,7 +601,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.orderSpecified)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(instance.order, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -788,7 +788,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			// The header is written before the value is validated. An unmapped value throws after
 			// the header has been emitted, which leaves the output unusable.
 			global::Assets.Code.Model.Proto.Content.LockTypeEnumProto lockType = instance.lockType;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (lockType)
 			{
 			case global::Assets.Code.Model.Proto.Content.LockTypeEnumProto.rank:
@@ -812,7 +812,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		// The value is written whenever valueSpecified is true, including zero.
 		if (instance.valueSpecified)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(instance.value, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

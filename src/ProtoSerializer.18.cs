@@ -1,10 +1,5 @@
-using Assets.Code.Model.Meta;
-using Assets.Code.Model.Meta.SimResources;
 using Assets.Code.Model.Proto;
 using Assets.Code.Model.Proto.Content;
-using Assets.Code.Model.Proto.Enums;
-using Assets.Code.Model.Proto.Sim;
-using Assets.Code.Model.Proto.Sim.Queries;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

@@ -2,58 +2,15 @@ using System;
 using System.Collections.Generic;
 using Assets.Code.Model.Proto.Content;
 using AssetBundleEntry = Assets.Code.Model.Proto.Content.AssetBundleEntryMsg;
-using BgoConfirmationRequest = Assets.Code.Model.Proto.Content.BgoConfirmationRequestMsg;
-using BgoEffect = Assets.Code.Model.Proto.Content.BgoEffectMsg;
-using BgoPrice = Assets.Code.Model.Proto.Content.BgoPriceMsg;
-using BuildingModel = Assets.Code.Model.Proto.Content.BuildingModelMsg;
-using CualLevelModel = Assets.Code.Model.Proto.Content.CualLevelModelMsg;
-using DynamicTreatyCatalogModel = Assets.Code.Model.Proto.Content.DynamicTreatyCatalogModelMsg;
-using DynamicTreatyPlayerScore = Assets.Code.Model.Proto.Content.DynamicTreatyPlayerScoreMsg;
-using DynamicTreatyScoreValue = Assets.Code.Model.Proto.Content.DynamicTreatyScoreValueMsg;
-using DynamicTreatyStatus = Assets.Code.Model.Proto.Content.DynamicTreatyStatusMsg;
-using LeaderContent = Assets.Code.Model.Proto.Content.LeaderContentMsg;
-using LimitedSpecialEvent = Assets.Code.Model.Proto.Content.LimitedSpecialEventMsg;
-using LimitedSpecialEventCount = Assets.Code.Model.Proto.Content.LimitedSpecialEventCountMsg;
-using LimitedSpecialEventRewordContent = Assets.Code.Model.Proto.Content.LimitedSpecialEventRewordContentMsg;
-using LimitedSpecialEventScheduler = Assets.Code.Model.Proto.Content.LimitedSpecialEventSchedulerMsg;
-using MapObjectCategoryModel = Assets.Code.Model.Proto.Content.MapObjectCategoryModelMsg;
-using MapObjectCategoryRefModel = Assets.Code.Model.Proto.Content.MapObjectCategoryRefModelMsg;
-using MapObjectGroupModel = Assets.Code.Model.Proto.Content.MapObjectGroupModelMsg;
-using MapObjectPatchingCategoryModel = Assets.Code.Model.Proto.Content.MapObjectPatchingCategoryModelMsg;
-using MapObjectPatchingGroupModel = Assets.Code.Model.Proto.Content.MapObjectPatchingGroupModelMsg;
-using MapObjectSubCategoryModel = Assets.Code.Model.Proto.Content.MapObjectSubCategoryModelMsg;
-using MapObjectSubCategoryRefModel = Assets.Code.Model.Proto.Content.MapObjectSubCategoryRefModelMsg;
-using MaterializedBgoPriceModel = Assets.Code.Model.Proto.Content.MaterializedBgoPriceModelMsg;
 using MinMax = Assets.Code.Model.Proto.Content.MinMaxMsg;
-using MonstersDatasheet = Assets.Code.Model.Proto.Content.MonstersDatasheetMsg;
-using MonstersForbiddenItemDefinition = Assets.Code.Model.Proto.Content.MonstersForbiddenItemDefinitionMsg;
-using NpcBasket = Assets.Code.Model.Proto.Content.NpcBasketMsg;
-using NpcPurchaseCondition = Assets.Code.Model.Proto.Content.NpcPurchaseConditionMsg;
-using NpcPurchaseGroup = Assets.Code.Model.Proto.Content.NpcPurchaseGroupMsg;
-using OutpostSocketModel = Assets.Code.Model.Proto.Content.OutpostSocketModelMsg;
-using OutpostSocketPlayerConfiguration = Assets.Code.Model.Proto.Content.OutpostSocketPlayerConfigurationMsg;
-using ProductionBuildingSocketModel = Assets.Code.Model.Proto.Content.ProductionBuildingSocketModelMsg;
-using ProductionBuildingSocketPlayerConfiguration = Assets.Code.Model.Proto.Content.ProductionBuildingSocketPlayerConfigurationMsg;
-using ResearchModel = Assets.Code.Model.Proto.Content.ResearchModelMsg;
-using ResourceMaterializationPriceModel = Assets.Code.Model.Proto.Content.ResourceMaterializationPriceModelMsg;
-using ResourceTransportCostModel = Assets.Code.Model.Proto.Content.ResourceTransportCostModelMsg;
 using ResourceTypeEnum = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto;
-using ResourceTypeModel = Assets.Code.Model.Proto.Content.ResourceTypeModelMsg;
-using ShapeExceptionSuccess = Assets.Code.Model.Proto.Content.ShapeExceptionsSuccessMsg;
 using ShortEvent = Assets.Code.Model.Proto.Content.ShortEventMsg;
-using ShortEventReward = Assets.Code.Model.Proto.Content.ShortEventRewardMsg;
 using ShortEventTargetRef = Assets.Code.Model.Proto.Content.ShortEventTargetRefMsg;
 using ShortEventTargetsGroup = Assets.Code.Model.Proto.Content.ShortEventTargetsGroupMsg;
 using ShortEventThreshold = Assets.Code.Model.Proto.Content.ShortEventThresholdMsg;
 using ShortEventThresholdRef = Assets.Code.Model.Proto.Content.ShortEventThresholdRefMsg;
-using ShortEventTitle = Assets.Code.Model.Proto.Content.ShortEventTitleMsg;
 using SinglePriceModel = Assets.Code.Model.Proto.Content.SinglePriceModelMsg;
 using SpecialPerkSchedule = Assets.Code.Model.Proto.Content.SpecialPerkScheduleMsg;
-using StaticDataModel = Assets.Code.Model.Proto.Content.StaticDataModelMsg;
-using TechnologyModel = Assets.Code.Model.Proto.Content.TechnologyModelMsg;
-using TechnologyReferencingModel = Assets.Code.Model.Proto.Content.TechnologyReferencingModelMsg;
-using TerrainType = Assets.Code.Model.Proto.Content.TerrainTypeMsg;
-using UnitModel = Assets.Code.Model.Proto.Content.UnitModelMsg;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
@@ -650,13 +607,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // unusable.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ResourceTypeEnum tmp3 = tmp;
-                // Each enum member is mapped explicitly to its wire number: ORE 0, HYDROCARBON 1,
-                // ICE 2, RARE_EARTH 3. The wire number does not depend on the underlying C# value,
+                // Each enum member is mapped explicitly to its wire number: COIN 0, JEM 1,
+                // TOKEN 2, XP 3. The wire number does not depend on the underlying C# value,
                 // so renumbering the C# enum does not change the format. Any other value throws.
-                if(tmp3 == ResourceTypeEnum.RESOURCE_ORE) global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
-                else if(tmp3 == ResourceTypeEnum.RESOURCE_HYDROCARBON) global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
-                else if(tmp3 == ResourceTypeEnum.RESOURCE_ICE) global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
-                else if(tmp3 == ResourceTypeEnum.RESOURCE_RARE_EARTH) global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+                if(tmp3 == ResourceTypeEnum.COIN) global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+                else if(tmp3 == ResourceTypeEnum.JEM) global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+                else if(tmp3 == ResourceTypeEnum.TOKEN) global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+                else if(tmp3 == ResourceTypeEnum.XP) global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
                 else
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp);
             }
@@ -701,11 +658,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new SinglePriceModel(), reader);
                             int tmp = reader.ReadInt32();
                             // This is the inverse of the writer's table: wire numbers 0 to 3 map
-                            // back to ORE, HYDROCARBON, ICE and RARE_EARTH.
-                            if(tmp == (int) 0) oneOfResource = ResourceTypeEnum.RESOURCE_ORE;
-                            else if(tmp == (int) 1) oneOfResource = ResourceTypeEnum.RESOURCE_HYDROCARBON;
-                            else if(tmp == (int) 2) oneOfResource = ResourceTypeEnum.RESOURCE_ICE;
-                            else if(tmp == (int) 3) oneOfResource = ResourceTypeEnum.RESOURCE_RARE_EARTH;
+                            // back to COIN, JEM, TOKEN and XP.
+                            if(tmp == (int) 0) oneOfResource = ResourceTypeEnum.COIN;
+                            else if(tmp == (int) 1) oneOfResource = ResourceTypeEnum.JEM;
+                            else if(tmp == (int) 2) oneOfResource = ResourceTypeEnum.TOKEN;
+                            else if(tmp == (int) 3) oneOfResource = ResourceTypeEnum.XP;
                             else
                                 reader.ThrowEnumException(typeof(ResourceTypeEnum), tmp);
                             ResourceTypeEnum val = oneOfResource;

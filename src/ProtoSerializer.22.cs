@@ -693,14 +693,14 @@ public sealed partial class ProtoSerializer : TypeModel
             // ThrowEnumException. A member added to ResourceTypeEnumProto needs its own branch
             // here before it can be serialized. The number written is the member's own integer
             // value, so renumbering the enum changes the wire format.
-            if (_item2 == global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.WISDOM)
-                ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.WISDOM, writer);
-            else if (_item2 == global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.GOLD)
-                ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.GOLD, writer);
-            else if (_item2 == global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.GEMS)
-                ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.GEMS, writer);
-            else if (_item2 == global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.ENERGY)
-                ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.ENERGY, writer);
+            if (_item2 == global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.XP)
+                ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.XP, writer);
+            else if (_item2 == global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.COIN)
+                ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.COIN, writer);
+            else if (_item2 == global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.JEM)
+                ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.JEM, writer);
+            else if (_item2 == global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.TOKEN)
+                ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.TOKEN, writer);
             else
                 ProtoWriter.ThrowEnumException(writer, _item2);
         }

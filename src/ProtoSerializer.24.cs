@@ -1,14 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Assets.Code.Model.Proto.Account;
-using Assets.Code.Model.Proto.Auth;
 using Assets.Code.Model.Proto.Content;
-using Assets.Code.Model.Proto.GameState;
-using Assets.Code.Model.Proto.Gui;
-using Assets.Code.Model.Proto.Miscellaneous;
-using Assets.Code.Model.Proto.Offers;
-using Assets.Code.Model.Proto.Shop;
-using Assets.Code.Model.Proto.StickerBook;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

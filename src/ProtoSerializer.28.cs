@@ -83,31 +83,31 @@ public sealed partial class ProtoSerializer : TypeModel {
         // All eight fields are written even when they are zero or false, so each one always costs
         // at least one header byte and one value byte.
         int num = instance.noOfWins;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         // A negative Int32 is written as a 64-bit varint and takes 10 bytes. For example, -1 uses
         // 10 bytes, while 5 uses 1 byte.
         int num2 = instance.bestSeasonPlace;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = instance.lastSeasonPlace;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         int num4 = instance.legendaryTrophies;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num4, writer);
         int num5 = instance.highestTrophies;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num5, writer);
         int num6 = instance.todayWinReward;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num6, writer);
         int num7 = instance.timeToResetLimit;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num7, writer);
         // A bool is written as the varint 0 or 1.
         bool num8 = instance.reachedLimit;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(num8, writer);
         // Extension data goes after the known fields, so unknown fields that were captured on read
         // are written back at the end.
@@ -225,7 +225,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.DuelStartMessage), type);
         }
         int num = instance.lifeTime;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         List<string> fishIds = instance.fishIds;
         // A null list writes nothing, and so does an empty one. On read, either case leaves
@@ -321,7 +321,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.DuelStatusMessage), type);
         }
         int num = instance.lifeTime;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         List<Assets.Code.Model.Proto.DuelFishScore> playerFishScores = instance.playerFishScores;
         if (playerFishScores != null)
@@ -359,10 +359,10 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
         }
         bool isOpponentFishing = instance.isOpponentFishing;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isOpponentFishing, writer);
         bool hasOpponentFailedFishing = instance.hasOpponentFailedFishing;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(hasOpponentFailedFishing, writer);
         // A null caughtFish omits field 6 entirely instead of writing an empty block.
         Assets.Code.Model.Proto.DuelOpponentCaughtFish caughtFish = instance.caughtFish;
@@ -538,7 +538,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EditClanReply), type);
         }
         Assets.Code.Model.Proto.EditClanReply.Status status = instance.status;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Status is always written, and only the three named members are valid. An instance whose
         // status is outside them fails on write.
         switch (status)
@@ -642,7 +642,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.EditClanReply.Status value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case Assets.Code.Model.Proto.EditClanReply.Status._SC_OK:
@@ -702,13 +702,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (instance.badgeSpecified)
         {
             int num = instance.badge;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (instance.locationSpecified)
         {
             int num = instance.location;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (instance.descriptionSpecified)
@@ -725,16 +725,16 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (instance.typeSpecified)
         {
             Assets.Code.Model.Proto.ClanType type2 = instance.type;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (type2)
             {
-                case Assets.Code.Model.Proto.ClanType._CT_OPEN:
+                case Assets.Code.Model.Proto.ClanType.Solo:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Assets.Code.Model.Proto.ClanType._CT_INVITE:
+                case Assets.Code.Model.Proto.ClanType.Together:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Assets.Code.Model.Proto.ClanType._CT_CLOSED:
+                case Assets.Code.Model.Proto.ClanType.Challenge:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -745,7 +745,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (instance.requiredTrophiesAmountSpecified)
         {
             int num = instance.requiredTrophiesAmount;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -811,13 +811,13 @@ public sealed partial class ProtoSerializer : TypeModel {
                     switch (num = reader.ReadInt32())
                     {
                         case 1:
-                            clanType = Assets.Code.Model.Proto.ClanType._CT_OPEN;
+                            clanType = Assets.Code.Model.Proto.ClanType.Solo;
                             break;
                         case 2:
-                            clanType = Assets.Code.Model.Proto.ClanType._CT_INVITE;
+                            clanType = Assets.Code.Model.Proto.ClanType.Together;
                             break;
                         case 3:
-                            clanType = Assets.Code.Model.Proto.ClanType._CT_CLOSED;
+                            clanType = Assets.Code.Model.Proto.ClanType.Challenge;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Assets.Code.Model.Proto.ClanType), num);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Assets.Code.Model.Proto;
-using ExtensionMethods;
 
 public sealed partial class ProtoSerializer : TypeModel
 {

@@ -306,37 +306,37 @@ public sealed partial class ProtoSerializer : TypeModel
 					// in Read. Without one, writing it throws and reading its number throws.
 					switch (item)
 					{
-					case LockedFeatureType.FortLobby:
+					case LockedFeatureType.NestRepairKitFull:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case LockedFeatureType.FortDriveLobby:
+					case LockedFeatureType.MatingDeviceRepairKitFull:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
-					case LockedFeatureType.FortTruck:
+					case LockedFeatureType.NetsFull:
 						ProtoWriter.WriteInt32(3, writer);
 						break;
-					case LockedFeatureType.FortDriveZone:
+					case LockedFeatureType.StorageFull:
 						ProtoWriter.WriteInt32(4, writer);
 						break;
-					case LockedFeatureType.FortConstruction:
+					case LockedFeatureType.CanisterFull:
 						ProtoWriter.WriteInt32(5, writer);
 						break;
-					case LockedFeatureType.FortPROTruck:
+					case LockedFeatureType.ClanFleetFull:
 						ProtoWriter.WriteInt32(6, writer);
 						break;
-					case LockedFeatureType.GarageView:
+					case LockedFeatureType.FishCounter:
 						ProtoWriter.WriteInt32(7, writer);
 						break;
-					case LockedFeatureType.GarageZone:
+					case LockedFeatureType.Cheat:
 						ProtoWriter.WriteInt32(8, writer);
 						break;
-					case LockedFeatureType.RacingEnter:
+					case LockedFeatureType.Cheat1:
 						ProtoWriter.WriteInt32(9, writer);
 						break;
-					case LockedFeatureType.FortAdaptation:
+					case LockedFeatureType.Cheat2:
 						ProtoWriter.WriteInt32(10, writer);
 						break;
-					case LockedFeatureType.HelpfulOffersWindow:
+					case LockedFeatureType.Cheat3:
 						ProtoWriter.WriteInt32(11, writer);
 						break;
 					default:
@@ -502,37 +502,37 @@ public sealed partial class ProtoSerializer : TypeModel
 							switch (num3 = reader.ReadInt32())
 							{
 							case 1:
-								lockedFeatureType = LockedFeatureType.FortLobby;
+								lockedFeatureType = LockedFeatureType.NestRepairKitFull;
 								break;
 							case 2:
-								lockedFeatureType = LockedFeatureType.FortDriveLobby;
+								lockedFeatureType = LockedFeatureType.MatingDeviceRepairKitFull;
 								break;
 							case 3:
-								lockedFeatureType = LockedFeatureType.FortTruck;
+								lockedFeatureType = LockedFeatureType.NetsFull;
 								break;
 							case 4:
-								lockedFeatureType = LockedFeatureType.FortDriveZone;
+								lockedFeatureType = LockedFeatureType.StorageFull;
 								break;
 							case 5:
-								lockedFeatureType = LockedFeatureType.FortConstruction;
+								lockedFeatureType = LockedFeatureType.CanisterFull;
 								break;
 							case 6:
-								lockedFeatureType = LockedFeatureType.FortPROTruck;
+								lockedFeatureType = LockedFeatureType.ClanFleetFull;
 								break;
 							case 7:
-								lockedFeatureType = LockedFeatureType.GarageView;
+								lockedFeatureType = LockedFeatureType.FishCounter;
 								break;
 							case 8:
-								lockedFeatureType = LockedFeatureType.GarageZone;
+								lockedFeatureType = LockedFeatureType.Cheat;
 								break;
 							case 9:
-								lockedFeatureType = LockedFeatureType.RacingEnter;
+								lockedFeatureType = LockedFeatureType.Cheat1;
 								break;
 							case 10:
-								lockedFeatureType = LockedFeatureType.FortAdaptation;
+								lockedFeatureType = LockedFeatureType.Cheat2;
 								break;
 							case 11:
-								lockedFeatureType = LockedFeatureType.HelpfulOffersWindow;
+								lockedFeatureType = LockedFeatureType.Cheat3;
 								break;
 							default:
 								// ThrowEnumException throws, so an unknown number never reaches
@@ -555,37 +555,37 @@ public sealed partial class ProtoSerializer : TypeModel
 							switch (num4 = reader.ReadInt32())
 							{
 							case 1:
-								lockedFeatureType = LockedFeatureType.FortLobby;
+								lockedFeatureType = LockedFeatureType.NestRepairKitFull;
 								break;
 							case 2:
-								lockedFeatureType = LockedFeatureType.FortDriveLobby;
+								lockedFeatureType = LockedFeatureType.MatingDeviceRepairKitFull;
 								break;
 							case 3:
-								lockedFeatureType = LockedFeatureType.FortTruck;
+								lockedFeatureType = LockedFeatureType.NetsFull;
 								break;
 							case 4:
-								lockedFeatureType = LockedFeatureType.FortDriveZone;
+								lockedFeatureType = LockedFeatureType.StorageFull;
 								break;
 							case 5:
-								lockedFeatureType = LockedFeatureType.FortConstruction;
+								lockedFeatureType = LockedFeatureType.CanisterFull;
 								break;
 							case 6:
-								lockedFeatureType = LockedFeatureType.FortPROTruck;
+								lockedFeatureType = LockedFeatureType.ClanFleetFull;
 								break;
 							case 7:
-								lockedFeatureType = LockedFeatureType.GarageView;
+								lockedFeatureType = LockedFeatureType.FishCounter;
 								break;
 							case 8:
-								lockedFeatureType = LockedFeatureType.GarageZone;
+								lockedFeatureType = LockedFeatureType.Cheat;
 								break;
 							case 9:
-								lockedFeatureType = LockedFeatureType.RacingEnter;
+								lockedFeatureType = LockedFeatureType.Cheat1;
 								break;
 							case 10:
-								lockedFeatureType = LockedFeatureType.FortAdaptation;
+								lockedFeatureType = LockedFeatureType.Cheat2;
 								break;
 							case 11:
-								lockedFeatureType = LockedFeatureType.HelpfulOffersWindow;
+								lockedFeatureType = LockedFeatureType.Cheat3;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(LockedFeatureType), num4);

@@ -12,7 +12,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // The flag is written even when false, so every message carries field 1. For example,
         // false is encoded as the two bytes 0x08 0x00.
         bool val = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(val, writer);
         // Writes back the unknown fields kept during reading, after the known ones. A message
         // received with fields this build doesn't know then goes out again with them intact.
@@ -100,7 +100,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(global::Assets.Code.Model.Proto.NewContentNotificationMessage obj, ProtoWriter writer) {
         if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.NewContentNotificationMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NewContentNotificationMessage), ((object)obj).GetType());
         bool val = obj.isRestartForced;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(val, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -140,19 +140,19 @@ public sealed partial class ProtoSerializer : TypeModel {
             // WriteInt32 sign-extends negatives, so -1 takes ten bytes on the wire, while a count
             // of 3 becomes 0x28 0x03.
             int val = obj.purchaseCount;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // VALUE TYPE
         {
             int val = obj.purchaseLimit;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // VALUE TYPE
         {
             int val = obj.timeToExpire;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // ENUM TYPE
@@ -161,7 +161,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // values. Any other value throws, so obj.type must hold one of the four before
             // writing.
             Assets.Code.Model.Proto.OfferedBundle.Type val = obj.type;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             switch (val) {
                 case global::Assets.Code.Model.Proto.OfferedBundle.Type.Gems:
                     ProtoWriter.WriteInt32((int)1, writer);
@@ -255,7 +255,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// The two mappings must stay in step.
     /// </summary>
     private static void Write(global::Assets.Code.Model.Proto.OfferedBundle.Type obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case global::Assets.Code.Model.Proto.OfferedBundle.Type.Gems:
                 ProtoWriter.WriteInt32((int)1, writer);
@@ -355,7 +355,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // ENUM TYPE
         {
             Assets.Code.Model.Proto.OpenClanChestReply.Status val = obj.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Status uses its own fixed mapping, 1 to 3, and is always written. Any other value
             // throws, so status must be set before a reply is written.
             switch (val) {
@@ -451,7 +451,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Mirrors the status mapping in the reply writer, so change both together.
     /// </summary>
     private static void Write(global::Assets.Code.Model.Proto.OpenClanChestReply.Status obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case global::Assets.Code.Model.Proto.OpenClanChestReply.Status.NewChestOpened:
                 ProtoWriter.WriteInt32((int)1, writer);
@@ -510,13 +510,13 @@ public sealed partial class ProtoSerializer : TypeModel {
             // index and timeToOpen are always written, zero included, so a reader cannot tell zero
             // from unset.
             int val = obj.index;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // VALUE TYPE
         {
             int val = obj.timeToOpen;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // Each price gets its own header and is written as a separate length-delimited field 3, in

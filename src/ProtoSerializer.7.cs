@@ -162,7 +162,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance.expNeededSpecified)
 		{
 			int num = instance.expNeeded;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		if (instance.idSpecified)
@@ -185,7 +185,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance.starsCountSpecified)
 		{
 			int num3 = instance.starsCount;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		if (instance.timeBetweenStarsSpecified)
@@ -304,13 +304,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance.amountSpecified)
 		{
 			int num = instance.amount;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		if (instance.rankSpecified)
 		{
 			RarityEnumProto rarityEnumProto = instance.rank;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// Only the six enum values 0 to 5 are writable; any other value, such as a cast
 			// integer 6, throws rather than writing something the reader would reject.
 			switch (rarityEnumProto)
@@ -559,7 +559,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token4 = ProtoReader.StartSubItem(source);
 					// Passing null makes the nested Read create a fresh price object for every
 					// element.
-					FacebookStorePriceMsg facebookStorePriceMsg = Read(null, source);
+					FacebookStorePriceMsg facebookStorePriceMsg = Read((FacebookStorePriceMsg)null, source);
 					ProtoReader.EndSubItem(token4, source);
 					list2.Add(facebookStorePriceMsg);
 				}
@@ -624,7 +624,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance.priceSpecified)
 		{
 			int num = instance.price;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -730,7 +730,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance.fishCaughtAmountSpecified)
 		{
 			int num3 = instance.fishCaughtAmount;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		if (instance.idSpecified)

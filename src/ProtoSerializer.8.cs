@@ -160,14 +160,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 else if(value1 == Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC) {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC, dest);
                 }
-                else if(value1 == Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY) {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY, dest);
-                }
-                else if(value1 == Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL) {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL, dest);
-                }
                 else if(value1 == Assets.Code.Model.Proto.Content.RarityEnumProto.RARE) {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE, dest);
+                }
+                else if(value1 == Assets.Code.Model.Proto.Content.RarityEnumProto.ASCENDED) {
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.ASCENDED, dest);
+                }
+                else if(value1 == Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHIC) {
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHIC, dest);
                 }
                 else if(value1 == Assets.Code.Model.Proto.Content.RarityEnumProto.UNCOMMON) {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.UNCOMMON, dest);
@@ -218,14 +218,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                             int num2 = source.ReadInt32();
                             // The numbers here are the wire values, and they do not follow the
                             // declaration order of the enum names. COMMON is 0, UNCOMMON 1,
-                            // LEGENDARY 2, RARE 3, EPIC 4 and MYTHICAL 5. Any other number throws
+                            // RARE 2, MYTHIC 3, EPIC 4 and ASCENDED 5. Any other number throws
                             // rather than falling back to COMMON.
                             switch(num2) {
                                 case 0: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON; break;
                                 case 4: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC; break;
-                                case 2: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY; break;
-                                case 5: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL; break;
-                                case 3: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.RARE; break;
+                                case 2: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.RARE; break;
+                                case 5: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.ASCENDED; break;
+                                case 3: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHIC; break;
                                 case 1: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.UNCOMMON; break;
                                 default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), num2); break;
                             }
@@ -246,9 +246,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                             switch(num2) {
                                 case 0: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON; break;
                                 case 4: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC; break;
-                                case 2: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY; break;
-                                case 5: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL; break;
-                                case 3: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.RARE; break;
+                                case 2: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.RARE; break;
+                                case 5: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.ASCENDED; break;
+                                case 3: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHIC; break;
                                 case 1: item1 = Assets.Code.Model.Proto.Content.RarityEnumProto.UNCOMMON; break;
                                 default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), num2); break;
                             }

@@ -875,27 +875,27 @@ public sealed partial class ProtoSerializer : TypeModel
             Assets.Code.Model.Proto.Content.RarityEnumProto value = msg.rarity;
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            // The enum is mapped to fixed wire numbers one case at a time, not cast. Common is 0,
-            // Rare 1, Exotic 2, Ultraexotic 3, Matchless 4 and Competitive 5. Renumbering the C#
+            // The enum is mapped to fixed wire numbers one case at a time, not cast. COMMON is 0,
+            // UNCOMMON 1, RARE 2, MYTHIC 3, EPIC 4 and ASCENDED 5. Renumbering the C#
             // enum does not change the stored data, but a new enum member must be added here too.
             switch (value)
             {
-                case Assets.Code.Model.Proto.Content.RarityEnumProto.Common:
+                case Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Assets.Code.Model.Proto.Content.RarityEnumProto.Rare:
+                case Assets.Code.Model.Proto.Content.RarityEnumProto.UNCOMMON:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Assets.Code.Model.Proto.Content.RarityEnumProto.Exotic:
+                case Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Assets.Code.Model.Proto.Content.RarityEnumProto.Ultraexotic:
+                case Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHIC:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Assets.Code.Model.Proto.Content.RarityEnumProto.Matchless:
+                case Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case Assets.Code.Model.Proto.Content.RarityEnumProto.Competitive:
+                case Assets.Code.Model.Proto.Content.RarityEnumProto.ASCENDED:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 default:

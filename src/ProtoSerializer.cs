@@ -425,27 +425,27 @@
           switch(instance.status)
         {
           
-          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.ACCEPTED:
+          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.BAD_REQUEST:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
             break;
           
-          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.REJECTED_BY_ME:
+          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.OK:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
             break;
           
-          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.REJECTED_BY_ADMIN:
+          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.WCF_FAILED:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
             break;
           
-          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.NOT_ENOUGH_PERMISSIONS:
+          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.INTERNAL_ERROR:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
             break;
           
-          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.APPLICATION_NOT_FOUND:
+          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.ALREADY_ACCEPTED:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
             break;
           
-          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.APPLICATION_OVERDUED:
+          case Assets.Code.Model.Proto.ConsiderApplicationReply.Status.SQUAD_FULL:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
             break;
           // A status outside the six listed members throws here, after the field 1 header has
@@ -502,12 +502,12 @@
                 // The wire value is accepted only if it equals one of the six named Status values.
                 // Any other integer, including 0, makes ThrowEnumException end the read, so an
                 // unknown status is never kept as extension data.
-                if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.ACCEPTED) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.ACCEPTED;
-                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.REJECTED_BY_ME) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.REJECTED_BY_ME;
-                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.REJECTED_BY_ADMIN) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.REJECTED_BY_ADMIN;
-                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.NOT_ENOUGH_PERMISSIONS) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.NOT_ENOUGH_PERMISSIONS;
-                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.APPLICATION_NOT_FOUND) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.APPLICATION_NOT_FOUND;
-                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.APPLICATION_OVERDUED) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.APPLICATION_OVERDUED;
+                if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.BAD_REQUEST) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.BAD_REQUEST;
+                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.OK) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.OK;
+                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.WCF_FAILED) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.WCF_FAILED;
+                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.INTERNAL_ERROR) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.INTERNAL_ERROR;
+                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.ALREADY_ACCEPTED) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.ALREADY_ACCEPTED;
+                    else if(t == (int)Assets.Code.Model.Proto.ConsiderApplicationReply.Status.SQUAD_FULL) status = Assets.Code.Model.Proto.ConsiderApplicationReply.Status.SQUAD_FULL;
                     else
                       source.ThrowEnumException(typeof(Assets.Code.Model.Proto.ConsiderApplicationReply.Status), t);
                 tmpEnumVal3 = status; }

@@ -923,42 +923,42 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// value fails the write through ThrowEnumException.
 					switch (packElementType)
 					{
-						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Coins:
+						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Cake:
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 							break;
 						}
-						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Diamonds:
+						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.SimpleEnemy:
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 							break;
 						}
-						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Energy:
+						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.DefaultEye:
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 							break;
 						}
-						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.RareItems:
+						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.DefaultArrow:
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 							break;
 						}
-						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.CommonItems:
+						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.TemplateBlock:
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							break;
 						}
-						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Gear:
+						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.RandomBlock:
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 							break;
 						}
-						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Animal:
+						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Bone:
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 							break;
 						}
-						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Car:
+						case Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.Meat:
 						{
 							global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 							break;

@@ -1,5 +1,4 @@
-namespace Assets.Code.Model.Proto
-{
+using Assets.Code.Model.Proto;
   public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -450,7 +449,7 @@ namespace Assets.Code.Model.Proto
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) reward, writer);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(reward, writer);
+        ProtoSerializer.Write(reward, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       Assets.Code.Model.Proto.ClaimableReward duelRewardByOrder = message.duelRewardByOrder;
@@ -458,7 +457,7 @@ namespace Assets.Code.Model.Proto
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) duelRewardByOrder, writer);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(duelRewardByOrder, writer);
+        ProtoSerializer.Write(duelRewardByOrder, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       Assets.Code.Model.Proto.PlayerGeneralInfo opponentProfile = message.opponentProfile;
@@ -466,7 +465,7 @@ namespace Assets.Code.Model.Proto
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) opponentProfile, writer);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(opponentProfile, writer);
+        ProtoSerializer.Write(opponentProfile, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       string fisheryId = message.fisheryId;
@@ -511,7 +510,7 @@ namespace Assets.Code.Model.Proto
             Assets.Code.Model.Proto.DuelFishScore current = enumerator.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
-            Assets.Code.Model.Proto.ProtoSerializer.Write(current, writer);
+            ProtoSerializer.Write(current, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
@@ -533,7 +532,7 @@ namespace Assets.Code.Model.Proto
             Assets.Code.Model.Proto.DuelFishScore current = enumerator.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
-            Assets.Code.Model.Proto.ProtoSerializer.Write(current, writer);
+            ProtoSerializer.Write(current, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
@@ -573,7 +572,7 @@ namespace Assets.Code.Model.Proto
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) opponentGearInfo, writer);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(opponentGearInfo, writer);
+        ProtoSerializer.Write(opponentGearInfo, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       // Local and member names differ here; field 18 carries message.playerEarnedAnchors.
@@ -591,4 +590,3 @@ namespace Assets.Code.Model.Proto
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
   }
-}

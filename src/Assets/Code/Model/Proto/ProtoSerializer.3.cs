@@ -4,8 +4,7 @@ using System;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612, CS3021
-namespace Assets.Code.Model.Proto
-{
+using Assets.Code.Model.Proto;
     public sealed partial class ProtoSerializer : TypeModel
     {
 
@@ -488,7 +487,7 @@ namespace Assets.Code.Model.Proto
             // The result is always written, even when it is false. For true the bytes are 0x08
             // 0x01: header (1 << 3) | 0, then the value.
             bool result = instance.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(result, dest);
             Assets.Code.Model.Proto.PlayerInfo profile = instance.profile;
             // A null profile is left out completely, with no header and no length.
@@ -678,6 +677,5 @@ namespace Assets.Code.Model.Proto
 
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

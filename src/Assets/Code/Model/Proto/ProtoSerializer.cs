@@ -5,8 +5,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-namespace Assets.Code.Model.Proto
-{
   public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     private static void Write(ConsiderApplicationReply.Status obj, ProtoWriter writer)
@@ -619,4 +617,3 @@ namespace Assets.Code.Model.Proto
       return obj;
     }
   }
-}

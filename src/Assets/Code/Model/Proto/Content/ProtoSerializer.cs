@@ -4,7 +4,8 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 // ReSharper disable All
-namespace Assets.Code.Model.Proto.Content {
+using Assets.Code.Model.Proto;
+using Assets.Code.Model.Proto.Content;
     public sealed partial class ProtoSerializer : TypeModel {
         /// <summary>
         /// Reads one ConditionMsg from the current message scope, creating the instance lazily on
@@ -712,4 +713,3 @@ namespace Assets.Code.Model.Proto.Content {
             return obj;
         }
     }
-}

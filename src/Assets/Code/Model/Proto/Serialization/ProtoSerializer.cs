@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Assets.Code.Model.Common;
 using Assets.Code.Model.Proto.Content;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -12,8 +11,7 @@ using ShortEventBoolTargetMsg = Assets.Code.Model.Proto.Content.ShortEventBoolTa
 using ShortEventChampionshipTargetMsg = Assets.Code.Model.Proto.Content.ShortEventChampionshipTargetMsg;
 using ShopItemTypeEnumProto = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto;
 
-namespace Assets.Code.Model.Proto.Serialization
-{
+using Assets.Code.Model.Proto;
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -973,4 +971,3 @@ namespace Assets.Code.Model.Proto.Serialization
             return message;
         }
     }
-}

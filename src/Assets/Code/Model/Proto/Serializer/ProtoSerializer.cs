@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Assets.Code.Model.Proto.Serializer
-{
+using Assets.Code.Model.Proto;
+using Content = Assets.Code.Model.Proto.Content;
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -998,4 +998,3 @@ namespace Assets.Code.Model.Proto.Serializer
             }
         }
     }
-}

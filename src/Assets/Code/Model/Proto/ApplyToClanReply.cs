@@ -1,0 +1,9 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ApplyToClanReply : ProtoBuf.Extensible
+    {
+        public enum Status
+        {
+        }
+    }
+}

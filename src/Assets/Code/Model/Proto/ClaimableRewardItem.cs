@@ -1,0 +1,6 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ClaimableRewardItem : ProtoBuf.Extensible
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ClanMembersAchievements : ProtoBuf.Extensible
+    {
+        public enum Type
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Code.Model.Proto.Content
+{
+    public class AbOptionMsg : ProtoBuf.Extensible
+    {
+        public string id;
+        public bool idSpecified;
+        public string value;
+        public bool valueSpecified;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Code.Model.Proto.Content
+{
+    public class CycledOfferBundleMsg : ProtoBuf.Extensible
+    {
+        public string id;
+        public bool idSpecified;
+        public int order;
+        public bool orderSpecified;
+    }
+}

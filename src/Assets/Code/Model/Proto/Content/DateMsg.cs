@@ -1,0 +1,8 @@
+namespace Assets.Code.Model.Proto.Content
+{
+    public class DateMsg : ProtoBuf.Extensible
+    {
+        public string date;
+        public bool dateSpecified;
+    }
+}

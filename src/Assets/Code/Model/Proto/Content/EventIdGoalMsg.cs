@@ -1,0 +1,18 @@
+namespace Assets.Code.Model.Proto.Content
+{
+    public class EventIdGoalMsg : ProtoBuf.Extensible
+    {
+        public bool bestOf;
+        public bool bestOfSpecified;
+        public string id;
+        public bool idSpecified;
+        public int limit;
+        public bool limitSpecified;
+        public int points;
+        public bool pointsSpecified;
+        public string requiredId;
+        public bool requiredIdSpecified;
+        public string translationId;
+        public bool translationIdSpecified;
+    }
+}

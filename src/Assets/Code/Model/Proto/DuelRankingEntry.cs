@@ -1,0 +1,9 @@
+namespace Assets.Code.Model.Proto
+{
+    public class DuelRankingEntry : ProtoBuf.Extensible
+    {
+        public int place;
+        public PlayerGeneralInfo playerInfo;
+        public int points;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class DuelRefreshRequest : ProtoBuf.Extensible
+    {
+        public bool isMatched;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class EquipBuffReply : ProtoBuf.Extensible
+    {
+        public bool result;
+    }
+}

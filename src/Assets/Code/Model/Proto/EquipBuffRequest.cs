@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class EquipBuffRequest : ProtoBuf.Extensible
+    {
+        public string buffId;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Assets.Code.Model.Proto
+{
+    public class EquipGear : ProtoBuf.Extensible
+    {
+        public string id;
+        public bool idSpecified;
+    }
+}

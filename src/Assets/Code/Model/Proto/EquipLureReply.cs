@@ -1,0 +1,8 @@
+namespace Assets.Code.Model.Proto
+{
+    public class EquipLureReply : ProtoBuf.Extensible
+    {
+        public bool result;
+        public string lureId;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class NameChangeRequest : ProtoBuf.Extensible
+    {
+        public string newName;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class NewContentNotificationMessage : ProtoBuf.Extensible
+    {
+        public bool isRestartForced;
+    }
+}

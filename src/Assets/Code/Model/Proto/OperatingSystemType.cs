@@ -1,0 +1,9 @@
+namespace Assets.Code.Model.Proto
+{
+    public enum OperatingSystemType
+    {
+        IOS = 0,
+        ANDROID = 1,
+        OTHER = 2,
+    }
+}

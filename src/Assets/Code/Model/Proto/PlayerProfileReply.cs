@@ -1,0 +1,8 @@
+namespace Assets.Code.Model.Proto
+{
+    public class PlayerProfileReply : ProtoBuf.Extensible
+    {
+        public bool result;
+        public PlayerInfo profile;
+    }
+}

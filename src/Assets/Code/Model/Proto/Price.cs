@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Assets.Code.Model.Proto
+{
+    public class Price : ProtoBuf.Extensible
+    {
+        public List<SinglePrice> prices = new List<SinglePrice>();
+    }
+}

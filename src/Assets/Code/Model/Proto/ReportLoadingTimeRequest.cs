@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ReportLoadingTimeRequest : ProtoBuf.Extensible
+    {
+        public int timeInMsc;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class RestartFishingRequest : ProtoBuf.Extensible
+    {
+        public string priceId;
+    }
+}

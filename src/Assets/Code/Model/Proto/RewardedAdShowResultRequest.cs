@@ -1,0 +1,9 @@
+namespace Assets.Code.Model.Proto
+{
+    public class RewardedAdShowResultRequest : ProtoBuf.Extensible
+    {
+        public enum AdShowResult
+        {
+        }
+    }
+}
