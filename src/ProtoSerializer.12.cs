@@ -1352,4 +1352,1423 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // InvalidCastException after all tables have already been written.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
     }
+
+    /// <summary>
+    /// Reads a GameModelCoreMsg, the mirror of the writer above: each table arrives as a repeated
+    /// nested field under its own number, and every element is read into a fresh object and added to
+    /// the table. Unknown field numbers are kept as extension data.
+    /// </summary>
+    private static global::Assets.Code.Model.Proto.Content.GameModelCoreMsg Read(global::Assets.Code.Model.Proto.Content.GameModelCoreMsg message, global::ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (message == null)
+            {
+                message = new global::Assets.Code.Model.Proto.Content.GameModelCoreMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(message, reader);
+            }
+            switch (num)
+            {
+                case 1:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.AbOptionMsg> items = message.abOptions;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.AbOptionMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 2:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.QuestMsg> items = message.achievementQuestTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.QuestMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 3:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.AchievementMsg> items = message.achievementTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.AchievementMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 4:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg> items = message.assetBundleEntries;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 5:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.BoosterParamsMsg> items = message.boosterParamsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.BoosterParamsMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 6:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.BoosterShopItemMsg> items = message.boosterShopItemTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.BoosterShopItemMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 7:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.BoosterMsg> items = message.boosterTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.BoosterMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 8:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.BuffMsg> items = message.buffTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.BuffMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 9:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ChallengeRewardsMsg> items = message.challengeRewardsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ChallengeRewardsMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 10:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ChallengeMsg> items = message.challengeTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ChallengeMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 11:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ChampionshipBagMsg> items = message.championshipBagTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ChampionshipBagMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 12:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg> items = message.championshipRewardsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 13:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg> items = message.championshipScheduleTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 14:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ChampionshipMsg> items = message.championshipTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ChampionshipMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 15:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.CharactersAssetsMsg> items = message.charactersAssetsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.CharactersAssetsMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 16:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ClanAvatarMsg> items = message.clanAvatarTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ClanAvatarMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 17:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ClanChestMsg> items = message.clanChestTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ClanChestMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 18:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ClanSettingsMsg> items = message.clanSettingsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ClanSettingsMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 19:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.CountryMsg> items = message.countryList;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.CountryMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 20:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.CycledOffersSegmentMsg> items = message.cycledOffersSegmentTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.CycledOffersSegmentMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 21:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.UI_DisableMsg> items = message.disable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.UI_DisableMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 22:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.DuelChatMsg> items = message.duelChatTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.DuelChatMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 23:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.FisheryProbabilityPackMsg> items = message.duelFisheryProbabilityTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.FisheryProbabilityPackMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 24:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.DuelRewardOrderMsg> items = message.duelRewardOrderTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.DuelRewardOrderMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 25:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.DuelSettingsMsg> items = message.duelSettingsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.DuelSettingsMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 26:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ExpAnimationMsg> items = message.expAnimations;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ExpAnimationMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 27:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.FacebookProductMsg> items = message.facebookStoreTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.FacebookProductMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 28:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.FishAggressionModifierMsg> items = message.fishAggressionModifierTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.FishAggressionModifierMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 29:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.FishSizeCategoriesMsg> items = message.fishSizeCategoriesTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.FishSizeCategoriesMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 30:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.FishMsg> items = message.fishTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.FishMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 31:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.FisheryEventMsg> items = message.fisheryEventTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.FisheryEventMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 32:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.FisheryMsg> items = message.fisheryTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.FisheryMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 33:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ForcedChampionshipBoosterDrawsMsg> items = message.forcedChampionshipBoosterDrawsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ForcedChampionshipBoosterDrawsMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 34:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.FreeRewardMsg> items = message.freeRewardTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.FreeRewardMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 35:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.GearPerkMsg> items = message.gearPerkTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.GearPerkMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 36:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.GearShuffleMsg> items = message.gearShuffleTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.GearShuffleMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 37:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.GearMsg> items = message.gearTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.GearMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 38:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.GearUpgradeMsg> items = message.gearUpgradeTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.GearUpgradeMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 39:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg> items = message.inAppTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 40:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.InboxMessageMsg> items = message.inboxTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.InboxMessageMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 41:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg> items = message.increasingPriceTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 42:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LanguageMsg> items = message.languageList;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LanguageMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 43:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LeagueMsg> items = message.leagueTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LeagueMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 44:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LevelMsg> items = message.levelTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LevelMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 45:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LockFeatureMsg> items = message.lockFeatureTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LockFeatureMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 46:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LureShopOrderMsg> items = message.lureShopOrderTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LureShopOrderMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 47:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LureShopParamScheduleMsg> items = message.lureShopParamScheduleTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LureShopParamScheduleMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 48:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LureShopParamMsg> items = message.lureShopParamTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LureShopParamMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 49:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LureSlotShopParamMsg> items = message.lureSlotShopParamTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LureSlotShopParamMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 50:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LureMsg> items = message.lureTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LureMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 51:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.LureUpgradeMsg> items = message.lureUpgradeTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.LureUpgradeMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 52:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.OfferPackMsg> items = message.offerPackTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.OfferPackMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 53:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.PackMsg> items = message.packTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.PackMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 54:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.PremiumBoosterShopItemMsg> items = message.premiumBoosterShopItemTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.PremiumBoosterShopItemMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 55:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.QualityLevelMsg> items = message.qualityLevelTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.QualityLevelMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 56:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ResourceIconMsg> items = message.resourceIconTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ResourceIconMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 57:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.RewardMsg> items = message.rewardTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.RewardMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 58:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.RewardedAdMsg> items = message.rewardedAdsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.RewardedAdMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 59:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seBoosterTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 60:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventChampionshipTargetMsg> items = message.seChampionshipTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventChampionshipTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 61:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seClanChestOpenTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 62:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> items = message.seClanHookGainTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 63:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> items = message.seClanJoinTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 64:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg> items = message.seDuelStreakTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 65:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seDuelTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 66:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seFishFisheryTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 67:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seFishRarityTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 68:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seFishTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 69:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seGetBuffTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 70:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seGetResourceTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 71:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seLureDonateIdTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 72:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seLureDonateRarityTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 73:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> items = message.seLureDonateTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 74:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seLureFuseFisheryTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 75:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg> items = message.seLureFuseLevelTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 76:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seLureFuseRarityTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 77:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seLureFuseTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 78:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seLureGetRarityTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 79:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seLureGetTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 80:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.sePerkFishRarityTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 81:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.sePerkFishTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 82:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.sePerkGearTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 83:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg> items = message.sePerkTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 84:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> items = message.seUseBuffTargetTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 85:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.SettingsMsg> items = message.settingsTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.SettingsMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 86:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopBundleMsg> items = message.shopBundleTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShopBundleMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 87:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopCategoryMsg> items = message.shopCategoriesTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShopCategoryMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 88:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopItemMsg> items = message.shopItemTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShopItemMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 89:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventBasketMsg> items = message.shortEventBasketTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventBasketMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 90:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventRankingMsg> items = message.shortEventRankingTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventRankingMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 91:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventScheduleMsg> items = message.shortEventScheduleTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventScheduleMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 92:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventMsg> items = message.shortEventTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 93:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShortEventThresholdMsg> items = message.shortEventThresholdTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShortEventThresholdMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 94:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.SpecialPerkScheduleMsg> items = message.specialPerkScheduleTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.SpecialPerkScheduleMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 95:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.SpecialPerksMsg> items = message.specialPerksTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.SpecialPerksMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 96:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.StarsPerRarityPerLevelMsg> items = message.starsPerLevelPerRarityTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.StarsPerRarityPerLevelMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 97:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.StartingPlayerMsg> items = message.startingPlayerTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.StartingPlayerMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 98:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.QuestMsg> items = message.storyQuestTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.QuestMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 99:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.StoryQuestsGroupMsg> items = message.storyQuestsGroupTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.StoryQuestsGroupMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 100:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TimeLimitedLureMsg> items = message.timeLimitedLureTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.TimeLimitedLureMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 101:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TimedBoosterMsg> items = message.timedBoosterTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.TimedBoosterMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 102:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg> items = message.tutorialAfterPlayerStateTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 103:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TutorialDuelEndMsg> items = message.tutorialDuelEndTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.TutorialDuelEndMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 104:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TutorialDuelStartMsg> items = message.tutorialDuelStartTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.TutorialDuelStartMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 105:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TutorialFishMsg> items = message.tutorialFishTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.TutorialFishMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 106:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TutorialMsg> items = message.tutorialTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.TutorialMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 107:
+                {
+                    global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.WindowIntroductionMsg> items = message.windowIntroductionTable;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        items.Add(global::ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.WindowIntroductionMsg)null, reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+            }
+            reader.AppendExtensionData(message);
+        }
+        if (message == null)
+        {
+            message = new global::Assets.Code.Model.Proto.Content.GameModelCoreMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
+        }
+        return message;
+    }
 }
