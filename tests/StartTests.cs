@@ -17,7 +17,12 @@ public class StartTests
 
     internal static T Decode<T>(byte[] bytes)
     {
-        return (T)new ProtoSerializer().Deserialize(new MemoryStream(bytes), null, typeof(T));
+        return (T)Decode(typeof(T), bytes);
+    }
+
+    internal static object Decode(Type type, byte[] bytes)
+    {
+        return new ProtoSerializer().Deserialize(new MemoryStream(bytes), null, type);
     }
 
     [Fact]
