@@ -285,4 +285,22 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // Extension data goes last, after the known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
     }
+
+    static Assets.Code.Model.Proto.ChampionshipRankingReply Read(Assets.Code.Model.Proto.ChampionshipRankingReply value, global::ProtoBuf.ProtoReader source)
+    {
+        int field;
+        Assets.Code.Model.Proto.ChampionshipRanking current;
+        global::ProtoBuf.SubItemToken token;
+        Assets.Code.Model.Proto.ChampionshipRanking previous;
+        Assets.Code.Model.Proto.CurrentChampionshipInfo info;
+        while ((field = source.ReadFieldHeader()) > 0) switch (field)
+        {
+            // Each part is merged into the current value and replaces it only when non-null.
+            case 1: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRankingReply(), source); current = value.current; token = global::ProtoBuf.ProtoReader.StartSubItem(source); current = Read(current, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if(current != null) value.current = current; break;
+            case 2: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRankingReply(), source); previous = value.previous; token = global::ProtoBuf.ProtoReader.StartSubItem(source); previous = Read(previous, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if(previous != null) value.previous = previous; break;
+            case 3: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRankingReply(), source); info = value.info; token = global::ProtoBuf.ProtoReader.StartSubItem(source); info = Read(info, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if(info != null) value.info = info; break;
+            default: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRankingReply(), source); source.AppendExtensionData(value); break;
+        }
+        return value ?? NoteNew(new Assets.Code.Model.Proto.ChampionshipRankingReply(), source);
+    }
 }

@@ -89,6 +89,33 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
+	/// Writes a LanguageMsg: the Int32 id and two strings, each gated by its Specified flag.
+	/// </summary>
+	private static void Write(global::Assets.Code.Model.Proto.Content.LanguageMsg instance, ProtoBuf.ProtoWriter dest)
+	{
+		if ((object)((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LanguageMsg))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LanguageMsg), ((object)instance).GetType());
+		}
+		if (instance.idSpecified)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(instance.id, dest);
+		}
+		if (instance.languageCodeSpecified && instance.languageCode != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(instance.languageCode, dest);
+		}
+		if (instance.translationIdSpecified && instance.translationId != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(instance.translationId, dest);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
 	/// Writes LeagueMsg fields in ascending field-number order, followed by any preserved unknown
 	/// fields.
 	/// </summary>

@@ -609,4 +609,41 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
     ProtoWriter.AppendExtensionData(instance, writer);
   }
+  private static global::Assets.Code.Model.Proto.Content.LureShopParamMsg Read( global::Assets.Code.Model.Proto.Content.LureShopParamMsg instance, ProtoReader reader) {
+    int num;
+    while((num = reader.ReadFieldHeader()) > 0) {
+      switch( (((uint) num) - 1)) {
+        case 0u:
+        {
+          if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureShopParamMsg(); ProtoReader.NoteObject(instance, reader); }
+          string val = reader.ReadString();
+          if (val != null) { instance.@id = val; }
+          instance.idSpecified = true;
+          break;
+        }
+        case 1u:
+        {
+          if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureShopParamMsg(); ProtoReader.NoteObject(instance, reader); }
+          // Each range is read as a new object and appended in wire order.
+          List<global::Assets.Code.Model.Proto.Content.LureShopParamRangeMsg> ranges = instance.ranges ?? new List<global::Assets.Code.Model.Proto.Content.LureShopParamRangeMsg>();
+          int fieldNumber = reader.FieldNumber;
+          do {
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            global::Assets.Code.Model.Proto.Content.LureShopParamRangeMsg item = Read((global::Assets.Code.Model.Proto.Content.LureShopParamRangeMsg)null, reader);
+            ProtoReader.EndSubItem(token, reader);
+            ranges.Add(item);
+          } while(reader.TryReadFieldHeader(fieldNumber));
+          break;
+        }
+        default:
+        {
+          if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureShopParamMsg(); ProtoReader.NoteObject(instance, reader); }
+          reader.AppendExtensionData(instance);
+          break;
+        }
+      }
+    }
+    if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureShopParamMsg(); ProtoReader.NoteObject(instance, reader); }
+    return instance;
+  }
 }

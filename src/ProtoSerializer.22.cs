@@ -707,4 +707,57 @@ public sealed partial class ProtoSerializer : TypeModel
         // Unknown fields kept from an earlier read are emitted after the known ones.
         ProtoWriter.AppendExtensionData(instance, writer);
     }
+
+    /// <summary>
+    /// Reads StartingResourceMsg. Wire numbers 0 to 3 map back to the four members the writer
+    /// emits, and any other number throws.
+    /// </summary>
+    private static global::Assets.Code.Model.Proto.Content.StartingResourceMsg Read(global::Assets.Code.Model.Proto.Content.StartingResourceMsg instance, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            int _item1;
+            switch (num)
+            {
+                case 1:
+                {
+                    if(instance == null)
+                        ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.StartingResourceMsg(), reader);
+                    _item1 = reader.ReadInt32();
+                    instance.amount = _item1;
+                    instance.amountSpecified = true;
+                }
+                    break;
+                case 2:
+                {
+                    if(instance == null)
+                        ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.StartingResourceMsg(), reader);
+                    _item1 = reader.ReadInt32();
+                    global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto _item2 = default(global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto);
+                    if (_item1 == (int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.XP)
+                        _item2 = global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.XP;
+                    else if (_item1 == (int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.COIN)
+                        _item2 = global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.COIN;
+                    else if (_item1 == (int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.JEM)
+                        _item2 = global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.JEM;
+                    else if (_item1 == (int)global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.TOKEN)
+                        _item2 = global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.TOKEN;
+                    else
+                        reader.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.ResourceTypeEnumProto), _item1);
+                    instance.resource = _item2;
+                    instance.resourceSpecified = true;
+                }
+                    break;
+                default:
+                    if(instance == null)
+                        ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.StartingResourceMsg(), reader);
+                    reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    break;
+            }
+        }
+        if(instance == null)
+            ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.StartingResourceMsg(), reader);
+        return instance;
+    }
 }

@@ -157,6 +157,77 @@ private static Assets.Code.Model.Proto.Content.TimedBoosterMsg Read(Assets.Code.
     return value;
     }
 /// <summary>
+/// Writes a timed booster as fields 1 to 9 in ascending order, then replays any unknown fields
+/// kept from an earlier read.
+/// </summary>
+private static void Write(Assets.Code.Model.Proto.Content.TimedBoosterMsg value, ProtoBuf.ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(Assets.Code.Model.Proto.Content.TimedBoosterMsg))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.TimedBoosterMsg), value.GetType());
+        }
+        if (value.description != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value.description, dest);
+            Write(value.description, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(value.idSpecified && value.id != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value.id, dest);
+        }
+        if (value.largeIconAssetBundleEntry != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value.largeIconAssetBundleEntry, dest);
+            Write(value.largeIconAssetBundleEntry, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (value.modelAssetBundleEntry != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value.modelAssetBundleEntry, dest);
+            Write(value.modelAssetBundleEntry, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (value.paramsPack != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value.paramsPack, dest);
+            Write(value.paramsPack, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (value.smallIconAssetBundleEntry != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value.smallIconAssetBundleEntry, dest);
+            Write(value.smallIconAssetBundleEntry, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(value.translationIdSpecified && value.translationId != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(value.translationId, dest);
+        }
+        if (value.unlockInstantCost != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value.unlockInstantCost, dest);
+            Write(value.unlockInstantCost, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        // The unlock time is written whenever its flag is set, including 0.
+        if(value.unlockTimeSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(value.unlockTime, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+
+/// <summary>
 /// Writes a time-limited lure as fields 1 to 7 in ascending order, then replays any unknown fields
 /// kept from an earlier read.
 /// </summary>

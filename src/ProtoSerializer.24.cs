@@ -165,6 +165,63 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 
 		/// <summary>
+		/// Writes TutorialDuelEndMsg as fields 1 to 5 in ascending order, followed by any retained
+		/// unknown fields. Strings need both the Specified flag and a non-null value.
+		/// </summary>
+		private static void Write(TutorialDuelEndMsg instance, ProtoWriter dest)
+		{
+			Type type = instance.GetType();
+			bool flag = type != typeof(TutorialDuelEndMsg);
+			if (flag)
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TutorialDuelEndMsg), type);
+			}
+			bool flag2 = instance.duelBoosterSpecified && instance.duelBooster != null;
+			if (flag2)
+			{
+				string value = instance.duelBooster;
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(value, dest);
+			}
+			List<PackElementMsg> duelCurrency = instance.duelCurrency;
+			if (duelCurrency != null)
+			{
+				foreach (PackElementMsg element in duelCurrency)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(element, dest);
+					Write(element, dest);
+					ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+			bool flag3 = instance.idSpecified && instance.id != null;
+			if (flag3)
+			{
+				string value2 = instance.id;
+				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+				ProtoWriter.WriteString(value2, dest);
+			}
+			bool flag4 = instance.opponentGearIdSpecified && instance.opponentGearId != null;
+			if (flag4)
+			{
+				string value3 = instance.opponentGearId;
+				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+				ProtoWriter.WriteString(value3, dest);
+			}
+			List<string> list = instance.tutorialTranslationsIfFailed;
+			bool flag5 = list != null;
+			if (flag5)
+			{
+				foreach (string str in list)
+				{
+					ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+					ProtoWriter.WriteString(str, dest);
+				}
+			}
+			ProtoWriter.AppendExtensionData(instance, dest);
+		}
+
+		/// <summary>
 		/// Writes TutorialDuelStartMsg as fields 1 to 10 in ascending order, followed by any
 		/// retained unknown fields. Each optional field is written only when its Specified flag is
 		/// set, so a default value that was explicitly set still goes on the wire.

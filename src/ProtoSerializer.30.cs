@@ -103,6 +103,45 @@ public sealed partial class ProtoSerializer : TypeModel
     }
 
     /// <summary>
+    /// Writes a GetDuelFriendsRankingReply. The friend entries go out as repeated field 1, and
+    /// myPlace and points as fields 2 and 3 only when their Specified flag is set.
+    /// </summary>
+    private static void Write(GetDuelFriendsRankingReply _, ProtoWriter dest)
+    {
+        Type type = _.GetType();
+        if (type != typeof(GetDuelFriendsRankingReply))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GetDuelFriendsRankingReply), type);
+        }
+        List<DuelRankingEntry> friends = _.friends;
+        if (friends != null)
+        {
+            List<DuelRankingEntry>.Enumerator enumerator = friends.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                DuelRankingEntry current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                Write(current, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        if (_.myPlaceSpecified)
+        {
+            int myPlace = _.myPlace;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(myPlace, dest);
+        }
+        if (_.pointsSpecified)
+        {
+            int points = _.points;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(points, dest);
+        }
+        ProtoWriter.AppendExtensionData(_, dest);
+    }
+
+    /// <summary>
     /// Writes a GetDuelFriendsRankingRequest. Only the exact type is accepted, and a subclass
     /// throws. This keeps subclass members from being silently dropped.
     /// </summary>

@@ -532,4 +532,41 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
+    private static global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo Read(global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo obj, ProtoReader reader) {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo(), reader);
+                    int val = reader.ReadInt32();
+                    obj.index = val;
+                    break;
+                case 2:
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo(), reader);
+                    val = reader.ReadInt32();
+                    obj.timeToOpen = val;
+                    break;
+                case 3:
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo(), reader);
+                    List<Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice> list = obj.prices;
+                    if (list == null) list = new List<Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice>();
+                    // Consecutive field 3 headers are read in one run; each price starts from null,
+                    // so every entry becomes its own object.
+                    int field = reader.FieldNumber;
+                    do {
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice _price = Read((Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        list.Add(_price);
+                    } while (reader.TryReadFieldHeader(field));
+                    break;
+                default:
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo(), reader);
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo(), reader);
+        return obj;
+    }
 }

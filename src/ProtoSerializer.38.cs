@@ -58,6 +58,23 @@ public sealed partial class ProtoSerializer : TypeModel
 		if(instance == null) { instance = new global::Assets.Code.Model.Proto.ShortEventRewardsMessage(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 		return instance;
 	}
+	private static void Write(global::Assets.Code.Model.Proto.ShortEventRewardsMessage instance, global::ProtoBuf.ProtoWriter dest)
+	{
+		{
+			if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.ShortEventRewardsMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.ShortEventRewardsMessage), instance.GetType());
+			global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.GivenShortEventReward> collecVal = instance.rewards;
+			// Each reward gets its own field 1 header and length prefix, as Read expects.
+			if(collecVal != null)
+			foreach(global::Assets.Code.Model.Proto.GivenShortEventReward val in collecVal)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+				Write(val, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+	}
 	private static void Write(global::Assets.Code.Model.Proto.ShowPlayerChangesMessage instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		{

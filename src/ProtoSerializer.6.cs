@@ -428,4 +428,347 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
+    private static Assets.Code.Model.Proto.Content.ClanSettingsMsg Read(Assets.Code.Model.Proto.Content.ClanSettingsMsg value, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+            case 1: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.applicationTTL = num1;
+                value.applicationTTLSpecified = true;
+            } break;
+            case 2: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.cardRequestReminderTime = num1;
+                value.cardRequestReminderTimeSpecified = true;
+            } break;
+            case 3: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.clanChestCooldown = num1;
+                value.clanChestCooldownSpecified = true;
+            } break;
+            case 4: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.clanChestDuration = num1;
+                value.clanChestDurationSpecified = true;
+            } break;
+            case 5: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.clanChestStartTime = num1;
+                value.clanChestStartTimeSpecified = true;
+            } break;
+            case 6: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                // The current object is passed in, so a repeated field merges into it. A null
+                // result never clears the field.
+                var obj = value.clanDescriptionLength;
+                var obj_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                obj = Read(obj, source);
+                ProtoBuf.ProtoReader.EndSubItem(obj_token, source);
+                if (obj != null) {
+                    value.clanDescriptionLength = obj;
+                }
+            } break;
+            case 7: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var obj = value.clanNameLength;
+                var obj_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                obj = Read(obj, source);
+                ProtoBuf.ProtoReader.EndSubItem(obj_token, source);
+                if (obj != null) {
+                    value.clanNameLength = obj;
+                }
+            } break;
+            case 8: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var lst = value.clanRequiredThropiesThresholds;
+                if (lst == null) {
+                    lst = new List<int>();
+                }
+                // Write emits one header per value, but a packed block (String wire type) is
+                // accepted too.
+                if (source.WireType != ProtoBuf.WireType.String) {
+                    var field = source.FieldNumber;
+                    do {
+                        lst.Add(source.ReadInt32());
+                    } while (source.TryReadFieldHeader(field));
+                }
+                else {
+                    var lst_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
+                        lst.Add(source.ReadInt32());
+                    }
+                    ProtoBuf.ProtoReader.EndSubItem(lst_token, source);
+                }
+            } break;
+            case 9: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.clanSize = num1;
+                value.clanSizeSpecified = true;
+            } break;
+            case 10: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var obj = value.createPrice;
+                var obj_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                obj = Read(obj, source);
+                ProtoBuf.ProtoReader.EndSubItem(obj_token, source);
+                if (obj != null) {
+                    value.createPrice = obj;
+                }
+            } break;
+            case 11: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var lst = value.donationRewards;
+                if (lst == null) {
+                    lst = new List<Assets.Code.Model.Proto.Content.DonationRewardMsg>();
+                }
+                var field = source.FieldNumber;
+                do {
+                    var lst_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var tmp_value = Read((Assets.Code.Model.Proto.Content.DonationRewardMsg)null, source);
+                    ProtoBuf.ProtoReader.EndSubItem(lst_token, source);
+                    lst.Add(tmp_value);
+                } while (source.TryReadFieldHeader(field));
+            } break;
+            case 12: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.donationStatsDuration = num1;
+                value.donationStatsDurationSpecified = true;
+            } break;
+            case 13: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.donationStatsFirstResetTimestamp = num1;
+                value.donationStatsFirstResetTimestampSpecified = true;
+            } break;
+            case 14: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var str = source.ReadString();
+                if (str != null) {
+                    value.id = str;
+                }
+                value.idSpecified = true;
+            } break;
+            case 15: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var lst = value.influenceOnRanking;
+                if (lst == null) {
+                    lst = new List<Assets.Code.Model.Proto.Content.InfluenceOnClanRankingMsg>();
+                }
+                var field = source.FieldNumber;
+                do {
+                    var lst_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var tmp_value = Read((Assets.Code.Model.Proto.Content.InfluenceOnClanRankingMsg)null, source);
+                    ProtoBuf.ProtoReader.EndSubItem(lst_token, source);
+                    lst.Add(tmp_value);
+                } while (source.TryReadFieldHeader(field));
+            } break;
+            case 16: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var lst = value.kickCooldowns;
+                if (lst == null) {
+                    lst = new List<Assets.Code.Model.Proto.Content.ClanKickCooldownMsg>();
+                }
+                var field = source.FieldNumber;
+                do {
+                    var lst_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var tmp_value = Read((Assets.Code.Model.Proto.Content.ClanKickCooldownMsg)null, source);
+                    ProtoBuf.ProtoReader.EndSubItem(lst_token, source);
+                    lst.Add(tmp_value);
+                } while (source.TryReadFieldHeader(field));
+            } break;
+            case 17: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.leagueRankingPlaceMessageLimit = num1;
+                value.leagueRankingPlaceMessageLimitSpecified = true;
+            } break;
+            case 18: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var lst = value.lureRarityExchangeRates;
+                if (lst == null) {
+                    lst = new List<Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg>();
+                }
+                var field = source.FieldNumber;
+                do {
+                    var lst_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var tmp_value = Read((Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg)null, source);
+                    ProtoBuf.ProtoReader.EndSubItem(lst_token, source);
+                    lst.Add(tmp_value);
+                } while (source.TryReadFieldHeader(field));
+            } break;
+            case 19: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.maxWallMessageLength = num1;
+                value.maxWallMessageLengthSpecified = true;
+            } break;
+            case 20: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.maximumClanSearchResultsCount = num1;
+                value.maximumClanSearchResultsCountSpecified = true;
+            } break;
+            case 21: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var str = source.ReadString();
+                if (str != null) {
+                    value.minimumRoleToEdit = str;
+                }
+                value.minimumRoleToEditSpecified = true;
+            } break;
+            case 22: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var str = source.ReadString();
+                if (str != null) {
+                    value.minimumRoleToGetApplications = str;
+                }
+                value.minimumRoleToGetApplicationsSpecified = true;
+            } break;
+            case 23: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.rankSize = num1;
+                value.rankSizeSpecified = true;
+            } break;
+            case 24: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                var obj = value.wallAchievementsLimit;
+                var obj_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                obj = Read(obj, source);
+                ProtoBuf.ProtoReader.EndSubItem(obj_token, source);
+                if (obj != null) {
+                    value.wallAchievementsLimit = obj;
+                }
+            } break;
+            case 25: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                int num1 = source.ReadInt32();
+                value.wallTrimValue = num1;
+                value.wallTrimValueSpecified = true;
+            } break;
+            default: {
+                if (value == null) {
+                    var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
+                    value = value1;
+                }
+                source.AppendExtensionData(value);
+            } break;
+            }
+        }
+        if (value == null) {
+            var value1 = new Assets.Code.Model.Proto.Content.ClanSettingsMsg();
+            ProtoBuf.ProtoReader.NoteObject(value1, source);
+            value = value1;
+        }
+        return value;
+    }
 }

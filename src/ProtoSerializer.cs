@@ -100,6 +100,77 @@
         return instance;
       }
       
+      private static void Write(Assets.Code.Model.Proto.ClanWallUpdateMessage instance, global::ProtoBuf.ProtoWriter dest)
+      {
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClanWallUpdateMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClanWallUpdateMessage), instance.GetType());
+        // Each list entry is its own length-prefixed field entry; a null list writes nothing.
+        if (instance.chats != null)
+        {
+          var __key = instance.chats;
+          {
+            foreach (var item in __key) {
+          
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+            }
+          }
+        }
+        if (instance.donations != null)
+        {
+          var __key = instance.donations;
+          {
+            foreach (var item in __key) {
+          
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+            }
+          }
+        }
+        if (instance.announcements != null)
+        {
+          var __key = instance.announcements;
+          {
+            foreach (var item in __key) {
+          
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+            var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+            }
+          }
+        }
+        if (instance.achievements != null)
+        {
+          var __key = instance.achievements;
+          {
+            foreach (var item in __key) {
+          
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+            var tok = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+            }
+          }
+        }
+          // lastSeen has no Specified flag, so it is always written, zero included.
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt64(instance.lastSeen, dest);
+        
+        if (instance.donateRequestInfo != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+            var tok = global::ProtoBuf.ProtoWriter.StartSubItem(instance.donateRequestInfo, dest);
+            Write(instance.donateRequestInfo, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        return;
+      }
+      
       private static void Write(Assets.Code.Model.Proto.ConfirmDuelReply instance, global::ProtoBuf.ProtoWriter dest)
       {
         // Only the exact type is accepted. A subclass throws instead of being written with the

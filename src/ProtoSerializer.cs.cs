@@ -543,4 +543,101 @@ public sealed partial class ProtoSerializer: TypeModel {
     }
     ProtoWriter.AppendExtensionData(instance, dest);
   }
+  private static global::Assets.Code.Model.Proto.FinishFishingRequest Read(global::Assets.Code.Model.Proto.FinishFishingRequest instance, ProtoReader source) {
+    int num;
+    while((num = source.ReadFieldHeader()) > 0)
+    switch(num) {
+      case 1: {
+        if(instance == null)
+          ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+        // Wire numbers map back to members as the writer sends them; 1 and any other unmapped
+        // number throw.
+        int raw = source.ReadInt32();
+        global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult result = default(global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult);
+        switch(raw) {
+          case 0: {
+            result = global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult.SUCCESS;
+            break;
+          }
+          case 2: {
+            result = global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult.LINE_TENSION_TOO_LOW;
+            break;
+          }
+          case 3: {
+            result = global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult.LINE_TENSION_TOO_HIGH;
+            break;
+          }
+          case 4: {
+            result = global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult.LINE_TONO_SLACK;
+            break;
+          }
+          case 5: {
+            result = global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult.PEDOMETER_NOT_INITIALIZED;
+            break;
+          }
+          default: {
+            source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult), raw);
+            break;
+          }
+        }
+        instance.result = result;
+        break;
+      }
+      case 2: {
+        if(instance == null)
+          ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+        float comboBonus = source.ReadSingle();
+        instance.comboBonus = comboBonus;
+        break;
+      }
+      case 3: {
+        if(instance == null)
+          ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+        int recordCombo = source.ReadInt32();
+        instance.recordCombo = recordCombo;
+        break;
+      }
+      case 4: {
+        if(instance == null)
+          ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+        int meanFPS = source.ReadInt32();
+        instance.meanFPS = meanFPS;
+        instance.meanFPSSpecified = true;
+        break;
+      }
+      case 5: {
+        if(instance == null)
+          ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+        int lineTensionTooLowWarningsNumber = source.ReadInt32();
+        instance.lineTensionTooLowWarningsNumber = lineTensionTooLowWarningsNumber;
+        instance.lineTensionTooLowWarningsNumberSpecified = true;
+        break;
+      }
+      case 6: {
+        if(instance == null)
+          ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+        int lineTensionTooHighWarningNumber = source.ReadInt32();
+        instance.lineTensionTooHighWarningNumber = lineTensionTooHighWarningNumber;
+        instance.lineTensionTooHighWarningNumberSpecified = true;
+        break;
+      }
+      case 7: {
+        if(instance == null)
+          ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+        int qualityLevel = source.ReadInt32();
+        instance.qualityLevel = qualityLevel;
+        instance.qualityLevelSpecified = true;
+        break;
+      }
+      default: {
+        if(instance == null)
+          ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+        source.AppendExtensionData(instance);
+        break;
+      }
+    }
+    if(instance == null)
+      ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.FinishFishingRequest(), source);
+    return instance;
+  }
 }

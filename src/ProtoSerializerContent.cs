@@ -130,6 +130,50 @@ public sealed partial class ProtoSerializer : TypeModel {
 		return msg;
 	}
 	
+	private static void Write(Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg msg, ProtoBuf.ProtoWriter writer) {
+		if(msg.GetType() != typeof(Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg), msg.GetType());
+		}
+		if(msg.bestOfSpecified) {
+			bool num = msg.bestOf;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(num, writer);
+		}
+		if(msg.idSpecified) {
+			string text = msg.id;
+			if(text != null) {
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteString(text, writer);
+			}
+		}
+		if(msg.limitSpecified) {
+			int num_1 = msg.limit;
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num_1, writer);
+		}
+		// place has no Specified flag, so it is written whenever it is non-null.
+		Assets.Code.Model.Proto.Content.MinMaxMsg minMaxMsg_1 = msg.place;
+		if((object)minMaxMsg_1 != null) {
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			SubItemToken subItemToken_1 = ProtoWriter.StartSubItem(minMaxMsg_1, writer);
+			Write(minMaxMsg_1, writer);
+			ProtoWriter.EndSubItem(subItemToken_1, writer);
+		}
+		if(msg.pointsSpecified) {
+			int num_2 = msg.points;
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num_2, writer);
+		}
+		if(msg.translationIdSpecified) {
+			string text_1 = msg.translationId;
+			if(text_1 != null) {
+				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+				ProtoWriter.WriteString(text_1, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData((IExtensible)msg, writer);
+	}
+	
 	
 	// TYPE: EventCondition
 	

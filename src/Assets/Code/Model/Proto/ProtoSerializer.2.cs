@@ -127,6 +127,68 @@ using Assets.Code.Model.Proto;
       return message;
     }
 
+    /// <summary>
+    /// Writes DeviceInfo as fields 1 to 8. Each field goes out only when its Specified flag is set,
+    /// and modelId also needs to be non-null.
+    /// </summary>
+    private static void Write(Assets.Code.Model.Proto.DeviceInfo message, ProtoBuf.ProtoWriter writer)
+    {
+      if (((object) message).GetType() != typeof (Assets.Code.Model.Proto.DeviceInfo))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DeviceInfo), ((object) message).GetType());
+      if (message.graphicsMemorySizeSpecified)
+      {
+        int graphicsMemorySize = message.graphicsMemorySize;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(graphicsMemorySize, writer);
+      }
+      if (message.graphicsShaderLevelSpecified)
+      {
+        int graphicsShaderLevel = message.graphicsShaderLevel;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(graphicsShaderLevel, writer);
+      }
+      if (message.processorCountSpecified)
+      {
+        int processorCount = message.processorCount;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(processorCount, writer);
+      }
+      if (message.processorFrequencySpecified)
+      {
+        int processorFrequency = message.processorFrequency;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(processorFrequency, writer);
+      }
+      if (message.systemMemorySizeSpecified)
+      {
+        int systemMemorySize = message.systemMemorySize;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(systemMemorySize, writer);
+      }
+      if (message.screenWidthSpecified)
+      {
+        int screenWidth = message.screenWidth;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(screenWidth, writer);
+      }
+      if (message.screenHeightSpecified)
+      {
+        int screenHeight = message.screenHeight;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(screenHeight, writer);
+      }
+      if (message.modelIdSpecified)
+      {
+        string modelId = message.modelId;
+        if (modelId != null)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+          ProtoBuf.ProtoWriter.WriteString(modelId, writer);
+        }
+      }
+      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
+    }
+
     private static void Write(Assets.Code.Model.Proto.DonateRequestInfo message, ProtoBuf.ProtoWriter writer)
     {
       // Only the exact type is accepted. A subclass throws because this writer knows nothing of

@@ -82,6 +82,32 @@ using Assets.Code.Model.Proto.Content;
             return obj;
         }
 
+        private static void Write(global::Assets.Code.Model.Proto.Content.ConditionMsg obj, ProtoWriter dest) {
+            if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.Content.ConditionMsg)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ConditionMsg), obj.GetType());
+            }
+            if (obj.conditionTypeSpecified) {
+                global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto val = obj.conditionType;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                // Same range as the reader: 0 through 14 go out as their number, anything else
+                // throws.
+                int raw = (int)val;
+                if (raw >= 0 && raw <= 14) {
+                    ProtoWriter.WriteInt32(raw, dest);
+                } else {
+                    ProtoWriter.ThrowEnumException(dest, val);
+                }
+            }
+            if (obj.valueSpecified) {
+                string val2 = obj.value;
+                if (val2 != null) {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                    ProtoWriter.WriteString(val2, dest);
+                }
+            }
+            ProtoWriter.AppendExtensionData(obj, dest);
+        }
+
         private static void Write(global::Assets.Code.Model.Proto.Content.CountryMsg obj, ProtoWriter dest) {
             // Only the exact type is serialised. A subclass would carry members this writer knows
             // nothing about, so it is rejected instead of being silently truncated.

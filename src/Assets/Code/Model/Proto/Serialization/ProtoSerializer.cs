@@ -262,6 +262,96 @@ using Assets.Code.Model.Proto;
             }
             return message;
         }
+        private static void Write(ShopItemMsg message, ProtoWriter writer)
+        {
+            if(message.GetType() != typeof(ShopItemMsg))
+            {
+                ThrowUnexpectedSubtype(typeof(ShopItemMsg), message.GetType());
+            }
+            if(message.bestOfferSpecified)
+            {
+                Boolean flag = message.bestOffer;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteBoolean(flag, writer);
+            }
+            // The three sub-messages have no Specified flag and are written whenever non-null.
+            if(message.defaultPrice != null)
+            {
+                PriceModelMsg item = message.defaultPrice;
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+            if(message.frameColorSpecified)
+            {
+                String text = message.frameColor;
+                if(text!=null)
+                {
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                    ProtoWriter.WriteString(text, writer);
+                }
+            }
+            if(message.idSpecified)
+            {
+                String text = message.id;
+                if(text!=null)
+                {
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                    ProtoWriter.WriteString(text, writer);
+                }
+            }
+            if(message.largeIconAssetBundleEntry != null)
+            {
+                AssetBundleEntryMsg item = message.largeIconAssetBundleEntry;
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+            if(message.lockIdSpecified)
+            {
+                String text = message.lockId;
+                if(text!=null)
+                {
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                    ProtoWriter.WriteString(text, writer);
+                }
+            }
+            if(message.mostPopularSpecified)
+            {
+                Boolean flag = message.mostPopular;
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+                ProtoWriter.WriteBoolean(flag, writer);
+            }
+            if(message.rewardSpecified)
+            {
+                String text = message.reward;
+                if(text!=null)
+                {
+                    ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+                    ProtoWriter.WriteString(text, writer);
+                }
+            }
+            if(message.smallIconAssetBundleEntry != null)
+            {
+                AssetBundleEntryMsg item = message.smallIconAssetBundleEntry;
+                ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+            if(message.translationIdSpecified)
+            {
+                String text = message.translationId;
+                if(text!=null)
+                {
+                    ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+                    ProtoWriter.WriteString(text, writer);
+                }
+            }
+            ProtoWriter.AppendExtensionData(message, writer);
+        }
         private static void Write(ShopItemRefMsg message, ProtoWriter writer)
         {
             // Writing is refused for any subclass, because this writer only knows the fields of
