@@ -643,6 +643,7 @@ private static Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg Read(
                 if (item == null)
                 {
                     item = new List<Assets.Code.Model.Proto.Content.TutorialPlayerBuffMsg>();
+                    value.buffs = item;
                 }
                 // The current field number is saved because TryReadFieldHeader compares against
                 // it. The do-while keeps reading sub-items while the next header carries the same
@@ -690,6 +691,7 @@ private static Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg Read(
                 if (item2 == null)
                 {
                     item2 = new List<Assets.Code.Model.Proto.Content.TutorialPlayerLureMsg>();
+                    value.lures = item2;
                 }
                 // Lures are read the same way as buffs: consecutive field-4 entries are gathered
                 // in one do-while pass.
@@ -709,6 +711,7 @@ private static Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg Read(
                 if (item3 == null)
                 {
                     item3 = new List<Assets.Code.Model.Proto.Content.StartingResourceMsg>();
+                    value.wallet = item3;
                 }
                 // Wallet entries follow the same pattern for field 5. An element that arrives
                 // after a different field starts a new pass through this case.
