@@ -405,7 +405,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RandomLuresReward(), b);
                 {
                     var o = a.lures;
-                    if (o == (object)null) o = new System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster>();
+                    if (o == (object)null) a.lures = o = new System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster>();
                     // Captured so the loop below keeps consuming consecutive field-2 headers in
                     // one pass. A field 2 that appears again after another field re-enters this
                     // case.
