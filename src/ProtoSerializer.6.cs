@@ -208,6 +208,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 var lst = value.limitsPerRarity;
                 if (lst == null) {
                     lst = new List<Assets.Code.Model.Proto.Content.ClanLureRequestLimitsPerRarityMsg>();
+                    value.limitsPerRarity = lst;
                 }
                 // The field number is saved so the loop below keeps consuming consecutive field-2
                 // entries. TryReadFieldHeader advances only when the next header has this same
