@@ -169,15 +169,15 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             // TryReadFieldHeader consumes the next header only when it has the same number, and
             // otherwise leaves it for the outer loop. Each entry is read with a null target, so
             // every entry gets a new instance.
-            case 2: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); rankingList = value.ranking ?? new(); fieldNumber = source.FieldNumber; do { var list = rankingList; var token = global::ProtoBuf.ProtoReader.StartSubItem(source); var entry = Read((Assets.Code.Model.Proto.ChampionshipRankingEntry)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list.Add(entry); } while (source.TryReadFieldHeader(fieldNumber)); break;
+            case 2: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); rankingList = value.ranking ??= new(); fieldNumber = source.FieldNumber; do { var list = rankingList; var token = global::ProtoBuf.ProtoReader.StartSubItem(source); var entry = Read((Assets.Code.Model.Proto.ChampionshipRankingEntry)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list.Add(entry); } while (source.TryReadFieldHeader(fieldNumber)); break;
             case 3: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); value.myPlace = source.ReadInt32(); value.myPlaceSpecified = true; break;
             // Same run-reading pattern as field 2, applied to ChampionshipFish items.
-            case 4: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); myFishList = value.myFish ?? new(); fieldNumber = source.FieldNumber; do { var list = myFishList; var token = global::ProtoBuf.ProtoReader.StartSubItem(source); var fishItem = Read((Assets.Code.Model.Proto.ChampionshipFish)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list.Add(fishItem); } while (source.TryReadFieldHeader(fieldNumber)); break;
+            case 4: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); myFishList = value.myFish ??= new(); fieldNumber = source.FieldNumber; do { var list = myFishList; var token = global::ProtoBuf.ProtoReader.StartSubItem(source); var fishItem = Read((Assets.Code.Model.Proto.ChampionshipFish)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list.Add(fishItem); } while (source.TryReadFieldHeader(fieldNumber)); break;
             case 6: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); value.score = source.ReadInt32(); break;
             case 8: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); if ((text = source.ReadString()) != null) value.rewardsId = text; break;
             // Strings in field 9 arrive one per header and are read as a run, like the lists
             // above.
-            case 9: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); fishList = value.fish ?? new(); fieldNumber = source.FieldNumber; do { fishList.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber)); break;
+            case 9: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); fishList = value.fish ??= new(); fieldNumber = source.FieldNumber; do { fishList.Add(source.ReadString()); } while (source.TryReadFieldHeader(fieldNumber)); break;
             // Fields 5 and 7 and any other unknown number land here and are kept for the next
             // Write.
             default: value ??= NoteNew(new Assets.Code.Model.Proto.ChampionshipRanking(), source); source.AppendExtensionData(value); break;

@@ -254,11 +254,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // Reading into an existing message therefore accumulates entries, and the same
                 // applies when field 1 appears in several separate runs.
                 System.Collections.Generic.List<Assets.Code.Model.Proto.Content.PointMsg> list = message.agression;
-                // A list created here is filled but never assigned back to message.agression, so
-                // it is populated only when the message already held a list.
                 if (list == null)
                 {
-                    list = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.PointMsg>();
+                    message.agression = list = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.PointMsg>();
                 }
                 // The field number is captured so the loop can consume consecutive repeats of the
                 // same field. TryReadFieldHeader stops at the first different field, leaving its
@@ -431,11 +429,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     message = fishMsg11;
                 }
                 // The locks list follows the same rule as agression: entries are appended to an
-                // existing list, and a newly created list is not stored on the message.
+                // existing list, and a newly created list is stored on the message.
                 System.Collections.Generic.List<Assets.Code.Model.Proto.Content.LockMsg> list3 = message.locks;
                 if (list3 == null)
                 {
-                    list3 = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.LockMsg>();
+                    message.locks = list3 = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.LockMsg>();
                 }
                 int fieldNumber2 = reader.FieldNumber;
                 do

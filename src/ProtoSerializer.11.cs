@@ -29,9 +29,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // Repeated entries append to the existing list instead of replacing it, so
                     // reading into an instance that already holds items merges both sets.
                     var x2 = value.drawnBoostersByBasket;
-                    // The new list is never assigned back to drawnBoostersByBasket here, so items
-                    // gathered into it are only kept when the property already held a list.
-                    if (x2 == null) x2 = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.DrawnBoosterByBasketMsg>();
+                    if (x2 == null) value.drawnBoostersByBasket = x2 = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.DrawnBoosterByBasketMsg>();
                     int field1 = source.FieldNumber;
                     // Consecutive entries with the same field number are drained in one pass;
                     // TryReadFieldHeader consumes the next header only when it matches, otherwise

@@ -175,7 +175,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureGroupMsg(); ProtoReader.NoteObject(instance, reader); }
           // An existing list on the instance is appended to, not cleared, so reading into a
           // populated instance adds to its entries.
-          List<global::Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg> expectedCardAmounts = instance.expectedCardAmounts ?? new List<global::Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg>();
+          List<global::Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg> expectedCardAmounts = instance.expectedCardAmounts ?? (instance.expectedCardAmounts = new List<global::Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg>());
           int fieldNumber = reader.FieldNumber;
           // This loop consumes consecutive records with the same field number in one pass.
           // TryReadFieldHeader only advances when the next header matches. Non-adjacent repeats
@@ -207,7 +207,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 3u:
         {
           if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureGroupMsg(); ProtoReader.NoteObject(instance, reader); }
-          List<global::Assets.Code.Model.Proto.Content.GuaranteedRankMsg> guaranteedRanks = instance.guaranteedRanks ?? new List<global::Assets.Code.Model.Proto.Content.GuaranteedRankMsg>();
+          List<global::Assets.Code.Model.Proto.Content.GuaranteedRankMsg> guaranteedRanks = instance.guaranteedRanks ?? (instance.guaranteedRanks = new List<global::Assets.Code.Model.Proto.Content.GuaranteedRankMsg>());
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -401,7 +401,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureMsg(); ProtoReader.NoteObject(instance, reader); }
           // The upgrade strings are appended in wire order. Repeated field-7 runs accumulate into
           // the same list.
-          List<string> listOfUpgrades = instance.listOfUpgrades ?? new List<string>();
+          List<string> listOfUpgrades = instance.listOfUpgrades ?? (instance.listOfUpgrades = new List<string>());
           int fieldNumber = reader.FieldNumber;
           do {
             listOfUpgrades.Add(reader.ReadString());
@@ -411,7 +411,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 7u:
         {
           if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureMsg(); ProtoReader.NoteObject(instance, reader); }
-          List<global::Assets.Code.Model.Proto.Content.LockMsg> locks = instance.locks ?? new List<global::Assets.Code.Model.Proto.Content.LockMsg>();
+          List<global::Assets.Code.Model.Proto.Content.LockMsg> locks = instance.locks ?? (instance.locks = new List<global::Assets.Code.Model.Proto.Content.LockMsg>());
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -625,7 +625,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
           if(instance == null) { instance = new global::Assets.Code.Model.Proto.Content.LureShopParamMsg(); ProtoReader.NoteObject(instance, reader); }
           // Each range is read as a new object and appended in wire order.
-          List<global::Assets.Code.Model.Proto.Content.LureShopParamRangeMsg> ranges = instance.ranges ?? new List<global::Assets.Code.Model.Proto.Content.LureShopParamRangeMsg>();
+          List<global::Assets.Code.Model.Proto.Content.LureShopParamRangeMsg> ranges = instance.ranges ?? (instance.ranges = new List<global::Assets.Code.Model.Proto.Content.LureShopParamRangeMsg>());
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken token = ProtoReader.StartSubItem(reader);

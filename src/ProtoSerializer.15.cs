@@ -398,11 +398,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(obj = new MinigameComboMsg(), reader);
 						{
 							List<GratificationComboMessageMsg> list = obj.gratificationMessages;
-							// A new list is created here but never stored back on obj, so when
-							// gratificationMessages starts out null the decoded elements are added
-							// to this local list only and obj keeps a null list.
 							if(list == null)
-								list = new List<GratificationComboMessageMsg>();
+								obj.gratificationMessages = list = new List<GratificationComboMessageMsg>();
 							// Repeated elements of field 1 usually arrive back to back, so the
 							// loop keeps reading while the next header carries the same field
 							// number; elements of field 1 that appear later, after other fields,

@@ -387,7 +387,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<PackElementMsg> list = msg.packElements;
 					if (list == null)
 					{
-						list = new List<PackElementMsg>();
+						msg.packElements = list = new List<PackElementMsg>();
 					}
 					// Reads consecutive field 2 entries in one pass. TryReadFieldHeader consumes
 					// the next header only if it carries the same field number. Otherwise the
@@ -505,7 +505,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<TranslationParameterMsg> list = msg.parameters;
 				if (list == null)
 				{
-					list = new List<TranslationParameterMsg>();
+					msg.parameters = list = new List<TranslationParameterMsg>();
 				}
 				// Same batching as the pack elements. Consecutive field 1 headers are consumed
 				// here, one TranslationParameterMsg sub-item each.
@@ -896,7 +896,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<SinglePriceModelMsg> list = msg.prices;
 				if (list == null)
 				{
-					list = new List<SinglePriceModelMsg>();
+					msg.prices = list = new List<SinglePriceModelMsg>();
 				}
 				// Consecutive field 1 headers are read here, one sub-item each. Each
 				// SinglePriceModelMsg is read fresh from a null default.

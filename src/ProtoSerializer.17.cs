@@ -52,7 +52,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoReader.NoteObject(message = new RewardedAdMsg(), reader);
                 List<DictStringItemMsg> parameters = message.parameters;
                 if(parameters == null)
-                    parameters = new List<DictStringItemMsg>();
+                    message.parameters = parameters = new List<DictStringItemMsg>();
                 // The field number is captured so the do/while below consumes a run of consecutive
                 // items of this same field in one pass. If the same field appears again later,
                 // non-adjacent, it comes back through this branch.
@@ -214,7 +214,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 // only by field number.
                 List<RewardCategoryMsg> rewardsForFishery = message.rewardsForFishery;
                 if(rewardsForFishery == null)
-                    rewardsForFishery = new List<RewardCategoryMsg>();
+                    message.rewardsForFishery = rewardsForFishery = new List<RewardCategoryMsg>();
                 int fieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -227,7 +227,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoReader.NoteObject(message = new RewardMsg(), reader);
                 List<RewardCategoryMsg> rewardsForLeague = message.rewardsForLeague;
                 if(rewardsForLeague == null)
-                    rewardsForLeague = new List<RewardCategoryMsg>();
+                    message.rewardsForLeague = rewardsForLeague = new List<RewardCategoryMsg>();
                 int fieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -328,7 +328,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoReader.NoteObject(message = new ScheduledChampionshipParamMsg(), reader);
                 List<ForcedChampionshipInScheduleMsg> forced = message.forced;
                 if(forced == null)
-                    forced = new List<ForcedChampionshipInScheduleMsg>();
+                    message.forced = forced = new List<ForcedChampionshipInScheduleMsg>();
                 int fieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -419,7 +419,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoReader.NoteObject(message = new ScheduledLureShopParamMsg(), reader);
                 List<ForcedLureShopParamMsg> forced = message.forced;
                 if(forced == null)
-                    forced = new List<ForcedLureShopParamMsg>();
+                    message.forced = forced = new List<ForcedLureShopParamMsg>();
                 int fieldNumber = reader.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);

@@ -118,7 +118,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     List<Assets.Code.Model.Proto.Content.EventIdGoalMsg> eventIdGoalMsgList = msg.goals;
                     if (eventIdGoalMsgList == null)
-                        eventIdGoalMsgList = new List<Assets.Code.Model.Proto.Content.EventIdGoalMsg>();
+                        msg.goals = eventIdGoalMsgList = new List<Assets.Code.Model.Proto.Content.EventIdGoalMsg>();
                     // The field number is captured so that TryReadFieldHeader below only continues
                     // while the very next header repeats it. A run of consecutive entries is read
                     // in one pass. Entries split by other fields re-enter this branch on a later
@@ -152,7 +152,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 // to back is consumed in one do-while pass.
                 eventConditionMsgList = msg.conditions;
                 if (eventConditionMsgList == null)
-                    eventConditionMsgList = new List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
+                    msg.conditions = eventConditionMsgList = new List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
                 int num = reader.FieldNumber;
                 do
                 {
@@ -269,7 +269,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     List<Assets.Code.Model.Proto.Content.EventIntGoalMsg> eventIntGoalMsgList = msg.goals;
                     if (eventIntGoalMsgList == null)
-                        eventIntGoalMsgList = new List<Assets.Code.Model.Proto.Content.EventIntGoalMsg>();
+                        msg.goals = eventIntGoalMsgList = new List<Assets.Code.Model.Proto.Content.EventIntGoalMsg>();
                     int num = reader.FieldNumber;
                     do
                     {
@@ -292,7 +292,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 eventConditionMsgList = msg.conditions;
                 if (eventConditionMsgList == null)
-                    eventConditionMsgList = new List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
+                    msg.conditions = eventConditionMsgList = new List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
                 int num = reader.FieldNumber;
                 do
                 {
@@ -473,7 +473,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 basketRefMsgList = msg.baskets;
                 if (basketRefMsgList == null)
-                    basketRefMsgList = new List<Assets.Code.Model.Proto.Content.EventBasketRefMsg>();
+                    msg.baskets = basketRefMsgList = new List<Assets.Code.Model.Proto.Content.EventBasketRefMsg>();
                 // Baskets use the same run-reading pattern as conditions. Consecutive field-1
                 // entries are read in one pass, each through its own bounded sub-item.
                 num1 = reader.FieldNumber;
@@ -590,7 +590,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     List<Assets.Code.Model.Proto.Content.EventNoneGoalMsg> eventNoneGoalMsgList = msg.goals;
                     if (eventNoneGoalMsgList == null)
-                        eventNoneGoalMsgList = new List<Assets.Code.Model.Proto.Content.EventNoneGoalMsg>();
+                        msg.goals = eventNoneGoalMsgList = new List<Assets.Code.Model.Proto.Content.EventNoneGoalMsg>();
                     int num = reader.FieldNumber;
                     do
                     {
@@ -613,7 +613,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 eventConditionMsgList = msg.conditions;
                 if (eventConditionMsgList == null)
-                    eventConditionMsgList = new List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
+                    msg.conditions = eventConditionMsgList = new List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
                 int num = reader.FieldNumber;
                 do
                 {
@@ -727,7 +727,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     List<Assets.Code.Model.Proto.Content.EventPerkGoalMsg> eventPerkGoalMsgList = msg.goals;
                     if (eventPerkGoalMsgList == null)
-                        eventPerkGoalMsgList = new List<Assets.Code.Model.Proto.Content.EventPerkGoalMsg>();
+                        msg.goals = eventPerkGoalMsgList = new List<Assets.Code.Model.Proto.Content.EventPerkGoalMsg>();
                     int num = reader.FieldNumber;
                     do
                     {
@@ -750,7 +750,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
                 eventConditionMsgList = msg.conditions;
                 if (eventConditionMsgList == null)
-                    eventConditionMsgList = new List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
+                    msg.conditions = eventConditionMsgList = new List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
                 int num = reader.FieldNumber;
                 do
                 {

@@ -171,7 +171,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoReader.NoteObject(message = new AssetBundleEntryMsg(), reader);
 			global::System.Collections.Generic.List<AssetBundleEntryVariantMsg> variants = message.variants;
 			if(variants == null)
-				variants = new global::System.Collections.Generic.List<AssetBundleEntryVariantMsg>();
+				message.variants = variants = new global::System.Collections.Generic.List<AssetBundleEntryVariantMsg>();
 			// The loop reads consecutive entries that carry the same field number in one batch.
 			// Entries of that field that appear later in the stream bring the outer loop back to
 			// this branch.
@@ -423,7 +423,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoReader.NoteObject(message = new AssetBundleEntryVariantMsg(), reader);
 			global::System.Collections.Generic.List<AssetBundleEntryVariantConditionMsg> conditions = message.conditions;
 			if(conditions == null)
-				conditions = new global::System.Collections.Generic.List<AssetBundleEntryVariantConditionMsg>();
+				message.conditions = conditions = new global::System.Collections.Generic.List<AssetBundleEntryVariantConditionMsg>();
 			// Consecutive field-3 entries are read in one batch. Each condition is decoded into a
 			// fresh instance.
 			int listField = reader.FieldNumber;
@@ -635,7 +635,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoReader.NoteObject(message = new BasketMsg(), reader);
 			global::System.Collections.Generic.List<string> fishList = message.fishList;
 			if(fishList == null)
-				fishList = new global::System.Collections.Generic.List<string>();
+				message.fishList = fishList = new global::System.Collections.Generic.List<string>();
 			int listField = reader.FieldNumber;
 			// Strings of consecutive field-6 entries are read in one batch, so a long list is read
 			// without going back to the outer loop.

@@ -101,7 +101,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg> list;
                     list = obj.clanRewards;
                     if ((list == null)) {
-                        list = new global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg>();
+                        obj.clanRewards = list = new global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg>();
                     }
                     int field;
                     // The current field number is kept so the loop below consumes only consecutive
@@ -146,7 +146,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg> rewardList;
                     rewardList = obj.rewards;
                     if ((rewardList == null)) {
-                        rewardList = new global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg>();
+                        obj.rewards = rewardList = new global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg>();
                     }
                     int field1;
                     field1 = source.FieldNumber;
@@ -407,7 +407,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     global::System.Collections.Generic.List<PBuffEvent.ScheduledShortEventMsg> list;
                     list = obj.events;
                     if ((list == null)) {
-                        list = new global::System.Collections.Generic.List<PBuffEvent.ScheduledShortEventMsg>();
+                        obj.events = list = new global::System.Collections.Generic.List<PBuffEvent.ScheduledShortEventMsg>();
                     }
                     int field;
                     field = source.FieldNumber;

@@ -266,7 +266,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             // Elements are appended to the list already on obj, so reading into an
                             // existing object accumulates targets rather than replacing them.
                             List<ShortEventTargetRef> tmp = obj.targets;
-                            if(tmp == null) tmp = new List<ShortEventTargetRef>();
+                            if(tmp == null) obj.targets = tmp = new List<ShortEventTargetRef>();
                             // This stays null so that every element is read into a fresh
                             // ShortEventTargetRef and no element shares state with another.
                             ShortEventTargetRef oneOf = null;

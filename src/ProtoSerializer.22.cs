@@ -133,7 +133,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.SpecialPerksMsg(), reader);
                     List<global::Assets.Code.Model.Proto.Content.AdditionalShuffleMsg> _item1 = instance.additionalShuffles;
                     if (_item1 == null)
-                        _item1 = new List<global::Assets.Code.Model.Proto.Content.AdditionalShuffleMsg>();
+                        instance.additionalShuffles = _item1 = new List<global::Assets.Code.Model.Proto.Content.AdditionalShuffleMsg>();
                     // Holds the current field number so that TryReadFieldHeader below only
                     // consumes the next header if it repeats this field. Consecutive entries are
                     // read in one pass. An entry of the same field that comes after some other
@@ -581,7 +581,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.StartingPlayerMsg(), reader);
                     List<global::Assets.Code.Model.Proto.Content.StartingBoosterMsg> _item1 = instance.boosters;
                     if (_item1 == null)
-                        _item1 = new List<global::Assets.Code.Model.Proto.Content.StartingBoosterMsg>();
+                        instance.boosters = _item1 = new List<global::Assets.Code.Model.Proto.Content.StartingBoosterMsg>();
                     // Holds the field number for the TryReadFieldHeader check that reads
                     // consecutive boosters in one go.
                     int num3 = reader.FieldNumber;
@@ -623,7 +623,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.StartingPlayerMsg(), reader);
                     List<global::Assets.Code.Model.Proto.Content.StartingLureMsg> _item5 = instance.lures;
                     if (_item5 == null)
-                        _item5 = new List<global::Assets.Code.Model.Proto.Content.StartingLureMsg>();
+                        instance.lures = _item5 = new List<global::Assets.Code.Model.Proto.Content.StartingLureMsg>();
                     // This is the same consecutive-entry loop as for the boosters, here for field
                     // 4.
                     int num5 = reader.FieldNumber;
@@ -644,7 +644,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.StartingPlayerMsg(), reader);
                     List<global::Assets.Code.Model.Proto.Content.StartingResourceMsg> _item9 = instance.wallet;
                     if (_item9 == null)
-                        _item9 = new List<global::Assets.Code.Model.Proto.Content.StartingResourceMsg>();
+                        instance.wallet = _item9 = new List<global::Assets.Code.Model.Proto.Content.StartingResourceMsg>();
                     // This is the same consecutive-entry loop for the wallet entries in field 5.
                     int num7 = reader.FieldNumber;
                     do

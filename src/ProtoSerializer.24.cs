@@ -55,7 +55,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						List<PackElementMsg> currencyList = instance.duelCurrency;
 						if (currencyList == null)
 						{
-							currencyList = new List<PackElementMsg>();
+							instance.duelCurrency = currencyList = new List<PackElementMsg>();
 						}
 						// The field number is captured before the loop. Consecutive entries of a
 						// repeated field are then consumed here without going back to the outer
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									bool flag9 = list == null;
 									if (flag9)
 									{
-										list = new List<string>();
+										instance.tutorialTranslationsIfFailed = list = new List<string>();
 									}
 									int fieldNumber = source.FieldNumber;
 									do
@@ -355,7 +355,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					bool flag2 = list == null;
 					if (flag2)
 					{
-						list = new List<string>();
+						instance.chooseFishFrom = list = new List<string>();
 					}
 					int fieldNumber = source.FieldNumber;
 					do
@@ -378,7 +378,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						bool flag4 = list2 == null;
 						if (flag4)
 						{
-							list2 = new List<string>();
+							instance.choosenFish = list2 = new List<string>();
 						}
 						int fieldNumber2 = source.FieldNumber;
 						do
@@ -427,7 +427,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						List<TutorialEnemyFishMsg> enemyFishList = instance.enemyFishCatch;
 						if (enemyFishList == null)
 						{
-							enemyFishList = new List<TutorialEnemyFishMsg>();
+							instance.enemyFishCatch = enemyFishList = new List<TutorialEnemyFishMsg>();
 						}
 						int enemyFishFieldNumber = source.FieldNumber;
 						do

@@ -114,7 +114,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 System.Collections.Generic.List<string> lures;
                 lures = obj.availableLures;
                 if ((lures == null)) {
-                    lures = new System.Collections.Generic.List<string>();
+                    obj.availableLures = lures = new System.Collections.Generic.List<string>();
                 }
                 int repeatedField;
                 repeatedField = reader.FieldNumber;
@@ -224,7 +224,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 System.Collections.Generic.List<string> translations;
                 translations = obj.translations;
                 if ((translations == null)) {
-                    translations = new System.Collections.Generic.List<string>();
+                    obj.translations = translations = new System.Collections.Generic.List<string>();
                 }
                 int repeatedField;
                 repeatedField = reader.FieldNumber;
@@ -463,7 +463,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TutorialStepMsg> steps;
                 steps = obj.steps;
                 if ((steps == null)) {
-                    steps = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TutorialStepMsg>();
+                    obj.steps = steps = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TutorialStepMsg>();
                 }
                 int repeatedField;
                 repeatedField = reader.FieldNumber;

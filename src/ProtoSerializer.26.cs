@@ -47,7 +47,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                         if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
                         List<string> c;
                         c = a.finishTranslations;
-                        if (c == null) c = new List<string>();
+                        if (c == null) a.finishTranslations = c = new List<string>();
                         int fieldNumber = b.FieldNumber;
                         // A repeated field is read as a run. TryReadFieldHeader consumes the next
                         // header only while it carries the same field number, so three consecutive
@@ -70,7 +70,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                         if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
                         List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg> c;
                         c = a.miniSteps;
-                        if (c == null) c = new List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg>();
+                        if (c == null) a.miniSteps = c = new List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg>();
                         int fieldNumber = b.FieldNumber;
                         do {
                             var token = ProtoReader.StartSubItem(b);

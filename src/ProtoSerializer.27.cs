@@ -109,7 +109,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object)(object_ = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader_);
           System.Collections.Generic.List<string> fishIds = object_.fishIds;
           if (fishIds == null)
-            fishIds = new System.Collections.Generic.List<string>();
+            object_.fishIds = fishIds = new System.Collections.Generic.List<string>();
           // Saves the field number so the do/while keeps reading only while the next header
           // repeats this same field. A different field drops back to the outer switch.
           fieldNumber = reader_.FieldNumber;
@@ -125,7 +125,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object)(object_ = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader_);
           System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore> playerFishScores = object_.playerFishScores;
           if (playerFishScores == null)
-            playerFishScores = new System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore>();
+            object_.playerFishScores = playerFishScores = new System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore>();
           fieldNumber = reader_.FieldNumber;
           do
           {
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object)(object_ = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader_);
           System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore> opponentFishScores = object_.opponentFishScores;
           if (opponentFishScores == null)
-            opponentFishScores = new System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore>();
+            object_.opponentFishScores = opponentFishScores = new System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore>();
           fieldNumber = reader_.FieldNumber;
           do
           {
@@ -403,7 +403,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Reads into the existing perks list when the target already has one.
         System.Collections.Generic.List<Assets.Code.Model.Proto.PerkInSlot> perks = object_.perks;
         if (perks == null)
-          perks = new System.Collections.Generic.List<Assets.Code.Model.Proto.PerkInSlot>();
+          object_.perks = perks = new System.Collections.Generic.List<Assets.Code.Model.Proto.PerkInSlot>();
         fieldNumber = reader_.FieldNumber;
         do
         {
@@ -422,7 +422,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) (object_ = new Assets.Code.Model.Proto.DuelOpponentCaughtFish()), reader_);
         System.Collections.Generic.List<string> buffs = object_.buffs;
         if (buffs == null)
-          buffs = new System.Collections.Generic.List<string>();
+          object_.buffs = buffs = new System.Collections.Generic.List<string>();
         fieldNumber = reader_.FieldNumber;
         do
         {

@@ -284,7 +284,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<string> list = instance.fishIds;
                     if (list == null)
                     {
-                        list = new List<string>();
+                        instance.fishIds = list = new List<string>();
                     }
                     // The field number is captured so that TryReadFieldHeader only consumes the
                     // immediately following headers that repeat this same number. Any other number
@@ -424,7 +424,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<Assets.Code.Model.Proto.DuelFishScore> list = instance.playerFishScores;
                     if (list == null)
                     {
-                        list = new List<Assets.Code.Model.Proto.DuelFishScore>();
+                        instance.playerFishScores = list = new List<Assets.Code.Model.Proto.DuelFishScore>();
                     }
                     num = reader.FieldNumber;
                     do
@@ -450,7 +450,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     list = instance.opponentFishScores;
                     if (list == null)
                     {
-                        list = new List<Assets.Code.Model.Proto.DuelFishScore>();
+                        instance.opponentFishScores = list = new List<Assets.Code.Model.Proto.DuelFishScore>();
                     }
                     num = reader.FieldNumber;
                     do
@@ -507,7 +507,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<string> list2 = instance.opponentChats;
                     if (list2 == null)
                     {
-                        list2 = new List<string>();
+                        instance.opponentChats = list2 = new List<string>();
                     }
                     num = reader.FieldNumber;
                     do

@@ -559,7 +559,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<string> list = a.buffs;
                         if (list == null)
                         {
-                            list = new List<string>();
+                            a.buffs = list = new List<string>();
                         }
                         // ReadFieldHeader has already read the header for the first element, hence
                         // the do-while. TryReadFieldHeader moves on only if the next header has

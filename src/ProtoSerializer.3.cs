@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<global::Assets.Code.Model.Proto.Content.DrawnBoosterByFisheryMsg> list = instance.drawnBoostersByFishery;
 				if (list == null)
 				{
-					list = new List<global::Assets.Code.Model.Proto.Content.DrawnBoosterByFisheryMsg>();
+					instance.drawnBoostersByFishery = list = new List<global::Assets.Code.Model.Proto.Content.DrawnBoosterByFisheryMsg>();
 				}
 				// Repeated entries arrive as one header per element, each with the same field
 				// number. The loop keeps reading while the next header matches, so a run such as
@@ -440,7 +440,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<global::Assets.Code.Model.Proto.Content.PackElementMsg> boosterElements = instance.boosterElements;
 				if (boosterElements == null)
 				{
-					boosterElements = new List<global::Assets.Code.Model.Proto.Content.PackElementMsg>();
+					instance.boosterElements = boosterElements = new List<global::Assets.Code.Model.Proto.Content.PackElementMsg>();
 				}
 				// The current field number is captured so that TryReadFieldHeader stops at the
 				// first header with a different number.
@@ -478,7 +478,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<global::Assets.Code.Model.Proto.Content.GuaranteedLureMsg> guaranteedLures = instance.guaranteedLures;
 				if (guaranteedLures == null)
 				{
-					guaranteedLures = new List<global::Assets.Code.Model.Proto.Content.GuaranteedLureMsg>();
+					instance.guaranteedLures = guaranteedLures = new List<global::Assets.Code.Model.Proto.Content.GuaranteedLureMsg>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -516,7 +516,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<global::Assets.Code.Model.Proto.Content.LureGroupMsg> lureGroups = instance.lureGroups;
 				if (lureGroups == null)
 				{
-					lureGroups = new List<global::Assets.Code.Model.Proto.Content.LureGroupMsg>();
+					instance.lureGroups = lureGroups = new List<global::Assets.Code.Model.Proto.Content.LureGroupMsg>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -629,7 +629,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<global::Assets.Code.Model.Proto.Content.BoosterParamsRefMsg> paramsForFishery = instance.paramsForFishery;
 				if (paramsForFishery == null)
 				{
-					paramsForFishery = new List<global::Assets.Code.Model.Proto.Content.BoosterParamsRefMsg>();
+					instance.paramsForFishery = paramsForFishery = new List<global::Assets.Code.Model.Proto.Content.BoosterParamsRefMsg>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -652,7 +652,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<global::Assets.Code.Model.Proto.Content.BoosterParamsRefMsg> paramsForLeague = instance.paramsForLeague;
 				if (paramsForLeague == null)
 				{
-					paramsForLeague = new List<global::Assets.Code.Model.Proto.Content.BoosterParamsRefMsg>();
+					instance.paramsForLeague = paramsForLeague = new List<global::Assets.Code.Model.Proto.Content.BoosterParamsRefMsg>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do

@@ -34,7 +34,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<DuelRankingEntry> list = _.friends;
                         if (list == null)
                         {
-                            list = new List<DuelRankingEntry>();
+                            _.friends = list = new List<DuelRankingEntry>();
                         }
                         // All consecutive entries sharing this field number are read as one
                         // packed-style run. With three friend entries in a row, the loop runs
@@ -194,7 +194,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<string> list = _.facebookFriendUserIds;
                         if (list == null)
                         {
-                            list = new List<string>();
+                            _.facebookFriendUserIds = list = new List<string>();
                         }
                         int fieldNumber = source.FieldNumber;
                         do
@@ -344,7 +344,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<DuelRankingEntry> list = _.global;
                         if (list == null)
                         {
-                            list = new List<DuelRankingEntry>();
+                            _.global = list = new List<DuelRankingEntry>();
                         }
                         // The country and previous-league lists below repeat this pattern. Each
                         // loop only consumes headers with its own field number, so interleaved
@@ -371,7 +371,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<DuelRankingEntry> countryList = _.country;
                         if (countryList == null)
                         {
-                            countryList = new List<DuelRankingEntry>();
+                            _.country = countryList = new List<DuelRankingEntry>();
                         }
                         int countryFieldNumber = source.FieldNumber;
                         do
@@ -395,7 +395,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<DuelRankingEntry> leagueList = _.previousLeague;
                         if (leagueList == null)
                         {
-                            leagueList = new List<DuelRankingEntry>();
+                            _.previousLeague = leagueList = new List<DuelRankingEntry>();
                         }
                         int leagueFieldNumber = source.FieldNumber;
                         do
@@ -761,7 +761,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<EventRankingEntry> list = _.ranking;
                         if (list == null)
                         {
-                            list = new List<EventRankingEntry>();
+                            _.ranking = list = new List<EventRankingEntry>();
                         }
                         int fieldNumber = source.FieldNumber;
                         do

@@ -309,7 +309,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lock()), source);
           List<Assets.Code.Model.Proto.SingleLock> locks = value.locks;
           if(locks == null)
-            locks = new List<Assets.Code.Model.Proto.SingleLock>();
+            value.locks = locks = new List<Assets.Code.Model.Proto.SingleLock>();
           int fieldNumber1 = source.FieldNumber;
           do
           {

@@ -46,7 +46,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 6:
                     if (instance == null) { instance = new LoginReply(); ProtoReader.NoteObject(instance, source); }
                     var newVal = instance.lockits;
-                    if (newVal == null) newVal = new List<Lockit>();
+                    if (newVal == null) instance.lockits = newVal = new List<Lockit>();
                     // Each list entry arrives as its own field-6 record. The do/while reads one
                     // entry, then keeps going only while the next header has the same field
                     // number. A header with any other number is left for the outer loop.
@@ -240,7 +240,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 9:
                     if (instance == null) { instance = new LoginRequest(); ProtoReader.NoteObject(instance, source); }
                     var newVal2 = instance.appLinkData;
-                    if (newVal2 == null) newVal2 = new List<AppLinkData>();
+                    if (newVal2 == null) instance.appLinkData = newVal2 = new List<AppLinkData>();
                     int num = source.FieldNumber;
                     do
                     {

@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				ProtoReader.NoteObject(obj = new MarkLureAsSeenRequest(), reader);
 			}
-			List<string> list = obj.lureIds ?? new List<string>();
+			List<string> list = obj.lureIds ?? (obj.lureIds = new List<string>());
 			int fieldNumber = reader.FieldNumber;
 			// This consumes a run of repeats of the same field without going back to the outer
 			// loop. Items are added in wire order.
@@ -199,7 +199,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				ProtoReader.NoteObject(obj = new MultiMessageReply(), reader);
 			}
-			List<SerializedMessage> list = obj.replies ?? new List<SerializedMessage>();
+			List<SerializedMessage> list = obj.replies ?? (obj.replies = new List<SerializedMessage>());
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
@@ -262,7 +262,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				ProtoReader.NoteObject(obj = new MultiMessageRequest(), reader);
 			}
-			List<SerializedMessage> list = obj.requests ?? new List<SerializedMessage>();
+			List<SerializedMessage> list = obj.requests ?? (obj.requests = new List<SerializedMessage>());
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
@@ -421,7 +421,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									{
 										ProtoReader.NoteObject(obj = new MyProfileReply(), reader);
 									}
-									List<FacebookStoreProductInfo> list8 = obj.facebookStoreProducts ?? new List<FacebookStoreProductInfo>();
+									List<FacebookStoreProductInfo> list8 = obj.facebookStoreProducts ?? (obj.facebookStoreProducts = new List<FacebookStoreProductInfo>());
 									int fieldNumber2 = reader.FieldNumber;
 									do
 									{
@@ -489,7 +489,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						ProtoReader.NoteObject(obj = new MyProfileReply(), reader);
 					}
-					List<LockedFeatureType> list7 = obj.lockedFeatures ?? new List<LockedFeatureType>();
+					List<LockedFeatureType> list7 = obj.lockedFeatures ?? (obj.lockedFeatures = new List<LockedFeatureType>());
 					// A wire type of 2 means the list arrived packed, as one length-prefixed block
 					// of varints. Any other wire type means one varint per field header. Both
 					// forms are accepted, but Write always emits the unpacked form.

@@ -549,7 +549,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 case 3:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo(), reader);
                     List<Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice> list = obj.prices;
-                    if (list == null) list = new List<Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice>();
+                    if (list == null) obj.prices = list = new List<Assets.Code.Model.Proto.TimedBoosterInstantOpenPrice>();
                     // Consecutive field 3 headers are read in one run; each price starts from null,
                     // so every entry becomes its own object.
                     int field = reader.FieldNumber;

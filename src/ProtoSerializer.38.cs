@@ -27,7 +27,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				// first.
 				if(instance == null) { instance = new global::Assets.Code.Model.Proto.ShortEventRewardsMessage(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 				global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.GivenShortEventReward> list = instance.rewards;
-				if(list == null) list = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.GivenShortEventReward>();
+				if(list == null) instance.rewards = list = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.GivenShortEventReward>();
 				// Repeated entries usually come as consecutive headers that all carry this number.
 				// TryReadFieldHeader consumes the next header only when it matches, and otherwise
 				// leaves it for the outer loop. Entries that arrive out of sequence re-enter this
@@ -225,7 +225,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 2:
 				if(instance == null) { instance = new global::Assets.Code.Model.Proto.ShuffleGearPerkReply(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 				global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ShuffledPerk> list = instance.perkInfo;
-				if(list == null) list = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ShuffledPerk>();
+				if(list == null) instance.perkInfo = list = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ShuffledPerk>();
 				int num = reader.FieldNumber;
 				do { global::Assets.Code.Model.Proto.ShuffledPerk oldValue = null;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -503,7 +503,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 9:
 				if(instance == null) { instance = new global::Assets.Code.Model.Proto.SingleEventInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 				global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventRankRewardRange> list = instance.rankRewardRanges;
-				if(list == null) list = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventRankRewardRange>();
+				if(list == null) instance.rankRewardRanges = list = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventRankRewardRange>();
 				// This uses the same consecutive-entry loop as the other repeated fields. The
 				// field number captured here keeps ranges for field 9 separate from those for
 				// field 11.
@@ -518,7 +518,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 10:
 				if(instance == null) { instance = new global::Assets.Code.Model.Proto.SingleEventInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 				global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventTargetsGroupProgress> list2 = instance.targetsGroupProgress;
-				if(list2 == null) list2 = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventTargetsGroupProgress>();
+				if(list2 == null) instance.targetsGroupProgress = list2 = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventTargetsGroupProgress>();
 				int num7 = reader.FieldNumber;
 				do { global::Assets.Code.Model.Proto.EventTargetsGroupProgress oldValue = null;
 					global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -530,7 +530,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 11:
 				if(instance == null) { instance = new global::Assets.Code.Model.Proto.SingleEventInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 				global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventRankRewardRange> list3 = instance.rankClanRewardRanges;
-				if(list3 == null) list3 = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventRankRewardRange>();
+				if(list3 == null) instance.rankClanRewardRanges = list3 = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventRankRewardRange>();
 				int num8 = reader.FieldNumber;
 				do { global::Assets.Code.Model.Proto.EventRankRewardRange oldValue = null;
 					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);

@@ -263,11 +263,9 @@ public sealed partial class ProtoSerializer : TypeModel
           // A list already on the item is appended to rather than cleared, so reading into a
           // filled item adds entries instead of replacing them; duplicates are kept as they come.
           System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopItemForFisheryMsg> shopItems = item.shopItemsForFishery;
-          // A new list is built when none exists, but it is never assigned back to
-          // item.shopItemsForFishery, so items read into it are reachable only when the item
-          // already held a list.
+          // A new list is built and stored on the item when none exists.
           if (shopItems == null)
-            shopItems = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopItemForFisheryMsg>();
+            item.shopItemsForFishery = shopItems = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopItemForFisheryMsg>();
           // The field number is kept so TryReadFieldHeader consumes only consecutive headers of
           // the same field; any other field ends the loop and goes back to the outer switch.
           int repeatedField = reader.FieldNumber;

@@ -405,7 +405,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             }
             // Elements are appended to obj.rewards when it already holds a list, so field-2
             // entries that appear in separate runs accumulate there.
-            value = obj.rewards ?? new List<Assets.Code.Model.Proto.Content.ChallengeRewardMsg>();
+            value = obj.rewards ?? (obj.rewards = new List<Assets.Code.Model.Proto.Content.ChallengeRewardMsg>());
             int number = source.FieldNumber;
             // This loop takes every consecutive entry with the same field number in one pass.
             // TryReadFieldHeader advances only when the next header matches, so any other field
@@ -562,7 +562,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.ChampionshipBagMsg(), source);
             }
             // Fisheries are appended to obj.fisheries when it already holds a list.
-            value = obj.fisheries ?? new List<Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg>();
+            value = obj.fisheries ?? (obj.fisheries = new List<Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg>());
             int number = source.FieldNumber;
             do {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);

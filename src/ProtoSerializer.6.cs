@@ -521,7 +521,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 var lst = value.clanRequiredThropiesThresholds;
                 if (lst == null) {
-                    lst = new List<int>();
+                    value.clanRequiredThropiesThresholds = lst = new List<int>();
                 }
                 // Write emits one header per value, but a packed block (String wire type) is
                 // accepted too.
@@ -571,7 +571,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 var lst = value.donationRewards;
                 if (lst == null) {
-                    lst = new List<Assets.Code.Model.Proto.Content.DonationRewardMsg>();
+                    value.donationRewards = lst = new List<Assets.Code.Model.Proto.Content.DonationRewardMsg>();
                 }
                 var field = source.FieldNumber;
                 do {
@@ -621,7 +621,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 var lst = value.influenceOnRanking;
                 if (lst == null) {
-                    lst = new List<Assets.Code.Model.Proto.Content.InfluenceOnClanRankingMsg>();
+                    value.influenceOnRanking = lst = new List<Assets.Code.Model.Proto.Content.InfluenceOnClanRankingMsg>();
                 }
                 var field = source.FieldNumber;
                 do {
@@ -639,7 +639,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 var lst = value.kickCooldowns;
                 if (lst == null) {
-                    lst = new List<Assets.Code.Model.Proto.Content.ClanKickCooldownMsg>();
+                    value.kickCooldowns = lst = new List<Assets.Code.Model.Proto.Content.ClanKickCooldownMsg>();
                 }
                 var field = source.FieldNumber;
                 do {
@@ -667,7 +667,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 var lst = value.lureRarityExchangeRates;
                 if (lst == null) {
-                    lst = new List<Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg>();
+                    value.lureRarityExchangeRates = lst = new List<Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg>();
                 }
                 var field = source.FieldNumber;
                 do {

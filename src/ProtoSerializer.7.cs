@@ -546,7 +546,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// The existing list is reused when present; a new list is only created when prices
 				// is null.
-				List<FacebookStorePriceMsg> list = instance.prices ?? new List<FacebookStorePriceMsg>();
+				List<FacebookStorePriceMsg> list = instance.prices ?? (instance.prices = new List<FacebookStorePriceMsg>());
 				// Consecutive entries with the same field number are read in one loop;
 				// TryReadFieldHeader consumes the next header only if it is field 4 again. Entries
 				// split by other fields re-enter this case and still append to the same list.

@@ -65,7 +65,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.Content.FishCollectionMsg(), source);
                     }
                     List<string> list = obj.fishIds;
-                    if(list == null) list = new List<string>();
+                    if(list == null) obj.fishIds = list = new List<string>();
                     int num = source.FieldNumber;
                     // Consecutive entries with the same field number are read in one loop.
                     // TryReadFieldHeader only consumes the next header when it matches.
@@ -92,7 +92,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.Content.FishCollectionMsg(), source);
                     }
                     List<Assets.Code.Model.Proto.Content.FishCollectionLevelMsg> list1 = obj.levels;
-                    if(list1 == null) list1 = new List<Assets.Code.Model.Proto.Content.FishCollectionLevelMsg>();
+                    if(list1 == null) obj.levels = list1 = new List<Assets.Code.Model.Proto.Content.FishCollectionLevelMsg>();
                     int num1 = source.FieldNumber;
                     do {
                         List<Assets.Code.Model.Proto.Content.FishCollectionLevelMsg> list3 = list1;
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.Content.FishDuelDrawGroupMsg(), source);
                     }
                     List<Assets.Code.Model.Proto.Content.RarityEnumProto> list3 = obj.rarities;
-                    if(list3 == null) list3 = new List<Assets.Code.Model.Proto.Content.RarityEnumProto>();
+                    if(list3 == null) obj.rarities = list3 = new List<Assets.Code.Model.Proto.Content.RarityEnumProto>();
                     // Rarities arrive either one value per field header or packed into a single
                     // length-delimited block. A String wire type on field 2 means the packed form,
                     // so both layouts must keep being accepted.

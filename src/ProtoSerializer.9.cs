@@ -263,7 +263,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FisheryBossDataMsg> bossesData = msg.bossesData;
                         if (bossesData == null)
                         {
-                            bossesData = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FisheryBossDataMsg>();
+                            msg.bossesData = bossesData = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FisheryBossDataMsg>();
                         }
                         // The loop keeps consuming entries while the next header carries this same
                         // field number. A run of consecutive entries is therefore read in one
@@ -337,7 +337,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishDuelDrawGroupMsg> duelDrawGroups = msg.duelDrawGroups;
                         if (duelDrawGroups == null)
                         {
-                            duelDrawGroups = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishDuelDrawGroupMsg>();
+                            msg.duelDrawGroups = duelDrawGroups = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishDuelDrawGroupMsg>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do
@@ -394,7 +394,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishCollectionMsg> fishCollections = msg.fishCollections;
                         if (fishCollections == null)
                         {
-                            fishCollections = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishCollectionMsg>();
+                            msg.fishCollections = fishCollections = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishCollectionMsg>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do
@@ -464,7 +464,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         System.Collections.Generic.List<string> listOfFish = msg.listOfFish;
                         if (listOfFish == null)
                         {
-                            listOfFish = new System.Collections.Generic.List<string>();
+                            msg.listOfFish = listOfFish = new System.Collections.Generic.List<string>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         // Strings cannot be packed, so every element has its own header. This loop
@@ -489,7 +489,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         System.Collections.Generic.List<Assets.Code.Model.Proto.Content.LockMsg> locks = msg.locks;
                         if (locks == null)
                         {
-                            locks = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.LockMsg>();
+                            msg.locks = locks = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.LockMsg>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do
@@ -571,7 +571,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishingProbabilityMsg> probabilities = msg.probabilities;
                         if (probabilities == null)
                         {
-                            probabilities = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishingProbabilityMsg>();
+                            msg.probabilities = probabilities = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishingProbabilityMsg>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do
@@ -798,7 +798,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         System.Collections.Generic.List<int> probabilityList = msg.probabilityList;
                         if (probabilityList == null)
                         {
-                            probabilityList = new System.Collections.Generic.List<int>();
+                            msg.probabilityList = probabilityList = new System.Collections.Generic.List<int>();
                         }
                         // A repeated int field can arrive in two layouts, and both must be
                         // accepted. The unpacked layout (Variant) repeats the field header before

@@ -15,7 +15,7 @@
               // NoteObject registers it with the reader before any nested Read runs.
               if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClanWallUpdateMessage(), source);
-              var list = instance.chats ?? new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanChatInfo>();
+              var list = instance.chats ?? (instance.chats = new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanChatInfo>());
               var fieldNumber = source.FieldNumber;
               // Repeated entries for field 1 are read in one batch. TryReadFieldHeader consumes
               // the next header only when it carries the same field number; otherwise it leaves
@@ -35,7 +35,7 @@
             {
               if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClanWallUpdateMessage(), source);
-              var list = instance.donations ?? new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanDonationsInfo>();
+              var list = instance.donations ?? (instance.donations = new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanDonationsInfo>());
               var fieldNumber = source.FieldNumber;
               do
               {
@@ -47,7 +47,7 @@
             {
               if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClanWallUpdateMessage(), source);
-              var list = instance.announcements ?? new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanAnnouncement>();
+              var list = instance.announcements ?? (instance.announcements = new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanAnnouncement>());
               var fieldNumber = source.FieldNumber;
               do
               {
@@ -59,7 +59,7 @@
             {
               if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClanWallUpdateMessage(), source);
-              var list = instance.achievements ?? new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanMembersAchievements>();
+              var list = instance.achievements ?? (instance.achievements = new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanMembersAchievements>());
               var fieldNumber = source.FieldNumber;
               do
               {
@@ -597,7 +597,7 @@
             {
               if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ConsiderApplicationReply(), source);
-              var list = instance.applications ?? new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanApplicationInfo>();
+              var list = instance.applications ?? (instance.applications = new global::System.Collections.Generic.List<Assets.Code.Model.Proto.ClanApplicationInfo>());
               var fieldNumber = source.FieldNumber;
               do
               {

@@ -21,11 +21,11 @@ public sealed partial class ProtoSerializer: TypeModel {
         if(instance == null)
           ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.EventTargetProgress(), source);
         // The existing list is reused when the instance already has one, so reading into a
-        // populated object appends goals instead of replacing them. A fresh list is built but
-        // never assigned back to instance.goalProgress here.
+        // populated object appends goals instead of replacing them. A fresh list is stored on
+        // instance.goalProgress otherwise.
         System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventGoalProgress> goals = instance.goalProgress;
         if(goals == null)
-          goals = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventGoalProgress>();
+          instance.goalProgress = goals = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventGoalProgress>();
 
         // Repeated entries of the same field arrive back to back; the loop keeps consuming them
         // while the next header carries this same field number, and leaves any other header for
@@ -148,10 +148,10 @@ public sealed partial class ProtoSerializer: TypeModel {
         if(instance == null)
           ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.EventTargetsGroupProgress(), source);
         // Same rule as the goal list: an existing targetProgress list is appended to, and a newly
-        // created list is not stored on the instance here.
+        // created list is stored on the instance.
         System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventTargetProgress> targets = instance.targetProgress;
         if(targets == null)
-          targets = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventTargetProgress>();
+          instance.targetProgress = targets = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.EventTargetProgress>();
 
         int fieldNumber = source.FieldNumber;
         do {

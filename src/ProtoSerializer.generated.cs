@@ -24,7 +24,7 @@ using Serializer = global::ProtoBuf.Serializer;
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipMsg(), source);
               }
               List<Assets.Code.Model.Proto.Content.BasketMsg> list = instance.baskets;
-              if(list == null) list = new List<Assets.Code.Model.Proto.Content.BasketMsg>();
+              if(list == null) instance.baskets = list = new List<Assets.Code.Model.Proto.Content.BasketMsg>();
               // This captures the field number of the first entry. TryReadFieldHeader then
               // consumes only headers that carry this same number, so a run of consecutive entries
               // is read in one pass. A differently numbered field ends the run and is handled by
@@ -238,7 +238,7 @@ using Serializer = global::ProtoBuf.Serializer;
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg(), source);
               }
               List<Assets.Code.Model.Proto.Content.ChampionshipRewardMsg> list = instance.rewards;
-              if(list == null) list = new List<Assets.Code.Model.Proto.Content.ChampionshipRewardMsg>();
+              if(list == null) instance.rewards = list = new List<Assets.Code.Model.Proto.Content.ChampionshipRewardMsg>();
               int field = source.FieldNumber;
               do {
                 ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -328,7 +328,7 @@ using Serializer = global::ProtoBuf.Serializer;
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg(), source);
               }
               List<Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg> list = instance.drafts;
-              if(list == null) list = new List<Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg>();
+              if(list == null) instance.drafts = list = new List<Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg>();
               int field = source.FieldNumber;
               do {
                 ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);

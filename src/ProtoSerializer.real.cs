@@ -44,7 +44,7 @@ public sealed partial class ProtoSerializer : TypeModel
    {
     if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
     var tmp = value.membersRankingEntries;
-    if (tmp == null) tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventRankingEntry>();
+    if (tmp == null) value.membersRankingEntries = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventRankingEntry>();
     // Remembers the current field number so the loop below keeps reading while the next header
     // repeats it. TryReadFieldHeader consumes the header only on a match, so a different field is
     // left for the outer loop.
@@ -65,7 +65,7 @@ public sealed partial class ProtoSerializer : TypeModel
    {
     if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
     var tmp = value.clansRankingEntries;
-    if (tmp == null) tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventClanRankingEntry>();
+    if (tmp == null) value.clansRankingEntries = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventClanRankingEntry>();
     var old = source.FieldNumber;
     do
     {
@@ -311,7 +311,7 @@ public sealed partial class ProtoSerializer : TypeModel
    {
     if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
     var tmp = value.progressEventIds;
-    if (tmp == null) tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventInstanceId>();
+    if (tmp == null) value.progressEventIds = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventInstanceId>();
     // As with the ranking lists, a run of field-1 items is read in one pass. Items are always new
     // instances.
     var old = source.FieldNumber;
@@ -328,7 +328,7 @@ public sealed partial class ProtoSerializer : TypeModel
    {
     if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
     var tmp = value.thresholdAchievedEventIds;
-    if (tmp == null) tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventThresholdAchieved>();
+    if (tmp == null) value.thresholdAchievedEventIds = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventThresholdAchieved>();
     var old = source.FieldNumber;
     do
     {
@@ -500,7 +500,7 @@ public sealed partial class ProtoSerializer : TypeModel
    {
     if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
     var tmp = value.infos;
-    if (tmp == null) tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.SingleEventInfo>();
+    if (tmp == null) value.infos = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.SingleEventInfo>();
     // Consecutive field-2 entries are read together. A later, non-adjacent field-2 run re-enters
     // this branch through the outer loop.
     var old = source.FieldNumber;

@@ -498,7 +498,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							bool flag2 = list == null;
 							if (flag2)
 							{
-								list = new List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg>();
+								value.@params = list = new List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg>();
 							}
 							// The field number is saved so the loop below consumes a run of
 							// consecutive field 1 entries in one pass. For example, three param

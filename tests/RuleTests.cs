@@ -1,3 +1,4 @@
+using System.IO;
 using Assets.Code.Model.Proto;
 using Xunit;
 
@@ -51,5 +52,18 @@ public class RuleTests
         Assert.Equal("pike", fish.id);
         Assert.Equal(12, fish.score);
         Assert.Equal(Wire.Of(Wire.Text(1, "pike"), Wire.Varint(2, 12), Wire.Varint(7, 99)), StartTests.Encode(fish));
+    }
+
+    [Fact]
+    public void ARepeatedFieldReadIntoAMessageWithoutItsListGetsANewList()
+    {
+        var reward = new RandomLuresReward { lures = null };
+        var ranking = new ChampionshipRanking { fish = null };
+
+        new ProtoSerializer().Deserialize(new MemoryStream(Wire.Message(2, Wire.Text(1, "spinner"), Wire.Varint(2, 3))), reward, typeof(RandomLuresReward));
+        new ProtoSerializer().Deserialize(new MemoryStream(Wire.Of(Wire.Text(9, "pike"), Wire.Text(9, "carp"))), ranking, typeof(ChampionshipRanking));
+
+        Assert.Equal(("spinner", 3), (reward.lures[0].lureId, reward.lures[0].amount));
+        Assert.Equal(new[] { "pike", "carp" }, ranking.fish);
     }
 }

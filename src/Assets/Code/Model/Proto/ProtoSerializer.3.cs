@@ -29,7 +29,7 @@ using Assets.Code.Model.Proto;
                         // instance that is being filled.
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.Resource> resources = instance.resources;
-                        if (resources == null) resources = new List<Assets.Code.Model.Proto.Resource>();
+                        if (resources == null) instance.resources = resources = new List<Assets.Code.Model.Proto.Resource>();
                         // The field number is kept so that the loop below can take in a run of
                         // entries that carry the same number.
                         int num = source.FieldNumber;
@@ -89,7 +89,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.Quest> storyQuests = instance.storyQuests;
-                        if (storyQuests == null) storyQuests = new List<Assets.Code.Model.Proto.Quest>();
+                        if (storyQuests == null) instance.storyQuests = storyQuests = new List<Assets.Code.Model.Proto.Quest>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -106,7 +106,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.Quest> achievementQuest = instance.achievementQuest;
-                        if (achievementQuest == null) achievementQuest = new List<Assets.Code.Model.Proto.Quest>();
+                        if (achievementQuest == null) instance.achievementQuest = achievementQuest = new List<Assets.Code.Model.Proto.Quest>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -123,7 +123,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.Achievement> achievements = instance.achievements;
-                        if (achievements == null) achievements = new List<Assets.Code.Model.Proto.Achievement>();
+                        if (achievements == null) instance.achievements = achievements = new List<Assets.Code.Model.Proto.Achievement>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -153,7 +153,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.Fishery> fisheries = instance.fisheries;
-                        if (fisheries == null) fisheries = new List<Assets.Code.Model.Proto.Fishery>();
+                        if (fisheries == null) instance.fisheries = fisheries = new List<Assets.Code.Model.Proto.Fishery>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -314,7 +314,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.OfferedBundle> offeredBundles = instance.offeredBundles;
-                        if (offeredBundles == null) offeredBundles = new List<Assets.Code.Model.Proto.OfferedBundle>();
+                        if (offeredBundles == null) instance.offeredBundles = offeredBundles = new List<Assets.Code.Model.Proto.OfferedBundle>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -333,7 +333,7 @@ using Assets.Code.Model.Proto;
                         // Strings go straight into the list, with no sub-item token, because each
                         // one is a single length-delimited value.
                         var list2 = instance.offerPacksInfos;
-                        if (list2 == null) list2 = new List<string>();
+                        if (list2 == null) instance.offerPacksInfos = list2 = new List<string>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -348,7 +348,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         var availableRewardedAds = instance.availableRewardedAds;
-                        if (availableRewardedAds == null) availableRewardedAds = new List<string>();
+                        if (availableRewardedAds == null) instance.availableRewardedAds = availableRewardedAds = new List<string>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -361,7 +361,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.FishInstance> fishRecords = instance.fishRecords;
-                        if (fishRecords == null) fishRecords = new List<Assets.Code.Model.Proto.FishInstance>();
+                        if (fishRecords == null) instance.fishRecords = fishRecords = new List<Assets.Code.Model.Proto.FishInstance>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -378,7 +378,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.WindowIntroduction> windowIntroductions = instance.windowIntroductions;
-                        if (windowIntroductions == null) windowIntroductions = new List<Assets.Code.Model.Proto.WindowIntroduction>();
+                        if (windowIntroductions == null) instance.windowIntroductions = windowIntroductions = new List<Assets.Code.Model.Proto.WindowIntroduction>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -416,7 +416,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.ActivationElementCollectionInfo> activationElements = instance.activationElements;
-                        if (activationElements == null) activationElements = new List<Assets.Code.Model.Proto.ActivationElementCollectionInfo>();
+                        if (activationElements == null) instance.activationElements = activationElements = new List<Assets.Code.Model.Proto.ActivationElementCollectionInfo>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -433,7 +433,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.PlayerInfo()), source);
                         List<Assets.Code.Model.Proto.TimeLimitedLureInfo> timeLimitedLureInfo = instance.timeLimitedLureInfo;
-                        if (timeLimitedLureInfo == null) timeLimitedLureInfo = new List<Assets.Code.Model.Proto.TimeLimitedLureInfo>();
+                        if (timeLimitedLureInfo == null) instance.timeLimitedLureInfo = timeLimitedLureInfo = new List<Assets.Code.Model.Proto.TimeLimitedLureInfo>();
                         int num = source.FieldNumber;
                         do
                         {
@@ -647,7 +647,7 @@ using Assets.Code.Model.Proto;
                     {
                         if (instance == null) ProtoReader.NoteObject((instance = new Assets.Code.Model.Proto.Price()), source);
                         List<Assets.Code.Model.Proto.SinglePrice> prices = instance.prices;
-                        if (prices == null) prices = new List<Assets.Code.Model.Proto.SinglePrice>();
+                        if (prices == null) instance.prices = prices = new List<Assets.Code.Model.Proto.SinglePrice>();
                         // Consecutive field-1 entries are taken by the loop below. Entries spread
                         // apart by other fields reach this case again through the outer switch.
                         int num = source.FieldNumber;

@@ -310,7 +310,7 @@ using System.Collections.Generic;
               ProtoReader.NoteObject((object) (obj = new AchievementMsg()), reader);
             List<AchievementLevelMsg> levels = obj.achievementLevels;
             if (levels == null)
-              levels = new List<AchievementLevelMsg>();
+              obj.achievementLevels = levels = new List<AchievementLevelMsg>();
             // The field number is captured before the loop so that TryReadFieldHeader can check
             // each following header against it.
             int listFieldNumber = reader.FieldNumber;
@@ -572,7 +572,7 @@ using System.Collections.Generic;
               ProtoReader.NoteObject((object) (obj = new AmountProbabilityParamRangeMsg()), reader);
             List<AmountProbabilityPairMsg> pairs = obj.amountProbabilities;
             if (pairs == null)
-              pairs = new List<AmountProbabilityPairMsg>();
+              obj.amountProbabilities = pairs = new List<AmountProbabilityPairMsg>();
             // The field number is captured before the loop so that each following header is
             // checked against the number that started this run.
             int listFieldNumber = reader.FieldNumber;

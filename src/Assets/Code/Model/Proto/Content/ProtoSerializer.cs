@@ -368,7 +368,7 @@ using Assets.Code.Model.Proto.Content;
                         }
                         List<string> val = obj.bundles;
                         if (val == null) {
-                            val = new List<string>();
+                            obj.bundles = val = new List<string>();
                         }
                         int num2 = source.FieldNumber;
                         do {
@@ -510,7 +510,7 @@ using Assets.Code.Model.Proto.Content;
                         }
                         List<string> val = obj.listOfQuestIds;
                         if (val == null) {
-                            val = new List<string>();
+                            obj.listOfQuestIds = val = new List<string>();
                         }
                         int num2 = source.FieldNumber;
                         do {

@@ -675,7 +675,7 @@ using Assets.Code.Model.Proto;
                                 if(list == null)
                                 {
                                     List<ShortEventThresholdRefMsg> fresh = new List<ShortEventThresholdRefMsg>();
-                                    list = fresh;
+                                    message.thresholds = list = fresh;
                                 }
                                 // The field number is captured once so the loop below keeps
                                 // reading consecutive entries with the same number (4) as further
@@ -707,7 +707,7 @@ using Assets.Code.Model.Proto;
                             if(list == null)
                             {
                                 List<ShortEventTargetsGroupMsg> fresh = new List<ShortEventTargetsGroupMsg>();
-                                list = fresh;
+                                message.targetsGroup = list = fresh;
                             }
                             // Repeated field 3 is read here. Back-to-back entries are taken in one
                             // pass, and a later non-adjacent field 3 re-enters this branch and
@@ -863,7 +863,7 @@ using Assets.Code.Model.Proto;
                         if(list == null)
                         {
                             List<EventBoolGoalMsg> fresh = new List<EventBoolGoalMsg>();
-                            list = fresh;
+                            message.goals = list = fresh;
                         }
                         // Consecutive field-2 entries are consumed together. The loop stops at the
                         // first header with a different number, which the outer loop then handles.
@@ -891,7 +891,7 @@ using Assets.Code.Model.Proto;
                     if(list == null)
                     {
                         List<EventConditionMsg> fresh = new List<EventConditionMsg>();
-                        list = fresh;
+                        message.conditions = list = fresh;
                     }
                     // Consecutive field-1 conditions are read in one run. A header with another
                     // number ends the run without being consumed.
@@ -1008,7 +1008,7 @@ using Assets.Code.Model.Proto;
                         if(list == null)
                         {
                             List<EventChampionshipGoalMsg> fresh = new List<EventChampionshipGoalMsg>();
-                            list = fresh;
+                            message.goals = list = fresh;
                         }
                         // This matches the bool target reader: consecutive field-2 goals are taken
                         // in one pass and each becomes a new element.
@@ -1036,7 +1036,7 @@ using Assets.Code.Model.Proto;
                     if(list == null)
                     {
                         List<EventConditionMsg> fresh = new List<EventConditionMsg>();
-                        list = fresh;
+                        message.conditions = list = fresh;
                     }
                     // Consecutive field-1 conditions are read in one run, each one built from
                     // null.

@@ -357,7 +357,7 @@ using Content = Assets.Code.Model.Proto.Content;
                     List<Content.ConditionMsg> conditions = a.conditions;
                     if (conditions == null)
                     {
-                        conditions = new List<Content.ConditionMsg>();
+                        a.conditions = conditions = new List<Content.ConditionMsg>();
                     }
                     // The field number is captured so the loop below only continues while the next
                     // header is field 1 again. A run of consecutive conditions is read in one
