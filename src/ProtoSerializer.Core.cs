@@ -648,7 +648,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
     /// <summary>
     /// Reads one value through the Read overload of the type that the key names; an enum goes
-    /// through its helper in ProtoSerializer.39.cs.
+    /// through its helper in ProtoSerializer.EnumKeyReaders.cs.
     /// </summary>
     protected override object Deserialize(int key, object value, ProtoReader source)
     {
