@@ -4,41 +4,41 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class ProtoSerializer : TypeModel
 {
-    private static void Write(Assets.Code.Model.Proto.EndOfDuelSeasonMessage a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EndOfDuelSeasonMessage instance, ProtoWriter dest)
     {
         // Only the exact type is accepted. A derived instance would be written with just these
         // five fields and lose its own data, so the library throws instead.
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EndOfDuelSeasonMessage))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EndOfDuelSeasonMessage))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EndOfDuelSeasonMessage), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EndOfDuelSeasonMessage), instance.GetType());
         }
-        int _place = a.place;
+        int _place = instance.place;
         // Written even when zero. The header for field 1 as a varint is one byte, (1 << 3) | 0 =
         // 0x08, so place = 0 costs two bytes: 08 00. A negative int32 is sign-extended and its
         // value takes ten bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(_place, b);
-        int _baseLegendaryTrophies = a.baseLegendaryTrophies;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(_baseLegendaryTrophies, b);
-        int _finalLegendaryTrophies = a.finalLegendaryTrophies;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(_finalLegendaryTrophies, b);
-        int _baseTrophies = a.baseTrophies;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32(_baseTrophies, b);
-        int _finalTrophies = a.finalTrophies;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteInt32(_finalTrophies, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_place, dest);
+        int _baseLegendaryTrophies = instance.baseLegendaryTrophies;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_baseLegendaryTrophies, dest);
+        int _finalLegendaryTrophies = instance.finalLegendaryTrophies;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_finalLegendaryTrophies, dest);
+        int _baseTrophies = instance.baseTrophies;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_baseTrophies, dest);
+        int _finalTrophies = instance.finalTrophies;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_finalTrophies, dest);
         // Kept unknown fields are written again after the known ones. Without this call, fields
         // sent by a newer peer would be lost when the message is passed on.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EndOfDuelSeasonMessage Read(Assets.Code.Model.Proto.EndOfDuelSeasonMessage a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EndOfDuelSeasonMessage Read(Assets.Code.Model.Proto.EndOfDuelSeasonMessage instance, ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of this message or sub-item, which ends the loop.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
@@ -47,453 +47,453 @@ public sealed partial class ProtoSerializer : TypeModel
                     // object is filled in place, and a new one is built only when none was passed
                     // in. NoteObject registers it with the reader at once, before any nested data
                     // is read.
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.place = b.ReadInt32();
+                    instance.place = source.ReadInt32();
                     continue;
                 case 2:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.baseLegendaryTrophies = b.ReadInt32();
+                    instance.baseLegendaryTrophies = source.ReadInt32();
                     continue;
                 case 3:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.finalLegendaryTrophies = b.ReadInt32();
+                    instance.finalLegendaryTrophies = source.ReadInt32();
                     continue;
                 case 4:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.baseTrophies = b.ReadInt32();
+                    instance.baseTrophies = source.ReadInt32();
                     continue;
                 case 5:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.finalTrophies = b.ReadInt32();
+                    instance.finalTrophies = source.ReadInt32();
                     continue;
             }
             // A field number with no case above ends up here. It is kept as extension data, not
             // skipped, so fields this build does not know survive a read and write round trip.
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
         // If the stream ends before any field of this message is read, an empty instance is made
         // here. So Read never returns null, and an empty payload yields all-default values.
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EndOfDuelSeasonMessage();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EnterToDuelReply a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EnterToDuelReply instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EnterToDuelReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EnterToDuelReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EnterToDuelReply), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EnterToDuelReply), instance.GetType());
         }
-        bool _result = a.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        bool _result = instance.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // The boolean is always written, so false goes out as 08 00 and is not left out.
-        ProtoWriter.WriteBoolean(_result, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteBoolean(_result, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EnterToDuelReply Read(Assets.Code.Model.Proto.EnterToDuelReply a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EnterToDuelReply Read(Assets.Code.Model.Proto.EnterToDuelReply instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EnterToDuelReply();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EnterToDuelReply();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.result = b.ReadBoolean();
+                    instance.result = source.ReadBoolean();
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EnterToDuelReply();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EnterToDuelReply();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EnterToDuelReply();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EnterToDuelReply();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EnterToDuelRequest a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EnterToDuelRequest instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EnterToDuelRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EnterToDuelRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EnterToDuelRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EnterToDuelRequest), instance.GetType());
         }
         // Written only when the flag is set and the value is non-null. A set flag with a null id
         // writes nothing.
-        if (a.preferredFisheryIdSpecified)
+        if (instance.preferredFisheryIdSpecified)
         {
-            string _preferredFisheryId = a.preferredFisheryId;
+            string _preferredFisheryId = instance.preferredFisheryId;
             if (_preferredFisheryId != null)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoWriter.WriteString(_preferredFisheryId, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(_preferredFisheryId, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EnterToDuelRequest Read(Assets.Code.Model.Proto.EnterToDuelRequest a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EnterToDuelRequest Read(Assets.Code.Model.Proto.EnterToDuelRequest instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EnterToDuelRequest();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EnterToDuelRequest();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        string text = b.ReadString();
+                        string text = source.ReadString();
                         // A null result never overwrites a value already on the object.
                         if (text != null)
                         {
-                            a.preferredFisheryId = text;
+                            instance.preferredFisheryId = text;
                         }
                     }
                     // The flag is set whenever field 1 is on the wire, so a message that was read
                     // writes the field out again. If the field never appeared, the flag keeps its
                     // prior value.
-                    a.preferredFisheryIdSpecified = true;
+                    instance.preferredFisheryIdSpecified = true;
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EnterToDuelRequest();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EnterToDuelRequest();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EnterToDuelRequest();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EnterToDuelRequest();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EquipBuffReply a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EquipBuffReply instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EquipBuffReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EquipBuffReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipBuffReply), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipBuffReply), instance.GetType());
         }
-        bool _result = a.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(_result, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        bool _result = instance.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(_result, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EquipBuffReply Read(Assets.Code.Model.Proto.EquipBuffReply a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EquipBuffReply Read(Assets.Code.Model.Proto.EquipBuffReply instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EquipBuffReply();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EquipBuffReply();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.result = b.ReadBoolean();
+                    instance.result = source.ReadBoolean();
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EquipBuffReply();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EquipBuffReply();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EquipBuffReply();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EquipBuffReply();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EquipBuffRequest a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EquipBuffRequest instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EquipBuffRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EquipBuffRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipBuffRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipBuffRequest), instance.GetType());
         }
-        string _buffId = a.buffId;
+        string _buffId = instance.buffId;
         // No Specified flag here: presence depends on null alone.
         if (_buffId != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(_buffId, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(_buffId, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EquipBuffRequest Read(Assets.Code.Model.Proto.EquipBuffRequest a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EquipBuffRequest Read(Assets.Code.Model.Proto.EquipBuffRequest instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EquipBuffRequest();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EquipBuffRequest();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        string text = b.ReadString();
+                        string text = source.ReadString();
                         if (text != null)
                         {
-                            a.buffId = text;
+                            instance.buffId = text;
                         }
                     }
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EquipBuffRequest();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EquipBuffRequest();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EquipBuffRequest();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EquipBuffRequest();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EquipGear a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EquipGear instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EquipGear))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EquipGear))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipGear), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipGear), instance.GetType());
         }
         // Same rule as the other optional strings: both the flag and a non-null id are needed for
         // field 1 to be written.
-        if (a.idSpecified)
+        if (instance.idSpecified)
         {
-            string _id = a.id;
+            string _id = instance.id;
             if (_id != null)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoWriter.WriteString(_id, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(_id, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EquipGear Read(Assets.Code.Model.Proto.EquipGear a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EquipGear Read(Assets.Code.Model.Proto.EquipGear instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EquipGear();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EquipGear();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        string text = b.ReadString();
+                        string text = source.ReadString();
                         if (text != null)
                         {
-                            a.id = text;
+                            instance.id = text;
                         }
                     }
-                    a.idSpecified = true;
+                    instance.idSpecified = true;
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EquipGear();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EquipGear();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EquipGear();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EquipGear();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EquipLureReply a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EquipLureReply instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EquipLureReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EquipLureReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipLureReply), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipLureReply), instance.GetType());
         }
-        bool _result = a.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(_result, b);
+        bool _result = instance.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(_result, dest);
         // result is always sent. lureId follows as field 2 (tag byte 0x12) only when non-null.
-        string _lureId = a.lureId;
+        string _lureId = instance.lureId;
         if (_lureId != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(_lureId, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(_lureId, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EquipLureReply Read(Assets.Code.Model.Proto.EquipLureReply a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EquipLureReply Read(Assets.Code.Model.Proto.EquipLureReply instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EquipLureReply();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EquipLureReply();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.result = b.ReadBoolean();
+                    instance.result = source.ReadBoolean();
                     continue;
                 case 2:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EquipLureReply();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EquipLureReply();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        string text = b.ReadString();
+                        string text = source.ReadString();
                         if (text != null)
                         {
-                            a.lureId = text;
+                            instance.lureId = text;
                         }
                     }
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EquipLureReply();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EquipLureReply();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EquipLureReply();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EquipLureReply();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EquipLureRequest a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EquipLureRequest instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EquipLureRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EquipLureRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipLureRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EquipLureRequest), instance.GetType());
         }
-        string _lureId = a.lureId;
+        string _lureId = instance.lureId;
         if (_lureId != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(_lureId, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(_lureId, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EquipLureRequest Read(Assets.Code.Model.Proto.EquipLureRequest a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EquipLureRequest Read(Assets.Code.Model.Proto.EquipLureRequest instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EquipLureRequest();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EquipLureRequest();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        string text = b.ReadString();
+                        string text = source.ReadString();
                         if (text != null)
                         {
-                            a.lureId = text;
+                            instance.lureId = text;
                         }
                     }
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EquipLureRequest();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EquipLureRequest();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EquipLureRequest();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EquipLureRequest();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.Equipment a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.Equipment instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.Equipment))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.Equipment))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Equipment), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Equipment), instance.GetType());
         }
-        if (a.gearIdSpecified)
+        if (instance.gearIdSpecified)
         {
-            string _gearId = a.gearId;
+            string _gearId = instance.gearId;
             if (_gearId != null)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoWriter.WriteString(_gearId, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(_gearId, dest);
             }
         }
         // Field 2 is guarded on its own, so gearId and ending can each be present or absent on
         // their own terms.
-        if (a.endingSpecified)
+        if (instance.endingSpecified)
         {
-            string _ending = a.ending;
+            string _ending = instance.ending;
             if (_ending != null)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                ProtoWriter.WriteString(_ending, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                ProtoWriter.WriteString(_ending, dest);
             }
         }
-        List<string> buffs = a.buffs;
+        List<string> buffs = instance.buffs;
         if (buffs != null)
         {
             List<string> list = buffs;
@@ -504,214 +504,214 @@ public sealed partial class ProtoSerializer : TypeModel
             for (int i = 0; i < count; i++)
             {
                 string value = list[i];
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                ProtoWriter.WriteString(value, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.Equipment Read(Assets.Code.Model.Proto.Equipment a, ProtoReader b)
+    private static Assets.Code.Model.Proto.Equipment Read(Assets.Code.Model.Proto.Equipment instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.Equipment();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.Equipment();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        string text = b.ReadString();
+                        string text = source.ReadString();
                         if (text != null)
                         {
-                            a.gearId = text;
+                            instance.gearId = text;
                         }
                     }
-                    a.gearIdSpecified = true;
+                    instance.gearIdSpecified = true;
                     continue;
                 case 2:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.Equipment();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.Equipment();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        string text = b.ReadString();
+                        string text = source.ReadString();
                         if (text != null)
                         {
-                            a.ending = text;
+                            instance.ending = text;
                         }
                     }
-                    a.endingSpecified = true;
+                    instance.endingSpecified = true;
                     continue;
                 case 3:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.Equipment();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.Equipment();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
                         // Items read below are added after any entries the list already holds.
                         // They are not replaced.
-                        List<string> list = a.buffs;
+                        List<string> list = instance.buffs;
                         if (list == null)
                         {
-                            a.buffs = list = new List<string>();
+                            instance.buffs = list = new List<string>();
                         }
                         // ReadFieldHeader has already read the header for the first element, hence
                         // the do-while. TryReadFieldHeader moves on only if the next header has
                         // the same field number. So a run of field-3 entries in a row is read in
                         // one pass, and entries split by other fields come back through the
                         // switch.
-                        int num2 = b.FieldNumber;
+                        int num2 = source.FieldNumber;
                         do
                         {
-                            list.Add(b.ReadString());
+                            list.Add(source.ReadString());
                         }
-                        while (b.TryReadFieldHeader(num2));
+                        while (source.TryReadFieldHeader(num2));
                     }
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.Equipment();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.Equipment();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.Equipment();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.Equipment();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EventClanRankingEntry a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EventClanRankingEntry instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EventClanRankingEntry))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EventClanRankingEntry))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventClanRankingEntry), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventClanRankingEntry), instance.GetType());
         }
         // place and points are always written, but clanInfo is left out when null. An entry can
         // therefore arrive without clan data.
-        int _place = a.place;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(_place, b);
-        Assets.Code.Model.Proto.ClanInfo _clanInfo = a.clanInfo;
+        int _place = instance.place;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_place, dest);
+        Assets.Code.Model.Proto.ClanInfo _clanInfo = instance.clanInfo;
         if (_clanInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             // Embedded message: WireType.String means length-prefixed. StartSubItem reserves the
             // length and EndSubItem fills it in once the nested bytes are known, so the two calls
             // must always be paired around Write.
-            SubItemToken token = ProtoWriter.StartSubItem(_clanInfo, b);
-            Write(_clanInfo, b);
-            ProtoWriter.EndSubItem(token, b);
+            SubItemToken token = ProtoWriter.StartSubItem(_clanInfo, dest);
+            Write(_clanInfo, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        int _points = a.points;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(_points, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int _points = instance.points;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_points, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.EventClanRankingEntry Read(Assets.Code.Model.Proto.EventClanRankingEntry a, ProtoReader b)
+    private static Assets.Code.Model.Proto.EventClanRankingEntry Read(Assets.Code.Model.Proto.EventClanRankingEntry instance, ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EventClanRankingEntry();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EventClanRankingEntry();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.place = b.ReadInt32();
+                    instance.place = source.ReadInt32();
                     continue;
                 case 2:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EventClanRankingEntry();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EventClanRankingEntry();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        Assets.Code.Model.Proto.ClanInfo clanInfo = a.clanInfo;
+                        Assets.Code.Model.Proto.ClanInfo clanInfo = instance.clanInfo;
                         // The existing clanInfo is passed in, so the nested fields are merged into
                         // it. A second field 2 merges into the same object instead of replacing
                         // it. The token must be closed with EndSubItem before the next outer field
                         // is read.
-                        SubItemToken token2 = ProtoReader.StartSubItem(b);
-                        Assets.Code.Model.Proto.ClanInfo obj = Read(clanInfo, b);
-                        ProtoReader.EndSubItem(token2, b);
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        Assets.Code.Model.Proto.ClanInfo obj = Read(clanInfo, source);
+                        ProtoReader.EndSubItem(token2, source);
                         Assets.Code.Model.Proto.ClanInfo clanInfo2 = obj;
                         // Set only when non-null, so any earlier value is kept otherwise.
                         if (clanInfo2 != null)
                         {
-                            a.clanInfo = clanInfo2;
+                            instance.clanInfo = clanInfo2;
                         }
                     }
                     continue;
                 case 3:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Assets.Code.Model.Proto.EventClanRankingEntry();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Assets.Code.Model.Proto.EventClanRankingEntry();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    a.points = b.ReadInt32();
+                    instance.points = source.ReadInt32();
                     continue;
             }
-            if (a == null)
+            if (instance == null)
             {
-                a = new Assets.Code.Model.Proto.EventClanRankingEntry();
-                ProtoReader.NoteObject(a, b);
+                instance = new Assets.Code.Model.Proto.EventClanRankingEntry();
+                ProtoReader.NoteObject(instance, source);
             }
-            b.AppendExtensionData(a);
+            source.AppendExtensionData(instance);
         }
-        if (a == null)
+        if (instance == null)
         {
-            a = new Assets.Code.Model.Proto.EventClanRankingEntry();
-            ProtoReader.NoteObject(a, b);
+            instance = new Assets.Code.Model.Proto.EventClanRankingEntry();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.EventClanRankings a, ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.EventClanRankings instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.EventClanRankings))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.EventClanRankings))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventClanRankings), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventClanRankings), instance.GetType());
         }
         // Each of these optional ints is written only when its Specified flag is set. A zero that
         // must reach the peer needs its flag set, or it is not written at all.
-        if (a.myPlaceSpecified)
+        if (instance.myPlaceSpecified)
         {
-            int _myPlace = a.myPlace;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(_myPlace, b);
+            int _myPlace = instance.myPlace;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(_myPlace, dest);
         }
-        if (a.myScoreSpecified)
+        if (instance.myScoreSpecified)
         {
-            int _myScore = a.myScore;
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(_myScore, b);
+            int _myScore = instance.myScore;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(_myScore, dest);
         }
-        if (a.myClanPlaceSpecified)
+        if (instance.myClanPlaceSpecified)
         {
-            int _myClanPlace = a.myClanPlace;
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(_myClanPlace, b);
+            int _myClanPlace = instance.myClanPlace;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(_myClanPlace, dest);
         }
-        if (a.myClanScoreSpecified)
+        if (instance.myClanScoreSpecified)
         {
-            int _myClanScore = a.myClanScore;
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(_myClanScore, b);
+            int _myClanScore = instance.myClanScore;
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(_myClanScore, dest);
         }
         // Member entries go out in list order as repeated field 5, each a length-prefixed
         // EventRankingEntry. A null list writes nothing.
-        List<Assets.Code.Model.Proto.EventRankingEntry> membersRankingEntries = a.membersRankingEntries;
+        List<Assets.Code.Model.Proto.EventRankingEntry> membersRankingEntries = instance.membersRankingEntries;
         if (membersRankingEntries != null)
         {
             List<Assets.Code.Model.Proto.EventRankingEntry> list = membersRankingEntries;
@@ -719,14 +719,14 @@ public sealed partial class ProtoSerializer : TypeModel
             for (int i = 0; i < count; i++)
             {
                 Assets.Code.Model.Proto.EventRankingEntry eventRankingEntry = list[i];
-                ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(eventRankingEntry, b);
-                Write(eventRankingEntry, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(eventRankingEntry, dest);
+                Write(eventRankingEntry, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Clan entries follow the same scheme under field 6, after all member entries.
-        List<Assets.Code.Model.Proto.EventClanRankingEntry> clansRankingEntries = a.clansRankingEntries;
+        List<Assets.Code.Model.Proto.EventClanRankingEntry> clansRankingEntries = instance.clansRankingEntries;
         if (clansRankingEntries != null)
         {
             List<Assets.Code.Model.Proto.EventClanRankingEntry> list2 = clansRankingEntries;
@@ -734,21 +734,21 @@ public sealed partial class ProtoSerializer : TypeModel
             for (int j = 0; j < count2; j++)
             {
                 Assets.Code.Model.Proto.EventClanRankingEntry eventClanRankingEntry = list2[j];
-                ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-                SubItemToken token2 = ProtoWriter.StartSubItem(eventClanRankingEntry, b);
-                Write(eventClanRankingEntry, b);
-                ProtoWriter.EndSubItem(token2, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+                SubItemToken token2 = ProtoWriter.StartSubItem(eventClanRankingEntry, dest);
+                Write(eventClanRankingEntry, dest);
+                ProtoWriter.EndSubItem(token2, dest);
             }
         }
         // Field 7 comes after both lists. Fields are written in rising number order.
-        Assets.Code.Model.Proto.ClanInfo _myClanInfo = a.myClanInfo;
+        Assets.Code.Model.Proto.ClanInfo _myClanInfo = instance.myClanInfo;
         if (_myClanInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-            SubItemToken token3 = ProtoWriter.StartSubItem(_myClanInfo, b);
-            Write(_myClanInfo, b);
-            ProtoWriter.EndSubItem(token3, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+            SubItemToken token3 = ProtoWriter.StartSubItem(_myClanInfo, dest);
+            Write(_myClanInfo, dest);
+            ProtoWriter.EndSubItem(token3, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

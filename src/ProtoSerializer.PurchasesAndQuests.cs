@@ -1,195 +1,195 @@
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
-    private static void Write(Assets.Code.Model.Proto.PurchaseOfferedBundle a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.PurchaseOfferedBundle instance, ProtoBuf.ProtoWriter dest)
     {
         // Exact type match, so a derived instance fails here instead of being written without its
         // extra members.
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseOfferedBundle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseOfferedBundle), ((object)(a)).GetType());
-        string s1 = a.id;
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseOfferedBundle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseOfferedBundle), ((object)(instance)).GetType());
+        string s1 = instance.id;
         if (s1 != (string)null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(s1, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s1, dest);
         }
-        string s2 = a.priceId;
+        string s2 = instance.priceId;
         if (s2 != (string)null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(s2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2, dest);
         }
         // Writes back any unknown fields kept from an earlier read, so a message passing through
         // this client keeps fields it does not know about.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.PurchaseOfferedBundle Read(Assets.Code.Model.Proto.PurchaseOfferedBundle a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.PurchaseOfferedBundle Read(Assets.Code.Model.Proto.PurchaseOfferedBundle instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
                 // The instance is created only when the first field arrives. A caller-supplied
                 // instance is merged into, not replaced. NoteObject registers the new object with
                 // the reader before its fields are filled.
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
                 {
                     string s;
                     // A null string leaves the earlier value in place, so a repeated field 1
                     // overwrites it but nothing clears it.
-                    if ((s = b.ReadString()) != (string)null)
+                    if ((s = source.ReadString()) != (string)null)
                     {
-                        a.id = s;
+                        instance.id = s;
                     }
                 }
                 break;
             case 2:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
                 {
                     string s;
-                    if ((s = b.ReadString()) != (string)null)
+                    if ((s = source.ReadString()) != (string)null)
                     {
-                        a.priceId = s;
+                        instance.priceId = s;
                     }
                 }
                 break;
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
                 // Unknown field numbers are stored on the object rather than skipped, and
                 // AppendExtensionData emits them again on write.
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(instance);
                 break;
         }
         // An empty payload still returns a fresh instance, never null.
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.PurchaseOfferedBundleReply a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.PurchaseOfferedBundleReply instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseOfferedBundleReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseOfferedBundleReply), ((object)(a)).GetType());
-        Assets.Code.Model.Proto.ClaimableReward r1 = a.reward;
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseOfferedBundleReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseOfferedBundleReply), ((object)(instance)).GetType());
+        Assets.Code.Model.Proto.ClaimableReward r1 = instance.reward;
         if (r1 != (object)null)
         {
             // Nested messages use the length-delimited String wire type. StartSubItem and
             // EndSubItem frame the length prefix around the inner Write.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(r1, b);
-            Write(r1, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(r1, dest);
+            Write(r1, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.PurchaseOfferedBundleReply Read(Assets.Code.Model.Proto.PurchaseOfferedBundleReply a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.PurchaseOfferedBundleReply Read(Assets.Code.Model.Proto.PurchaseOfferedBundleReply instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
                 {
-                    var t = ProtoBuf.ProtoReader.StartSubItem(b);
+                    var t = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing the current reward lets a second field 1 merge into the same reward
                     // instead of replacing it.
-                    var x = Read(a.reward, b);
-                    ProtoBuf.ProtoReader.EndSubItem(t, b);
+                    var x = Read(instance.reward, source);
+                    ProtoBuf.ProtoReader.EndSubItem(t, source);
                     Assets.Code.Model.Proto.ClaimableReward s;
                     // A null result keeps the existing reward.
                     if ((s = x) != (object)null)
                     {
-                        a.reward = s;
+                        instance.reward = s;
                     }
                 }
                 break;
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply), ((object)(a)).GetType());
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply), ((object)(instance)).GetType());
         // The only content of this message is whatever unknown fields were captured on read.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.PurchaseWaitingForClaimReply Read(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.PurchaseWaitingForClaimReply Read(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseWaitingForClaimReply(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseWaitingForClaimReply(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.PurchaseWaitingForClaimReply(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseWaitingForClaimReply(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.Quest a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.Quest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.Quest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Quest), ((object)(a)).GetType());
-        string s1 = a.id;
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.Quest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Quest), ((object)(instance)).GetType());
+        string s1 = instance.id;
         if (s1 != (string)null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(s1, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s1, dest);
         }
-        double r2 = a.progress;
+        double r2 = instance.progress;
         // Progress is always written, even at 0.0, as an 8-byte fixed64. A reader therefore always
         // sees it.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed64, b);
-        ProtoBuf.ProtoWriter.WriteDouble(r2, b);
-        var v1 = a.type;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed64, dest);
+        ProtoBuf.ProtoWriter.WriteDouble(r2, dest);
+        var v1 = instance.type;
         // Type is always written. Only the three mapped values are legal on the wire (App=1,
         // Daily=2, Weekly=3), and any other enum value throws rather than being sent.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         switch(v1)
         {
             case Assets.Code.Model.Proto.Quest.Type.App:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
             case Assets.Code.Model.Proto.Quest.Type.Daily:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
             case Assets.Code.Model.Proto.Quest.Type.Weekly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, v1);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, v1);
                 break;
         }
-        bool v2 = a.finished;
+        bool v2 = instance.finished;
         // Finished is always written, including false.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(v2, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(v2, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.Quest Read(Assets.Code.Model.Proto.Quest a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.Quest Read(Assets.Code.Model.Proto.Quest instance, ProtoBuf.ProtoReader source)
     {
-        // v only reaches a.type when field 3 is present. If that field is absent, the type set by
+        // v only reaches instance.type when field 3 is present. If that field is absent, the type set by
         // the constructor stays.
         Assets.Code.Model.Proto.Quest.Type v = default(Assets.Code.Model.Proto.Quest.Type);
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Quest(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
                 {
                     string s;
-                    if ((s = b.ReadString()) != (string)null)
+                    if ((s = source.ReadString()) != (string)null)
                     {
-                        a.id = s;
+                        instance.id = s;
                     }
                 }
                 break;
             case 2:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Quest(), b);
-                double r2 = b.ReadDouble();
-                a.progress = r2;
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                double r2 = source.ReadDouble();
+                instance.progress = r2;
                 break;
             case 3:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Quest(), b);
-                int value = b.ReadInt32();
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                int value = source.ReadInt32();
                 // Wire values outside 1..3 throw, so a newer quest type from the server fails the
                 // whole read rather than mapping to a default.
                 switch (value)
@@ -204,51 +204,51 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         v = Assets.Code.Model.Proto.Quest.Type.Weekly;
                         break;
                     default:
-                        b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Quest.Type), value);
+                        source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Quest.Type), value);
                         break;
                 }
-                a.type = v;
+                instance.type = v;
                 break;
             case 4:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Quest(), b);
-                bool v2 = b.ReadBoolean();
-                a.finished = v2;
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                bool v2 = source.ReadBoolean();
+                instance.finished = v2;
                 break;
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Quest(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Quest(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+        return instance;
     }
     /// <summary>
     /// Standalone form of the enum, written as field 1. The message writers above inline the same
     /// mapping instead of calling this.
     /// </summary>
-    private static void Write(Assets.Code.Model.Proto.Quest.Type a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.Quest.Type instance, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch(a)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch(instance)
         {
             case Assets.Code.Model.Proto.Quest.Type.App:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
             case Assets.Code.Model.Proto.Quest.Type.Daily:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
             case Assets.Code.Model.Proto.Quest.Type.Weekly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
                 break;
         }
     }
-    private static Assets.Code.Model.Proto.Quest.Type Read(Assets.Code.Model.Proto.Quest.Type a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.Quest.Type Read(Assets.Code.Model.Proto.Quest.Type instance, ProtoBuf.ProtoReader source)
     {
         // Same 1..3 mapping as the inline readers. Both must change together with the writers.
-        int value = b.ReadInt32();
+        int value = source.ReadInt32();
         switch (value)
         {
             case 1:
@@ -258,69 +258,69 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 3:
                 return Assets.Code.Model.Proto.Quest.Type.Weekly;
         }
-        b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Quest.Type), value);
+        source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Quest.Type), value);
         // Reached only if ThrowEnumException returns. It is there to satisfy the compiler's
         // return-path rule.
         return default(Assets.Code.Model.Proto.Quest.Type);
     }
-    private static void Write(Assets.Code.Model.Proto.QuestCompletedMessage a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.QuestCompletedMessage instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.QuestCompletedMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.QuestCompletedMessage), ((object)(a)).GetType());
-        string s1 = a.questId;
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.QuestCompletedMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.QuestCompletedMessage), ((object)(instance)).GetType());
+        string s1 = instance.questId;
         if (s1 != (string)null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(s1, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s1, dest);
         }
-        var v1 = a.questType;
+        var v1 = instance.questType;
         // Same enum mapping and always-written rule as Quest.type, here as field 2.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         switch(v1)
         {
             case Assets.Code.Model.Proto.Quest.Type.App:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
             case Assets.Code.Model.Proto.Quest.Type.Daily:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
             case Assets.Code.Model.Proto.Quest.Type.Weekly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, v1);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, v1);
                 break;
         }
-        Assets.Code.Model.Proto.ClaimableReward r2 = a.reward;
+        Assets.Code.Model.Proto.ClaimableReward r2 = instance.reward;
         if (r2 != (object)null)
         {
             // Reward is field 3 here, not field 1 as in the reply messages.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(r2, b);
-            Write(r2, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(r2, dest);
+            Write(r2, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.QuestCompletedMessage Read(Assets.Code.Model.Proto.QuestCompletedMessage a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.QuestCompletedMessage Read(Assets.Code.Model.Proto.QuestCompletedMessage instance, ProtoBuf.ProtoReader source)
     {
         Assets.Code.Model.Proto.Quest.Type v = default(Assets.Code.Model.Proto.Quest.Type);
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.QuestCompletedMessage(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 {
                     string s;
-                    if ((s = b.ReadString()) != (string)null)
+                    if ((s = source.ReadString()) != (string)null)
                     {
-                        a.questId = s;
+                        instance.questId = s;
                     }
                 }
                 break;
             case 2:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.QuestCompletedMessage(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 // An unknown quest type throws here as well, aborting the message.
-                int value = b.ReadInt32();
+                int value = source.ReadInt32();
                 switch (value)
                 {
                     case 1:
@@ -333,43 +333,43 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         v = Assets.Code.Model.Proto.Quest.Type.Weekly;
                         break;
                     default:
-                        b.ThrowEnumException(typeof(Assets.Code.Model.Proto.Quest.Type), value);
+                        source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Quest.Type), value);
                         break;
                 }
-                a.questType = v;
+                instance.questType = v;
                 break;
             case 3:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.QuestCompletedMessage(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 {
-                    var t = ProtoBuf.ProtoReader.StartSubItem(b);
+                    var t = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Merges into any reward already present, so split reward fields combine.
-                    var x = Read(a.reward, b);
-                    ProtoBuf.ProtoReader.EndSubItem(t, b);
+                    var x = Read(instance.reward, source);
+                    ProtoBuf.ProtoReader.EndSubItem(t, source);
                     Assets.Code.Model.Proto.ClaimableReward s;
                     if ((s = x) != (object)null)
                     {
-                        a.reward = s;
+                        instance.reward = s;
                     }
                 }
                 break;
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.QuestCompletedMessage(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.QuestCompletedMessage(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.RandomLuresReward a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.RandomLuresReward instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.RandomLuresReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RandomLuresReward), ((object)(a)).GetType());
-        string s1 = a.id;
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RandomLuresReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RandomLuresReward), ((object)(instance)).GetType());
+        string s1 = instance.id;
         if (s1 != (string)null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(s1, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s1, dest);
         }
-        System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster> r2 = a.lures;
+        System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster> r2 = instance.lures;
         if (r2 != (object)null)
         {
             // A null list and an empty list both write nothing, so a reader cannot tell them
@@ -378,209 +378,209 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 // Each lure is its own field-2 record, which is the unpacked repeated form, with
                 // its own header and length prefix.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                var token = ProtoBuf.ProtoWriter.StartSubItem(s2, b);
-                Write(s2, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(s2, dest);
+                Write(s2, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.RandomLuresReward Read(Assets.Code.Model.Proto.RandomLuresReward a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.RandomLuresReward Read(Assets.Code.Model.Proto.RandomLuresReward instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RandomLuresReward(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
                 {
                     string s;
-                    if ((s = b.ReadString()) != (string)null)
+                    if ((s = source.ReadString()) != (string)null)
                     {
-                        a.id = s;
+                        instance.id = s;
                     }
                 }
                 break;
             case 2:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RandomLuresReward(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
                 {
-                    var o = a.lures;
-                    if (o == (object)null) a.lures = o = new System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster>();
+                    var o = instance.lures;
+                    if (o == (object)null) instance.lures = o = new System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster>();
                     // Captured so the loop below keeps consuming consecutive field-2 headers in
                     // one pass. A field 2 that appears again after another field re-enters this
                     // case.
-                    var fieldNumber = b.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do
                     {
-                        var t = ProtoBuf.ProtoReader.StartSubItem(b);
+                        var t = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each element is read into a fresh object (null target), never merged
                         // with an existing element.
-                        var m = Read((Assets.Code.Model.Proto.LureFromBooster) null, b);
-                        ProtoBuf.ProtoReader.EndSubItem(t, b);
+                        var m = Read((Assets.Code.Model.Proto.LureFromBooster) null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(t, source);
                         o.Add(m);
                     }
-                    while (b.TryReadFieldHeader(fieldNumber));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RandomLuresReward(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RandomLuresReward(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.RateUsMessage a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.RateUsMessage instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.RateUsMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsMessage), ((object)(a)).GetType());
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RateUsMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsMessage), ((object)(instance)).GetType());
         // Only unknown fields are carried.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.RateUsMessage Read(Assets.Code.Model.Proto.RateUsMessage a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.RateUsMessage Read(Assets.Code.Model.Proto.RateUsMessage instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsMessage(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsMessage(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsMessage(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsMessage(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.RateUsReply a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.RateUsReply instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.RateUsReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsReply), ((object)(a)).GetType());
-        Assets.Code.Model.Proto.ClaimableReward r1 = a.reward;
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RateUsReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsReply), ((object)(instance)).GetType());
+        Assets.Code.Model.Proto.ClaimableReward r1 = instance.reward;
         if (r1 != (object)null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(r1, b);
-            Write(r1, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(r1, dest);
+            Write(r1, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.RateUsReply Read(Assets.Code.Model.Proto.RateUsReply a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.RateUsReply Read(Assets.Code.Model.Proto.RateUsReply instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsReply(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
                 {
-                    var t = ProtoBuf.ProtoReader.StartSubItem(b);
-                    var x = Read(a.reward, b);
-                    ProtoBuf.ProtoReader.EndSubItem(t, b);
+                    var t = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var x = Read(instance.reward, source);
+                    ProtoBuf.ProtoReader.EndSubItem(t, source);
                     Assets.Code.Model.Proto.ClaimableReward s;
                     if ((s = x) != (object)null)
                     {
-                        a.reward = s;
+                        instance.reward = s;
                     }
                 }
                 break;
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsReply(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsReply(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.RateUsRequest a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.RateUsRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.RateUsRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsRequest), ((object)(a)).GetType());
-        bool v1 = a.fiveStars;
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RateUsRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsRequest), ((object)(instance)).GetType());
+        bool v1 = instance.fiveStars;
         // fiveStars is always written, so false is sent explicitly.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(v1, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(v1, dest);
         // The comment is sent only when the flag is set and the string is non-null. A set flag
         // with a null comment writes nothing.
-        if (a.commentSpecified)
+        if (instance.commentSpecified)
         {
-            string s2 = a.comment;
+            string s2 = instance.comment;
             if (s2 != (string)null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(s2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(s2, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.RateUsRequest Read(Assets.Code.Model.Proto.RateUsRequest a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.RateUsRequest Read(Assets.Code.Model.Proto.RateUsRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsRequest(), b);
-                bool v1 = b.ReadBoolean();
-                a.fiveStars = v1;
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
+                bool v1 = source.ReadBoolean();
+                instance.fiveStars = v1;
                 break;
             case 2:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsRequest(), b);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
                 {
                     string s;
-                    if ((s = b.ReadString()) != (string)null)
+                    if ((s = source.ReadString()) != (string)null)
                     {
                         // A null read keeps the earlier comment.
-                        a.comment = s;
+                        instance.comment = s;
                     }
                 }
                 // The flag is set whenever field 2 appears, even if the string came back null.
                 // Writing this object again then emits the comment only if it is non-null.
-                a.commentSpecified = true;
+                instance.commentSpecified = true;
                 break;
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsRequest(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RateUsRequest(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.RefreshReply a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.RefreshReply instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.RefreshReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RefreshReply), ((object)(a)).GetType());
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RefreshReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RefreshReply), ((object)(instance)).GetType());
         // Only unknown fields are carried, as with the other empty messages.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.RefreshReply Read(Assets.Code.Model.Proto.RefreshReply a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.RefreshReply Read(Assets.Code.Model.Proto.RefreshReply instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RefreshReply(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshReply(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RefreshReply(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshReply(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.RefreshRequest a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.RefreshRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.RefreshRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RefreshRequest), ((object)(a)).GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RefreshRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RefreshRequest), ((object)(instance)).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.RefreshRequest Read(Assets.Code.Model.Proto.RefreshRequest a, ProtoBuf.ProtoReader b)
+    private static Assets.Code.Model.Proto.RefreshRequest Read(Assets.Code.Model.Proto.RefreshRequest instance, ProtoBuf.ProtoReader source)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) switch (num)
+        while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RefreshRequest(), b);
-                b.AppendExtensionData(a);
+                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshRequest(), source);
+                source.AppendExtensionData(instance);
                 break;
         }
-        if (a == (object)null) ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.RefreshRequest(), b);
-        return a;
+        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshRequest(), source);
+        return instance;
     }
-    private static void Write(Assets.Code.Model.Proto.RemovedFromQueueMessage a, ProtoBuf.ProtoWriter b)
+    private static void Write(Assets.Code.Model.Proto.RemovedFromQueueMessage instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(a)).GetType() != typeof(Assets.Code.Model.Proto.RemovedFromQueueMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RemovedFromQueueMessage), ((object)(a)).GetType());
+        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RemovedFromQueueMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RemovedFromQueueMessage), ((object)(instance)).GetType());
         // Carries no fields of its own, only captured unknown fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

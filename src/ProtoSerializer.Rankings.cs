@@ -14,7 +14,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// created only once the first field arrives. An empty message still yields a new, empty reply
     /// and never returns null.
     /// </summary>
-    private static GetDuelFriendsRankingReply Read(GetDuelFriendsRankingReply _, ProtoReader source)
+    private static GetDuelFriendsRankingReply Read(GetDuelFriendsRankingReply instance, ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
@@ -26,15 +26,15 @@ public sealed partial class ProtoSerializer : TypeModel
                         // Each case creates the reply lazily and registers it with NoteObject
                         // before reading. The reader can then track the instance while nested
                         // items are read.
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelFriendsRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelFriendsRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        List<DuelRankingEntry> list = _.friends;
+                        List<DuelRankingEntry> list = instance.friends;
                         if (list == null)
                         {
-                            _.friends = list = new List<DuelRankingEntry>();
+                            instance.friends = list = new List<DuelRankingEntry>();
                         }
                         // All consecutive entries sharing this field number are read as one
                         // packed-style run. With three friend entries in a row, the loop runs
@@ -58,62 +58,62 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 2:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelFriendsRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelFriendsRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // The place is read as a plain varint Int32. Setting the Specified flag
                         // marks it as present, so a received zero is told apart from an absent
                         // field.
                         int myPlace = source.ReadInt32();
-                        _.myPlace = myPlace;
-                        _.myPlaceSpecified = true;
+                        instance.myPlace = myPlace;
+                        instance.myPlaceSpecified = true;
                         continue;
                     }
                 case 3:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelFriendsRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelFriendsRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int points = source.ReadInt32();
-                        _.points = points;
-                        _.pointsSpecified = true;
+                        instance.points = points;
+                        instance.pointsSpecified = true;
                         continue;
                     }
             }
             // Any field number not handled above lands here. It is kept as extension data so it
             // survives being written back out.
-            if (_ == null)
+            if (instance == null)
             {
-                _ = new GetDuelFriendsRankingReply();
-                ProtoReader.NoteObject(_, source);
+                instance = new GetDuelFriendsRankingReply();
+                ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData(_);
+            source.AppendExtensionData(instance);
         }
         // An empty input still produces an instance rather than null.
-        if (_ == null)
+        if (instance == null)
         {
-            _ = new GetDuelFriendsRankingReply();
-            ProtoReader.NoteObject(_, source);
+            instance = new GetDuelFriendsRankingReply();
+            ProtoReader.NoteObject(instance, source);
         }
-        return _;
+        return instance;
     }
 
     /// <summary>
     /// Writes a GetDuelFriendsRankingReply. The friend entries go out as repeated field 1, and
     /// myPlace and points as fields 2 and 3 only when their Specified flag is set.
     /// </summary>
-    private static void Write(GetDuelFriendsRankingReply _, ProtoWriter dest)
+    private static void Write(GetDuelFriendsRankingReply instance, ProtoWriter dest)
     {
-        Type type = _.GetType();
+        Type type = instance.GetType();
         if (type != typeof(GetDuelFriendsRankingReply))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GetDuelFriendsRankingReply), type);
         }
-        List<DuelRankingEntry> friends = _.friends;
+        List<DuelRankingEntry> friends = instance.friends;
         if (friends != null)
         {
             List<DuelRankingEntry>.Enumerator enumerator = friends.GetEnumerator();
@@ -126,33 +126,33 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        if (_.myPlaceSpecified)
+        if (instance.myPlaceSpecified)
         {
-            int myPlace = _.myPlace;
+            int myPlace = instance.myPlace;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myPlace, dest);
         }
-        if (_.pointsSpecified)
+        if (instance.pointsSpecified)
         {
-            int points = _.points;
+            int points = instance.points;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(points, dest);
         }
-        ProtoWriter.AppendExtensionData(_, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Writes a GetDuelFriendsRankingRequest. Only the exact type is accepted, and a subclass
     /// throws. This keeps subclass members from being silently dropped.
     /// </summary>
-    private static void Write(GetDuelFriendsRankingRequest _, ProtoWriter dest)
+    private static void Write(GetDuelFriendsRankingRequest instance, ProtoWriter dest)
     {
-        Type type = _.GetType();
+        Type type = instance.GetType();
         if (type != typeof(GetDuelFriendsRankingRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GetDuelFriendsRankingRequest), type);
         }
-        List<string> facebookFriendUserIds = _.facebookFriendUserIds;
+        List<string> facebookFriendUserIds = instance.facebookFriendUserIds;
         // A null list writes nothing. An empty list also writes nothing, so on reading both come
         // back as no field 1.
         if (facebookFriendUserIds != null)
@@ -170,14 +170,14 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // Unknown fields captured on read are appended after the known ones, so round-tripping
         // keeps them.
-        ProtoWriter.AppendExtensionData(_, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Reads the friend-ids request. Repeated field 1 is gathered in one run of consecutive
     /// headers, and any other field becomes extension data.
     /// </summary>
-    private static GetDuelFriendsRankingRequest Read(GetDuelFriendsRankingRequest _, ProtoReader source)
+    private static GetDuelFriendsRankingRequest Read(GetDuelFriendsRankingRequest instance, ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
@@ -186,15 +186,15 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelFriendsRankingRequest();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelFriendsRankingRequest();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        List<string> list = _.facebookFriendUserIds;
+                        List<string> list = instance.facebookFriendUserIds;
                         if (list == null)
                         {
-                            _.facebookFriendUserIds = list = new List<string>();
+                            instance.facebookFriendUserIds = list = new List<string>();
                         }
                         int fieldNumber = source.FieldNumber;
                         do
@@ -205,19 +205,19 @@ public sealed partial class ProtoSerializer : TypeModel
                         continue;
                     }
             }
-            if (_ == null)
+            if (instance == null)
             {
-                _ = new GetDuelFriendsRankingRequest();
-                ProtoReader.NoteObject(_, source);
+                instance = new GetDuelFriendsRankingRequest();
+                ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData(_);
+            source.AppendExtensionData(instance);
         }
-        if (_ == null)
+        if (instance == null)
         {
-            _ = new GetDuelFriendsRankingRequest();
-            ProtoReader.NoteObject(_, source);
+            instance = new GetDuelFriendsRankingRequest();
+            ProtoReader.NoteObject(instance, source);
         }
-        return _;
+        return instance;
     }
 
     /// <summary>
@@ -225,14 +225,14 @@ public sealed partial class ProtoSerializer : TypeModel
     /// optional ints as fields 4 to 8 only when their Specified flag is set. Fields 9 to 12 are
     /// always written, even when false.
     /// </summary>
-    private static void Write(GetDuelRankingReply _, ProtoWriter dest)
+    private static void Write(GetDuelRankingReply instance, ProtoWriter dest)
     {
-        Type type = _.GetType();
+        Type type = instance.GetType();
         if (type != typeof(GetDuelRankingReply))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GetDuelRankingReply), type);
         }
-        List<DuelRankingEntry> _global = _.global;
+        List<DuelRankingEntry> _global = instance.global;
         if (_global != null)
         {
             List<DuelRankingEntry>.Enumerator enumerator = _global.GetEnumerator();
@@ -247,7 +247,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<DuelRankingEntry> country = _.country;
+        List<DuelRankingEntry> country = instance.country;
         if (country != null)
         {
             List<DuelRankingEntry>.Enumerator enumerator = country.GetEnumerator();
@@ -260,7 +260,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<DuelRankingEntry> previousLeague = _.previousLeague;
+        List<DuelRankingEntry> previousLeague = instance.previousLeague;
         if (previousLeague != null)
         {
             List<DuelRankingEntry>.Enumerator enumerator = previousLeague.GetEnumerator();
@@ -275,51 +275,51 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // Fields 4 to 8 are skipped when their Specified flag is false. Without the flags, a
         // default zero or false could not be distinguished from an absent value.
-        if (_.hasPreviousLeagueSpecified)
+        if (instance.hasPreviousLeagueSpecified)
         {
-            bool hasPreviousLeague = _.hasPreviousLeague;
+            bool hasPreviousLeague = instance.hasPreviousLeague;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(hasPreviousLeague, dest);
         }
-        if (_.myPlaceSpecified)
+        if (instance.myPlaceSpecified)
         {
-            int myPlace = _.myPlace;
+            int myPlace = instance.myPlace;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myPlace, dest);
         }
-        if (_.pointsSpecified)
+        if (instance.pointsSpecified)
         {
-            int points = _.points;
+            int points = instance.points;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(points, dest);
         }
-        if (_.timeToEndSpecified)
+        if (instance.timeToEndSpecified)
         {
-            int timeToEnd = _.timeToEnd;
+            int timeToEnd = instance.timeToEnd;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(timeToEnd, dest);
         }
-        if (_.myLocalPlaceSpecified)
+        if (instance.myLocalPlaceSpecified)
         {
-            int myLocalPlace = _.myLocalPlace;
+            int myLocalPlace = instance.myLocalPlace;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myLocalPlace, dest);
         }
         // Fields 9 to 12 carry no Specified flag and are written unconditionally. A false value
         // still costs two bytes on the wire, for example header 0x48 and value 0x00 for field 9.
-        bool hasGlobalRanking = _.hasGlobalRanking;
+        bool hasGlobalRanking = instance.hasGlobalRanking;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(hasGlobalRanking, dest);
-        bool hasCountryRanking = _.hasCountryRanking;
+        bool hasCountryRanking = instance.hasCountryRanking;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(hasCountryRanking, dest);
-        bool hasPreviousLeagueRanking = _.hasPreviousLeagueRanking;
+        bool hasPreviousLeagueRanking = instance.hasPreviousLeagueRanking;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(hasPreviousLeagueRanking, dest);
-        bool hasPlayerData = _.hasPlayerData;
+        bool hasPlayerData = instance.hasPlayerData;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(hasPlayerData, dest);
-        ProtoWriter.AppendExtensionData(_, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -327,7 +327,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// 9 to 12 only set the value. A missing field 9 therefore leaves hasGlobalRanking at whatever
     /// the instance already held.
     /// </summary>
-    private static GetDuelRankingReply Read(GetDuelRankingReply _, ProtoReader source)
+    private static GetDuelRankingReply Read(GetDuelRankingReply instance, ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
@@ -336,15 +336,15 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        List<DuelRankingEntry> list = _.global;
+                        List<DuelRankingEntry> list = instance.global;
                         if (list == null)
                         {
-                            _.global = list = new List<DuelRankingEntry>();
+                            instance.global = list = new List<DuelRankingEntry>();
                         }
                         // The country and previous-league lists below repeat this pattern. Each
                         // loop only consumes headers with its own field number, so interleaved
@@ -363,15 +363,15 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 2:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        List<DuelRankingEntry> countryList = _.country;
+                        List<DuelRankingEntry> countryList = instance.country;
                         if (countryList == null)
                         {
-                            _.country = countryList = new List<DuelRankingEntry>();
+                            instance.country = countryList = new List<DuelRankingEntry>();
                         }
                         int countryFieldNumber = source.FieldNumber;
                         do
@@ -387,15 +387,15 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 3:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        List<DuelRankingEntry> leagueList = _.previousLeague;
+                        List<DuelRankingEntry> leagueList = instance.previousLeague;
                         if (leagueList == null)
                         {
-                            _.previousLeague = leagueList = new List<DuelRankingEntry>();
+                            instance.previousLeague = leagueList = new List<DuelRankingEntry>();
                         }
                         int leagueFieldNumber = source.FieldNumber;
                         do
@@ -411,136 +411,136 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 4:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         bool hasPreviousLeague = source.ReadBoolean();
-                        _.hasPreviousLeague = hasPreviousLeague;
-                        _.hasPreviousLeagueSpecified = true;
+                        instance.hasPreviousLeague = hasPreviousLeague;
+                        instance.hasPreviousLeagueSpecified = true;
                         continue;
                     }
                 case 5:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int myPlace = source.ReadInt32();
-                        _.myPlace = myPlace;
-                        _.myPlaceSpecified = true;
+                        instance.myPlace = myPlace;
+                        instance.myPlaceSpecified = true;
                         continue;
                     }
                 case 6:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int points = source.ReadInt32();
-                        _.points = points;
-                        _.pointsSpecified = true;
+                        instance.points = points;
+                        instance.pointsSpecified = true;
                         continue;
                     }
                 case 7:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int timeToEnd = source.ReadInt32();
-                        _.timeToEnd = timeToEnd;
-                        _.timeToEndSpecified = true;
+                        instance.timeToEnd = timeToEnd;
+                        instance.timeToEndSpecified = true;
                         continue;
                     }
                 case 8:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int myLocalPlace = source.ReadInt32();
-                        _.myLocalPlace = myLocalPlace;
-                        _.myLocalPlaceSpecified = true;
+                        instance.myLocalPlace = myLocalPlace;
+                        instance.myLocalPlaceSpecified = true;
                         continue;
                     }
                 case 9:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         bool hasGlobalRanking = source.ReadBoolean();
-                        _.hasGlobalRanking = hasGlobalRanking;
+                        instance.hasGlobalRanking = hasGlobalRanking;
                         continue;
                     }
                 case 10:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         bool hasCountryRanking = source.ReadBoolean();
-                        _.hasCountryRanking = hasCountryRanking;
+                        instance.hasCountryRanking = hasCountryRanking;
                         continue;
                     }
                 case 11:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         bool hasPreviousLeagueRanking = source.ReadBoolean();
-                        _.hasPreviousLeagueRanking = hasPreviousLeagueRanking;
+                        instance.hasPreviousLeagueRanking = hasPreviousLeagueRanking;
                         continue;
                     }
                 case 12:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         bool hasPlayerData = source.ReadBoolean();
-                        _.hasPlayerData = hasPlayerData;
+                        instance.hasPlayerData = hasPlayerData;
                         continue;
                     }
             }
-            if (_ == null)
+            if (instance == null)
             {
-                _ = new GetDuelRankingReply();
-                ProtoReader.NoteObject(_, source);
+                instance = new GetDuelRankingReply();
+                ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData(_);
+            source.AppendExtensionData(instance);
         }
-        if (_ == null)
+        if (instance == null)
         {
-            _ = new GetDuelRankingReply();
-            ProtoReader.NoteObject(_, source);
+            instance = new GetDuelRankingReply();
+            ProtoReader.NoteObject(instance, source);
         }
-        return _;
+        return instance;
     }
 
     /// <summary>
     /// Writes a GetDuelRankingRequest. The mode enum is mapped explicitly, with Region as 0 and
     /// Country as 1, so the wire values do not depend on the enum's numeric values in C#.
     /// </summary>
-    private static void Write(GetDuelRankingRequest _, ProtoWriter dest)
+    private static void Write(GetDuelRankingRequest instance, ProtoWriter dest)
     {
-        Type type = _.GetType();
+        Type type = instance.GetType();
         if (type != typeof(GetDuelRankingRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GetDuelRankingRequest), type);
         }
-        GetDuelRankingRequest.Mode mode = _.mode;
+        GetDuelRankingRequest.Mode mode = instance.mode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Any mode outside the two known members throws instead of writing an unknown number. The
         // field header has already been written at that point, so the writer is left mid-field.
@@ -557,17 +557,17 @@ public sealed partial class ProtoSerializer : TypeModel
                 break;
         }
         // playerData is always written, so false appears on the wire as an explicit zero.
-        bool playerData = _.playerData;
+        bool playerData = instance.playerData;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(playerData, dest);
-        ProtoWriter.AppendExtensionData(_, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Reads a GetDuelRankingRequest. This method uses break where the other readers use continue,
     /// so unknown fields are handled in the default branch of the switch.
     /// </summary>
-    private static GetDuelRankingRequest Read(GetDuelRankingRequest _, ProtoReader source)
+    private static GetDuelRankingRequest Read(GetDuelRankingRequest instance, ProtoReader source)
     {
         // The local mode starts at the enum default, which is the value left in place if an
         // unknown number throws.
@@ -578,19 +578,19 @@ public sealed partial class ProtoSerializer : TypeModel
             switch (field)
             {
                 default:
-                    if (_ == null)
+                    if (instance == null)
                     {
-                        _ = new GetDuelRankingRequest();
-                        ProtoReader.NoteObject(_, source);
+                        instance = new GetDuelRankingRequest();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData(_);
+                    source.AppendExtensionData(instance);
                     break;
                 case 1:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingRequest();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingRequest();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int value = source.ReadInt32();
                         // Only wire values 0 and 1 are accepted. Any other number, for example 2,
@@ -608,41 +608,41 @@ public sealed partial class ProtoSerializer : TypeModel
                                 mode = GetDuelRankingRequest.Mode.Country;
                                 break;
                         }
-                        _.mode = mode;
+                        instance.mode = mode;
                         break;
                     }
                 case 2:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetDuelRankingRequest();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetDuelRankingRequest();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         bool playerData = source.ReadBoolean();
-                        _.playerData = playerData;
+                        instance.playerData = playerData;
                         break;
                     }
             }
         }
-        if (_ == null)
+        if (instance == null)
         {
-            _ = new GetDuelRankingRequest();
-            ProtoReader.NoteObject(_, source);
+            instance = new GetDuelRankingRequest();
+            ProtoReader.NoteObject(instance, source);
         }
-        return _;
+        return instance;
     }
 
     /// <summary>
     /// Writes a standalone Mode value as field 1, using the same 0 and 1 mapping as the request
     /// writer. The two must stay in step.
     /// </summary>
-    private static void Write(GetDuelRankingRequest.Mode _, ProtoWriter dest)
+    private static void Write(GetDuelRankingRequest.Mode instance, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (_)
+        switch (instance)
         {
             default:
-                ProtoWriter.ThrowEnumException(dest, _);
+                ProtoWriter.ThrowEnumException(dest, instance);
                 break;
             case GetDuelRankingRequest.Mode.Region:
                 ProtoWriter.WriteInt32(0, dest);
@@ -657,7 +657,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// Reads a bare Mode value using the same 0 and 1 mapping. The incoming argument is ignored,
     /// and the result comes only from the stream.
     /// </summary>
-    private static GetDuelRankingRequest.Mode Read(GetDuelRankingRequest.Mode _, ProtoReader source)
+    private static GetDuelRankingRequest.Mode Read(GetDuelRankingRequest.Mode instance, ProtoReader source)
     {
         GetDuelRankingRequest.Mode mode = default(GetDuelRankingRequest.Mode);
         int value = source.ReadInt32();
@@ -681,17 +681,17 @@ public sealed partial class ProtoSerializer : TypeModel
     /// out as repeated field 2, myPlace and myScore only when Specified, and clanRankings as field
     /// 5 only when non-null.
     /// </summary>
-    private static void Write(GetEventRankingReply _, ProtoWriter dest)
+    private static void Write(GetEventRankingReply instance, ProtoWriter dest)
     {
-        Type type = _.GetType();
+        Type type = instance.GetType();
         if (type != typeof(GetEventRankingReply))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GetEventRankingReply), type);
         }
-        bool cleared = _.cleared;
+        bool cleared = instance.cleared;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(cleared, dest);
-        List<EventRankingEntry> ranking = _.ranking;
+        List<EventRankingEntry> ranking = instance.ranking;
         if (ranking != null)
         {
             List<EventRankingEntry>.Enumerator enumerator = ranking.GetEnumerator();
@@ -704,21 +704,21 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        if (_.myPlaceSpecified)
+        if (instance.myPlaceSpecified)
         {
-            int myPlace = _.myPlace;
+            int myPlace = instance.myPlace;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myPlace, dest);
         }
-        if (_.myScoreSpecified)
+        if (instance.myScoreSpecified)
         {
-            int myScore = _.myScore;
+            int myScore = instance.myScore;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myScore, dest);
         }
         // A null clanRankings omits field 5 entirely, so a reader keeps any clanRankings it
         // already had.
-        EventClanRankings clanRankings = _.clanRankings;
+        EventClanRankings clanRankings = instance.clanRankings;
         if (clanRankings != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
@@ -726,14 +726,14 @@ public sealed partial class ProtoSerializer : TypeModel
             Write(clanRankings, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoWriter.AppendExtensionData(_, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Reads a GetEventRankingReply. Field 5 merges into an existing clanRankings rather than
     /// replacing it.
     /// </summary>
-    private static GetEventRankingReply Read(GetEventRankingReply _, ProtoReader source)
+    private static GetEventRankingReply Read(GetEventRankingReply instance, ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
@@ -742,26 +742,26 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetEventRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetEventRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         bool cleared = source.ReadBoolean();
-                        _.cleared = cleared;
+                        instance.cleared = cleared;
                         continue;
                     }
                 case 2:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetEventRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetEventRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        List<EventRankingEntry> list = _.ranking;
+                        List<EventRankingEntry> list = instance.ranking;
                         if (list == null)
                         {
-                            _.ranking = list = new List<EventRankingEntry>();
+                            instance.ranking = list = new List<EventRankingEntry>();
                         }
                         int fieldNumber = source.FieldNumber;
                         do
@@ -777,38 +777,38 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 3:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetEventRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetEventRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int myPlace = source.ReadInt32();
-                        _.myPlace = myPlace;
-                        _.myPlaceSpecified = true;
+                        instance.myPlace = myPlace;
+                        instance.myPlaceSpecified = true;
                         continue;
                     }
                 case 4:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetEventRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetEventRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int myScore = source.ReadInt32();
-                        _.myScore = myScore;
-                        _.myScoreSpecified = true;
+                        instance.myScore = myScore;
+                        instance.myScoreSpecified = true;
                         continue;
                     }
                 case 5:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetEventRankingReply();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetEventRankingReply();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // The current value is passed to the nested Read, so repeated field-5
                         // occurrences merge into one object in line with protobuf merge rules.
-                        EventClanRankings existing = _.clanRankings;
+                        EventClanRankings existing = instance.clanRankings;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         EventClanRankings result = Read(existing, source);
                         ProtoReader.EndSubItem(token, source);
@@ -817,38 +817,38 @@ public sealed partial class ProtoSerializer : TypeModel
                         // it.
                         if (clanRankings != null)
                         {
-                            _.clanRankings = clanRankings;
+                            instance.clanRankings = clanRankings;
                         }
                         continue;
                     }
             }
-            if (_ == null)
+            if (instance == null)
             {
-                _ = new GetEventRankingReply();
-                ProtoReader.NoteObject(_, source);
+                instance = new GetEventRankingReply();
+                ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData(_);
+            source.AppendExtensionData(instance);
         }
-        if (_ == null)
+        if (instance == null)
         {
-            _ = new GetEventRankingReply();
-            ProtoReader.NoteObject(_, source);
+            instance = new GetEventRankingReply();
+            ProtoReader.NoteObject(instance, source);
         }
-        return _;
+        return instance;
     }
 
     /// <summary>
     /// Writes a GetEventRankingRequrest, a name used as it stands. eventId is written as
     /// sub-message field 1 only when non-null.
     /// </summary>
-    private static void Write(GetEventRankingRequrest _, ProtoWriter dest)
+    private static void Write(GetEventRankingRequrest instance, ProtoWriter dest)
     {
-        Type type = _.GetType();
+        Type type = instance.GetType();
         if (type != typeof(GetEventRankingRequrest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GetEventRankingRequrest), type);
         }
-        EventInstanceId eventId = _.eventId;
+        EventInstanceId eventId = instance.eventId;
         if (eventId != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -856,14 +856,14 @@ public sealed partial class ProtoSerializer : TypeModel
             Write(eventId, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoWriter.AppendExtensionData(_, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Reads a GetEventRankingRequrest. Field 1 merges into the existing eventId, and all other
     /// fields are kept as extension data.
     /// </summary>
-    private static GetEventRankingRequrest Read(GetEventRankingRequrest _, ProtoReader source)
+    private static GetEventRankingRequrest Read(GetEventRankingRequrest instance, ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
@@ -872,39 +872,39 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (_ == null)
+                        if (instance == null)
                         {
-                            _ = new GetEventRankingRequrest();
-                            ProtoReader.NoteObject(_, source);
+                            instance = new GetEventRankingRequrest();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // Passing the existing eventId lets a repeated field 1 merge into it
                         // instead of building a fresh instance.
-                        EventInstanceId existing = _.eventId;
+                        EventInstanceId existing = instance.eventId;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         EventInstanceId result = Read(existing, source);
                         ProtoReader.EndSubItem(token, source);
                         EventInstanceId eventId = result;
                         if (eventId != null)
                         {
-                            _.eventId = eventId;
+                            instance.eventId = eventId;
                         }
                         break;
                     }
                 default:
-                    if (_ == null)
+                    if (instance == null)
                     {
-                        _ = new GetEventRankingRequrest();
-                        ProtoReader.NoteObject(_, source);
+                        instance = new GetEventRankingRequrest();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData(_);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (_ == null)
+        if (instance == null)
         {
-            _ = new GetEventRankingRequrest();
-            ProtoReader.NoteObject(_, source);
+            instance = new GetEventRankingRequrest();
+            ProtoReader.NoteObject(instance, source);
         }
-        return _;
+        return instance;
     }
 }

@@ -10,451 +10,451 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Passing null creates one when the first field arrives, and an empty message still returns a
     /// fresh object.
     /// </summary>
-    private static Assets.Code.Model.Proto.Content.TutorialStepMsg Read(Assets.Code.Model.Proto.Content.TutorialStepMsg a, ProtoReader b) {
+    private static Assets.Code.Model.Proto.Content.TutorialStepMsg Read(Assets.Code.Model.Proto.Content.TutorialStepMsg instance, ProtoReader source) {
         // Loops until ReadFieldHeader returns 0, which marks the end of this message or sub-item.
         // Fields can arrive in any order, and a field that repeats overwrites its earlier value.
-        while (b.ReadFieldHeader() > 0)
-            switch (b.FieldNumber) {
+        while (source.ReadFieldHeader() > 0)
+            switch (source.FieldNumber) {
                 case 1: {
                         // The object is created lazily and registered with NoteObject before any
                         // field is stored. This keeps it known to the reader's object tracking
                         // even when the first field read is an unknown one.
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
-                        var c = b.ReadBoolean();
-                        a.canSkip = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
+                        var c = source.ReadBoolean();
+                        instance.canSkip = c;
                         // The Specified flag records that the field was present on the wire, so
                         // that false and absent stay distinguishable.
-                        a.canSkipSpecified = true; 
+                        instance.canSkipSpecified = true; 
                         break;
                     }
                 case 2: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
                         // The current character is handed to the nested Read, so a repeated field
                         // 2 merges into the same object instead of replacing it.
-                        var c = a.character;
+                        var c = instance.character;
                         // StartSubItem limits the nested Read to the length-prefixed bytes of this
                         // field. EndSubItem must pair with it, or the outer loop would resume at
                         // the wrong position.
-                        var token = ProtoReader.StartSubItem(b);
-                        var d = Read(c, b);
-                        ProtoReader.EndSubItem(token, b);
+                        var token = ProtoReader.StartSubItem(source);
+                        var d = Read(c, source);
+                        ProtoReader.EndSubItem(token, source);
                         // The nested Read returns an object even for an empty sub-message, so this
                         // check only guards the assignment.
-                        if (d != null) a.character = d;
+                        if (d != null) instance.character = d;
                         break;
                     }
                 case 3: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
                         List<string> c;
-                        c = a.finishTranslations;
-                        if (c == null) a.finishTranslations = c = new List<string>();
-                        int fieldNumber = b.FieldNumber;
+                        c = instance.finishTranslations;
+                        if (c == null) instance.finishTranslations = c = new List<string>();
+                        int fieldNumber = source.FieldNumber;
                         // A repeated field is read as a run. TryReadFieldHeader consumes the next
                         // header only while it carries the same field number, so three consecutive
                         // strings under field 3 become three entries in one pass.
                         do {
-                            c.Add(b.ReadString());
-                        } while (b.TryReadFieldHeader(fieldNumber));
+                            c.Add(source.ReadString());
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 4: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
-                        var c = b.ReadString();
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
+                        var c = source.ReadString();
                         // A null string leaves the previous id in place, but the field still
                         // counts as present.
-                        if (c != null) a.id = c;
-                        a.idSpecified = true;
+                        if (c != null) instance.id = c;
+                        instance.idSpecified = true;
                         break;
                     }
                 case 5: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
                         List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg> c;
-                        c = a.miniSteps;
-                        if (c == null) a.miniSteps = c = new List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg>();
-                        int fieldNumber = b.FieldNumber;
+                        c = instance.miniSteps;
+                        if (c == null) instance.miniSteps = c = new List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg>();
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            var token = ProtoReader.StartSubItem(b);
+                            var token = ProtoReader.StartSubItem(source);
                             // Every mini-step starts from null, so each wire entry becomes a
                             // separate element and nothing merges into earlier items.
-                            var d = Read((Assets.Code.Model.Proto.Content.TutorialMiniStepMsg)null, b);
-                            ProtoReader.EndSubItem(token, b);
+                            var d = Read((Assets.Code.Model.Proto.Content.TutorialMiniStepMsg)null, source);
+                            ProtoReader.EndSubItem(token, source);
                             c.Add(d);
-                        } while (b.TryReadFieldHeader(fieldNumber));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 6: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
                         int c;
-                        c = b.ReadInt32();
-                        a.order = c;
-                        a.orderSpecified = true;
+                        c = source.ReadInt32();
+                        instance.order = c;
+                        instance.orderSpecified = true;
                         break;
                     }
                 case 7: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
-                        var c = b.ReadBoolean();
-                        a.shouldGoToChampionship = c;
-                        a.shouldGoToChampionshipSpecified = true; 
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
+                        var c = source.ReadBoolean();
+                        instance.shouldGoToChampionship = c;
+                        instance.shouldGoToChampionshipSpecified = true; 
                         break;
                     }
                 // Unknown field numbers are stored as extension data on the object rather than
                 // dropped, so Write can send them on.
                 default:
                     {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
-                        b.AppendExtensionData(a);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
         // Reached when the message has no fields at all. The caller still gets a non-null object.
-        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), b);
-        return a;
+        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
+        return instance;
     }
     /// <summary>
     /// Writes a UI_DisableMsg. Optional fields are written only when their Specified flag is set.
     /// </summary>
-    private static void Write(Assets.Code.Model.Proto.Content.UI_DisableMsg a, ProtoWriter b) {
+    private static void Write(Assets.Code.Model.Proto.Content.UI_DisableMsg instance, ProtoWriter dest) {
         // Only the exact type is accepted. A subclass would carry members this writer cannot
         // encode, so it throws rather than silently losing them.
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.Content.UI_DisableMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.UI_DisableMsg), a.GetType());
-        if (a.idSpecified) {
-            var c = a.id;
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.Content.UI_DisableMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.UI_DisableMsg), instance.GetType());
+        if (instance.idSpecified) {
+            var c = instance.id;
             // A Specified id that is null is still omitted, because a string field cannot encode
             // null.
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(c, dest);
             }
         }
-        if (a.minFishCaughtSpecified) {
-            var c = a.minFishCaught;
+        if (instance.minFishCaughtSpecified) {
+            var c = instance.minFishCaught;
             // Int32 goes out as a varint. A negative value takes the full ten bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(c, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(c, dest);
         }
-        if (a.minLevelSpecified) {
-            var c = a.minLevel;
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(c, b);
+        if (instance.minLevelSpecified) {
+            var c = instance.minLevel;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(c, dest);
         }
         // Unknown fields kept from an earlier read are emitted after the known ones, so a
         // read-then-write round trip keeps them.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a UI_DisableMsg, following the same rules as the TutorialStepMsg reader.
     /// </summary>
-    private static Assets.Code.Model.Proto.Content.UI_DisableMsg Read(Assets.Code.Model.Proto.Content.UI_DisableMsg a, ProtoReader b) {
-        while (b.ReadFieldHeader() > 0)
-            switch (b.FieldNumber) {
+    private static Assets.Code.Model.Proto.Content.UI_DisableMsg Read(Assets.Code.Model.Proto.Content.UI_DisableMsg instance, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0)
+            switch (source.FieldNumber) {
                 case 1: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), b);
-                        var c = b.ReadString();
-                        if (c != null) a.id = c;
-                        a.idSpecified = true;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), source);
+                        var c = source.ReadString();
+                        if (c != null) instance.id = c;
+                        instance.idSpecified = true;
                         break;
                     }
                 case 2: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), b);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), source);
                         int c;
-                        c = b.ReadInt32();
-                        a.minFishCaught = c;
-                        a.minFishCaughtSpecified = true;
+                        c = source.ReadInt32();
+                        instance.minFishCaught = c;
+                        instance.minFishCaughtSpecified = true;
                         break;
                     }
                 case 3: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), b);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), source);
                         int c;
-                        c = b.ReadInt32();
-                        a.minLevel = c;
-                        a.minLevelSpecified = true;
+                        c = source.ReadInt32();
+                        instance.minLevel = c;
+                        instance.minLevelSpecified = true;
                         break;
                     }
                 default:
                     {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), b);
-                        b.AppendExtensionData(a);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), source);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), b);
-        return a;
+        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), source);
+        return instance;
     }
     /// <summary>
     /// Writes a WindowIntroductionMsg. The character field has no Specified flag, so it is written
     /// whenever it is non-null.
     /// </summary>
-    private static void Write(Assets.Code.Model.Proto.Content.WindowIntroductionMsg a, ProtoWriter b) {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.Content.WindowIntroductionMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.WindowIntroductionMsg), a.GetType());
+    private static void Write(Assets.Code.Model.Proto.Content.WindowIntroductionMsg instance, ProtoWriter dest) {
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.Content.WindowIntroductionMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.WindowIntroductionMsg), instance.GetType());
         {
-            var c = a.character;
+            var c = instance.character;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // StartSubItem and EndSubItem wrap the nested message so that its length prefix
                 // can be filled in once its size is known.
-                var token = ProtoWriter.StartSubItem(c, b);
-                Write(c, b);
-                ProtoWriter.EndSubItem(token, b);
+                var token = ProtoWriter.StartSubItem(c, dest);
+                Write(c, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        if (a.idSpecified) {
-            var c = a.id;
+        if (instance.idSpecified) {
+            var c = instance.id;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                ProtoWriter.WriteString(c, dest);
             }
         }
-        if (a.timesSpecified) {
-            var c = a.times;
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(c, b);
+        if (instance.timesSpecified) {
+            var c = instance.times;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(c, dest);
         }
-        if (a.translationIdSpecified) {
-            var c = a.translationId;
+        if (instance.translationIdSpecified) {
+            var c = instance.translationId;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                ProtoWriter.WriteString(c, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a WindowIntroductionMsg. Field numbers 1 to 4 must stay aligned with its Write.
     /// </summary>
-    private static Assets.Code.Model.Proto.Content.WindowIntroductionMsg Read(Assets.Code.Model.Proto.Content.WindowIntroductionMsg a, ProtoReader b) {
-        while (b.ReadFieldHeader() > 0)
-            switch (b.FieldNumber) {
+    private static Assets.Code.Model.Proto.Content.WindowIntroductionMsg Read(Assets.Code.Model.Proto.Content.WindowIntroductionMsg instance, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0)
+            switch (source.FieldNumber) {
                 case 1: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), b);
-                        var c = a.character;
-                        var token = ProtoReader.StartSubItem(b);
-                        var d = Read(c, b);
-                        ProtoReader.EndSubItem(token, b);
-                        if (d != null) a.character = d;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
+                        var c = instance.character;
+                        var token = ProtoReader.StartSubItem(source);
+                        var d = Read(c, source);
+                        ProtoReader.EndSubItem(token, source);
+                        if (d != null) instance.character = d;
                         break;
                     }
                 case 2: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), b);
-                        var c = b.ReadString();
-                        if (c != null) a.id = c;
-                        a.idSpecified = true;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
+                        var c = source.ReadString();
+                        if (c != null) instance.id = c;
+                        instance.idSpecified = true;
                         break;
                     }
                 case 3: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), b);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
                         int c;
-                        c = b.ReadInt32();
-                        a.times = c;
-                        a.timesSpecified = true;
+                        c = source.ReadInt32();
+                        instance.times = c;
+                        instance.timesSpecified = true;
                         break;
                     }
                 case 4: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), b);
-                        var c = b.ReadString();
-                        if (c != null) a.translationId = c;
-                        a.translationIdSpecified = true;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
+                        var c = source.ReadString();
+                        if (c != null) instance.translationId = c;
+                        instance.translationIdSpecified = true;
                         break;
                     }
                 default:
                     {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), b);
-                        b.AppendExtensionData(a);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), b);
-        return a;
+        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
+        return instance;
     }
     /// <summary>
     /// Writes a CreateClanLureAskReply. result is always written, even when false, because there is
     /// no Specified flag for it.
     /// </summary>
-    private static void Write(Assets.Code.Model.Proto.CreateClanLureAskReply a, ProtoWriter b) {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.CreateClanLureAskReply)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanLureAskReply), a.GetType());
+    private static void Write(Assets.Code.Model.Proto.CreateClanLureAskReply instance, ProtoWriter dest) {
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.CreateClanLureAskReply)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanLureAskReply), instance.GetType());
         {
-            var c = a.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(c, b);
+            var c = instance.result;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(c, dest);
         }
         {
-            var c = a.requestInfo;
+            var c = instance.requestInfo;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                var token = ProtoWriter.StartSubItem(c, b);
-                Write(c, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                var token = ProtoWriter.StartSubItem(c, dest);
+                Write(c, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a CreateClanLureAskReply. When field 1 is absent, result keeps whatever value the
     /// object already had.
     /// </summary>
-    private static Assets.Code.Model.Proto.CreateClanLureAskReply Read(Assets.Code.Model.Proto.CreateClanLureAskReply a, ProtoReader b) {
-        while (b.ReadFieldHeader() > 0)
-            switch (b.FieldNumber) {
+    private static Assets.Code.Model.Proto.CreateClanLureAskReply Read(Assets.Code.Model.Proto.CreateClanLureAskReply instance, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0)
+            switch (source.FieldNumber) {
                 case 1: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanLureAskReply(), b);
-                        var c = b.ReadBoolean();
-                        a.result = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskReply(), source);
+                        var c = source.ReadBoolean();
+                        instance.result = c;
                         break;
                     }
                 case 2: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanLureAskReply(), b);
-                        var c = a.requestInfo;
-                        var token = ProtoReader.StartSubItem(b);
-                        var d = Read(c, b);
-                        ProtoReader.EndSubItem(token, b);
-                        if (d != null) a.requestInfo = d;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskReply(), source);
+                        var c = instance.requestInfo;
+                        var token = ProtoReader.StartSubItem(source);
+                        var d = Read(c, source);
+                        ProtoReader.EndSubItem(token, source);
+                        if (d != null) instance.requestInfo = d;
                         break;
                     }
                 default:
                     {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanLureAskReply(), b);
-                        b.AppendExtensionData(a);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskReply(), source);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanLureAskReply(), b);
-        return a;
+        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskReply(), source);
+        return instance;
     }
     /// <summary>
     /// Writes a CreateClanLureAskRequest. lureId is omitted when it is null.
     /// </summary>
-    private static void Write(Assets.Code.Model.Proto.CreateClanLureAskRequest a, ProtoWriter b) {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.CreateClanLureAskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanLureAskRequest), a.GetType());
+    private static void Write(Assets.Code.Model.Proto.CreateClanLureAskRequest instance, ProtoWriter dest) {
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.CreateClanLureAskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanLureAskRequest), instance.GetType());
         {
-            var c = a.lureId;
+            var c = instance.lureId;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(c, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a CreateClanLureAskRequest. A null string leaves lureId unchanged.
     /// </summary>
-    private static Assets.Code.Model.Proto.CreateClanLureAskRequest Read(Assets.Code.Model.Proto.CreateClanLureAskRequest a, ProtoReader b) {
-        while (b.ReadFieldHeader() > 0)
-            switch (b.FieldNumber) {
+    private static Assets.Code.Model.Proto.CreateClanLureAskRequest Read(Assets.Code.Model.Proto.CreateClanLureAskRequest instance, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0)
+            switch (source.FieldNumber) {
                 case 1: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanLureAskRequest(), b);
-                        var c = b.ReadString();
-                        if (c != null) a.lureId = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskRequest(), source);
+                        var c = source.ReadString();
+                        if (c != null) instance.lureId = c;
                         break;
                     }
                 default:
                     {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanLureAskRequest(), b);
-                        b.AppendExtensionData(a);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskRequest(), source);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanLureAskRequest(), b);
-        return a;
+        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskRequest(), source);
+        return instance;
     }
     /// <summary>
     /// Writes a CreateClanReply. status is always written, and only FULL (1) and
     /// NAME_ALREADY_IN_USE (2) can be encoded.
     /// </summary>
-    private static void Write(Assets.Code.Model.Proto.CreateClanReply a, ProtoWriter b) {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.CreateClanReply)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanReply), a.GetType());
+    private static void Write(Assets.Code.Model.Proto.CreateClanReply instance, ProtoWriter dest) {
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.CreateClanReply)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanReply), instance.GetType());
         {
-            var c = a.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            var c = instance.status;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The enum is mapped to wire numbers explicitly rather than cast, so the wire values
             // do not depend on the enum's numeric values in code.
             switch (c) {
                 case CreateClanReply.Status.FULL:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case CreateClanReply.Status.NAME_ALREADY_IN_USE:
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 // Any other status value throws, including the enum's default when it matches
                 // neither member. A reply therefore needs an explicit status before it can be
                 // written.
                 default:
-                    ProtoWriter.ThrowEnumException(b, c); break;
+                    ProtoWriter.ThrowEnumException(dest, c); break;
             }
         }
         {
-            var c = a.playerClanInfo;
+            var c = instance.playerClanInfo;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                var token = ProtoWriter.StartSubItem(c, b);
-                Write(c, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                var token = ProtoWriter.StartSubItem(c, dest);
+                Write(c, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static Assets.Code.Model.Proto.CreateClanReply Read(Assets.Code.Model.Proto.CreateClanReply a, ProtoReader b) {
-        while (b.ReadFieldHeader() > 0)
-            switch (b.FieldNumber) {
+    private static Assets.Code.Model.Proto.CreateClanReply Read(Assets.Code.Model.Proto.CreateClanReply instance, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0)
+            switch (source.FieldNumber) {
                 // Reading rejects any status number other than 1 or 2, which keeps the reader
                 // symmetric with the writer.
                 case 1: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanReply(), b);
-                        var c = b.ReadInt32();
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanReply(), source);
+                        var c = source.ReadInt32();
                         switch (c) {
-                            case 1: a.status = CreateClanReply.Status.FULL; break;
-                            case 2: a.status = CreateClanReply.Status.NAME_ALREADY_IN_USE; break;
+                            case 1: instance.status = CreateClanReply.Status.FULL; break;
+                            case 2: instance.status = CreateClanReply.Status.NAME_ALREADY_IN_USE; break;
                             default:
                                 // Throws instead of storing an unknown value, so the whole read
                                 // fails on such input.
-                                b.ThrowEnumException(typeof(CreateClanReply.Status), c);
+                                source.ThrowEnumException(typeof(CreateClanReply.Status), c);
                                 break;
                         }
                         break;
                     }
                 case 2: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanReply(), b);
-                        var c = a.playerClanInfo;
-                        var token = ProtoReader.StartSubItem(b);
-                        var d = Read(c, b);
-                        ProtoReader.EndSubItem(token, b);
-                        if (d != null) a.playerClanInfo = d;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanReply(), source);
+                        var c = instance.playerClanInfo;
+                        var token = ProtoReader.StartSubItem(source);
+                        var d = Read(c, source);
+                        ProtoReader.EndSubItem(token, source);
+                        if (d != null) instance.playerClanInfo = d;
                         break;
                     }
                 default:
                     {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanReply(), b);
-                        b.AppendExtensionData(a);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanReply(), source);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanReply(), b);
-        return a;
+        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanReply(), source);
+        return instance;
     }
     /// <summary>
     /// Writes a bare Status as field 1, using the same 1 and 2 mapping as inside CreateClanReply.
     /// </summary>
-    private static void Write(Assets.Code.Model.Proto.CreateClanReply.Status a, ProtoWriter b) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a) {
+    private static void Write(Assets.Code.Model.Proto.CreateClanReply.Status instance, ProtoWriter dest) {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (instance) {
             case CreateClanReply.Status.FULL:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case CreateClanReply.Status.NAME_ALREADY_IN_USE:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, a); break;
+                ProtoWriter.ThrowEnumException(dest, instance); break;
         }
     }
     /// <summary>
     /// Reads a bare Status. Wire 1 gives FULL and wire 2 gives NAME_ALREADY_IN_USE.
     /// </summary>
-    private static Assets.Code.Model.Proto.CreateClanReply.Status Read(Assets.Code.Model.Proto.CreateClanReply.Status a, ProtoReader b) {
-        var c = b.ReadInt32();
+    private static Assets.Code.Model.Proto.CreateClanReply.Status Read(Assets.Code.Model.Proto.CreateClanReply.Status instance, ProtoReader source) {
+        var c = source.ReadInt32();
         switch (c) {
             case 1: return CreateClanReply.Status.FULL;
             case 2: return CreateClanReply.Status.NAME_ALREADY_IN_USE;
             default:
-                b.ThrowEnumException(typeof(CreateClanReply.Status), c);
+                source.ThrowEnumException(typeof(CreateClanReply.Status), c);
                 break;
         }
         // The line after ThrowEnumException only satisfies the compiler's need for a return value,
@@ -465,131 +465,131 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Writes a CreateClanRequest. badge, location and requiredTrophiesAmount are always written,
     /// even when they are 0. name, description and priceId are skipped when they are null.
     /// </summary>
-    private static void Write(Assets.Code.Model.Proto.CreateClanRequest a, ProtoWriter b) {
-        if (a.GetType() != typeof(Assets.Code.Model.Proto.CreateClanRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanRequest), a.GetType());
+    private static void Write(Assets.Code.Model.Proto.CreateClanRequest instance, ProtoWriter dest) {
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.CreateClanRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanRequest), instance.GetType());
         {
-            var c = a.name;
+            var c = instance.name;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(c, dest);
             }
         }
         {
-            var c = a.badge;
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(c, b);
+            var c = instance.badge;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(c, dest);
         }
         {
-            var c = a.location;
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(c, b);
+            var c = instance.location;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(c, dest);
         }
         {
-            var c = a.description;
+            var c = instance.description;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                ProtoWriter.WriteString(c, dest);
             }
         }
         {
             // type must be Solo, Together or Challenge, which map to 1, 2 and 3. Any other value
             // makes the write throw.
-            var c = a.type;
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+            var c = instance.type;
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             switch (c) {
                 case ClanType.Solo:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case ClanType.Together:
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case ClanType.Challenge:
-                    ProtoWriter.WriteInt32(3, b);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, c); break;
+                    ProtoWriter.ThrowEnumException(dest, c); break;
             }
         }
         {
-            var c = a.requiredTrophiesAmount;
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(c, b);
+            var c = instance.requiredTrophiesAmount;
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(c, dest);
         }
         {
-            var c = a.priceId;
+            var c = instance.priceId;
             if (c != null) {
-                ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+                ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+                ProtoWriter.WriteString(c, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a CreateClanRequest. Fields missing from the wire keep the values the target object
     /// already holds.
     /// </summary>
-    private static Assets.Code.Model.Proto.CreateClanRequest Read(Assets.Code.Model.Proto.CreateClanRequest a, ProtoReader b) {
-        while (b.ReadFieldHeader() > 0)
-            switch (b.FieldNumber) {
+    private static Assets.Code.Model.Proto.CreateClanRequest Read(Assets.Code.Model.Proto.CreateClanRequest instance, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0)
+            switch (source.FieldNumber) {
                 case 1: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-                        var c = b.ReadString();
-                        if (c != null) a.name = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+                        var c = source.ReadString();
+                        if (c != null) instance.name = c;
                         break;
                     }
                 case 2: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-                        var c = b.ReadInt32();
-                        a.badge = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+                        var c = source.ReadInt32();
+                        instance.badge = c;
                         break;
                     }
                 case 3: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-                        var c = b.ReadInt32();
-                        a.location = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+                        var c = source.ReadInt32();
+                        instance.location = c;
                         break;
                     }
                 case 4: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-                        var c = b.ReadString();
-                        if (c != null) a.description = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+                        var c = source.ReadString();
+                        if (c != null) instance.description = c;
                         break;
                     }
                 case 5: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-                        var c = b.ReadInt32();
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+                        var c = source.ReadInt32();
                         // Wire values 1 to 3 map back to the three ClanType members. Anything
                         // else, including 0, throws.
                         switch (c) {
-                            case 1: a.type = ClanType.Solo; break;
-                            case 2: a.type = ClanType.Together; break;
-                            case 3: a.type = ClanType.Challenge; break;
+                            case 1: instance.type = ClanType.Solo; break;
+                            case 2: instance.type = ClanType.Together; break;
+                            case 3: instance.type = ClanType.Challenge; break;
                             default:
-                                b.ThrowEnumException(typeof(ClanType), c);
+                                source.ThrowEnumException(typeof(ClanType), c);
                                 break;
                         }
                         break;
                     }
                 case 6: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-                        var c = b.ReadInt32();
-                        a.requiredTrophiesAmount = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+                        var c = source.ReadInt32();
+                        instance.requiredTrophiesAmount = c;
                         break;
                     }
                 case 7: {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-                        var c = b.ReadString();
-                        if (c != null) a.priceId = c;
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+                        var c = source.ReadString();
+                        if (c != null) instance.priceId = c;
                         break;
                     }
                 default:
                     {
-                        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-                        b.AppendExtensionData(a);
+                        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (a == null) ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.CreateClanRequest(), b);
-        return a;
+        if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
+        return instance;
     }
 }

@@ -1,7 +1,7 @@
 using Assets.Code.Model.Proto;
 using Xunit;
 
-// Job 6: championships and challenges.
+// Championships and challenges.
 public class ChampionshipTests
 {
     [Fact]

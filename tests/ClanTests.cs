@@ -1,7 +1,7 @@
 using Assets.Code.Model.Proto;
 using Xunit;
 
-// Job 5: clans.
+// Clans.
 public class ClanTests
 {
     [Fact]

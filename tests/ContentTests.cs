@@ -2,7 +2,7 @@ using Assets.Code.Model.Proto.Content;
 using ProtoBuf;
 using Xunit;
 
-// Job 9: the game content, GameModelCoreMsg and its parts.
+// The game content, GameModelCoreMsg and its parts.
 public class ContentTests
 {
     private static readonly byte[] Fish = Wire.Of(Wire.Text(5, "predator"), Wire.Varint(6, 120), Wire.Text(8, "pike"),

@@ -1,7 +1,7 @@
 using Assets.Code.Model.Proto;
 using Xunit;
 
-// Job 4: duels.
+// Duels.
 public class DuelTests
 {
     [Fact]

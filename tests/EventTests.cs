@@ -1,7 +1,7 @@
 using Assets.Code.Model.Proto;
 using Xunit;
 
-// Job 7: events and quests.
+// Events and quests.
 public class EventTests
 {
     [Fact]

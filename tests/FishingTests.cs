@@ -2,7 +2,7 @@ using Assets.Code.Model.Proto;
 using ProtoBuf;
 using Xunit;
 
-// Job 2: fishing results.
+// Fishing results.
 public class FishingTests
 {
     [Fact]

@@ -1,7 +1,7 @@
 using Assets.Code.Model.Proto;
 using Xunit;
 
-// Job 3: gear, lures, buffs.
+// Gear, lures, buffs.
 public class GearTests
 {
     [Fact]

@@ -1,7 +1,7 @@
 using Assets.Code.Model.Proto;
 using Xunit;
 
-// Job 1: session and account.
+// Session and account.
 public class SessionTests
 {
     [Fact]

@@ -1,7 +1,7 @@
 using Assets.Code.Model.Proto;
 using Xunit;
 
-// Job 8: shop, purchases, ads, rewards.
+// Shop, purchases, ads, rewards.
 public class ShopTests
 {
     [Fact]
