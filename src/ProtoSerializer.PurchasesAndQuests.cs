@@ -32,22 +32,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // the reader before its fields are filled.
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
                 {
-                    string s;
+                    string text;
                     // A null string leaves the earlier value in place, so a repeated field 1
                     // overwrites it but nothing clears it.
-                    if ((s = source.ReadString()) != (string)null)
+                    if ((text = source.ReadString()) != (string)null)
                     {
-                        instance.id = s;
+                        instance.id = text;
                     }
                 }
                 break;
             case 2:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
                 {
-                    string s;
-                    if ((s = source.ReadString()) != (string)null)
+                    string text;
+                    if ((text = source.ReadString()) != (string)null)
                     {
-                        instance.priceId = s;
+                        instance.priceId = text;
                     }
                 }
                 break;
@@ -85,16 +85,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
                 {
-                    var t = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing the current reward lets a second field 1 merge into the same reward
                     // instead of replacing it.
-                    var x = Read(instance.reward, source);
-                    ProtoBuf.ProtoReader.EndSubItem(t, source);
-                    Assets.Code.Model.Proto.ClaimableReward s;
+                    var reward = Read(instance.reward, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    Assets.Code.Model.Proto.ClaimableReward text;
                     // A null result keeps the existing reward.
-                    if ((s = x) != (object)null)
+                    if ((text = reward) != (object)null)
                     {
-                        instance.reward = s;
+                        instance.reward = text;
                     }
                 }
                 break;
@@ -166,19 +166,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static Assets.Code.Model.Proto.Quest Read(Assets.Code.Model.Proto.Quest instance, ProtoBuf.ProtoReader source)
     {
-        // v only reaches instance.type when field 3 is present. If that field is absent, the type set by
+        // questType only reaches instance.type when field 3 is present. If that field is absent, the type set by
         // the constructor stays.
-        Assets.Code.Model.Proto.Quest.Type v = default(Assets.Code.Model.Proto.Quest.Type);
+        Assets.Code.Model.Proto.Quest.Type questType = default(Assets.Code.Model.Proto.Quest.Type);
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
                 {
-                    string s;
-                    if ((s = source.ReadString()) != (string)null)
+                    string text;
+                    if ((text = source.ReadString()) != (string)null)
                     {
-                        instance.id = s;
+                        instance.id = text;
                     }
                 }
                 break;
@@ -195,19 +195,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 1:
-                        v = Assets.Code.Model.Proto.Quest.Type.App;
+                        questType = Assets.Code.Model.Proto.Quest.Type.App;
                         break;
                     case 2:
-                        v = Assets.Code.Model.Proto.Quest.Type.Daily;
+                        questType = Assets.Code.Model.Proto.Quest.Type.Daily;
                         break;
                     case 3:
-                        v = Assets.Code.Model.Proto.Quest.Type.Weekly;
+                        questType = Assets.Code.Model.Proto.Quest.Type.Weekly;
                         break;
                     default:
                         source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Quest.Type), value);
                         break;
                 }
-                instance.type = v;
+                instance.type = questType;
                 break;
             case 4:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
@@ -303,17 +303,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static Assets.Code.Model.Proto.QuestCompletedMessage Read(Assets.Code.Model.Proto.QuestCompletedMessage instance, ProtoBuf.ProtoReader source)
     {
-        Assets.Code.Model.Proto.Quest.Type v = default(Assets.Code.Model.Proto.Quest.Type);
+        Assets.Code.Model.Proto.Quest.Type questType = default(Assets.Code.Model.Proto.Quest.Type);
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 {
-                    string s;
-                    if ((s = source.ReadString()) != (string)null)
+                    string text;
+                    if ((text = source.ReadString()) != (string)null)
                     {
-                        instance.questId = s;
+                        instance.questId = text;
                     }
                 }
                 break;
@@ -324,31 +324,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 1:
-                        v = Assets.Code.Model.Proto.Quest.Type.App;
+                        questType = Assets.Code.Model.Proto.Quest.Type.App;
                         break;
                     case 2:
-                        v = Assets.Code.Model.Proto.Quest.Type.Daily;
+                        questType = Assets.Code.Model.Proto.Quest.Type.Daily;
                         break;
                     case 3:
-                        v = Assets.Code.Model.Proto.Quest.Type.Weekly;
+                        questType = Assets.Code.Model.Proto.Quest.Type.Weekly;
                         break;
                     default:
                         source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Quest.Type), value);
                         break;
                 }
-                instance.questType = v;
+                instance.questType = questType;
                 break;
             case 3:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 {
-                    var t = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Merges into any reward already present, so split reward fields combine.
-                    var x = Read(instance.reward, source);
-                    ProtoBuf.ProtoReader.EndSubItem(t, source);
-                    Assets.Code.Model.Proto.ClaimableReward s;
-                    if ((s = x) != (object)null)
+                    var reward = Read(instance.reward, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    Assets.Code.Model.Proto.ClaimableReward text;
+                    if ((text = reward) != (object)null)
                     {
-                        instance.reward = s;
+                        instance.reward = text;
                     }
                 }
                 break;
@@ -394,30 +394,30 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
                 {
-                    string s;
-                    if ((s = source.ReadString()) != (string)null)
+                    string text;
+                    if ((text = source.ReadString()) != (string)null)
                     {
-                        instance.id = s;
+                        instance.id = text;
                     }
                 }
                 break;
             case 2:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
                 {
-                    var o = instance.lures;
-                    if (o == (object)null) instance.lures = o = new System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster>();
+                    var list = instance.lures;
+                    if (list == (object)null) instance.lures = list = new System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster>();
                     // Captured so the loop below keeps consuming consecutive field-2 headers in
                     // one pass. A field 2 that appears again after another field re-enters this
                     // case.
                     var fieldNumber = source.FieldNumber;
                     do
                     {
-                        var t = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each element is read into a fresh object (null target), never merged
                         // with an existing element.
-                        var m = Read((Assets.Code.Model.Proto.LureFromBooster) null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(t, source);
-                        o.Add(m);
+                        var item = Read((Assets.Code.Model.Proto.LureFromBooster) null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                 }
@@ -470,13 +470,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
                 {
-                    var t = ProtoBuf.ProtoReader.StartSubItem(source);
-                    var x = Read(instance.reward, source);
-                    ProtoBuf.ProtoReader.EndSubItem(t, source);
-                    Assets.Code.Model.Proto.ClaimableReward s;
-                    if ((s = x) != (object)null)
+                    var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    var reward = Read(instance.reward, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    Assets.Code.Model.Proto.ClaimableReward text;
+                    if ((text = reward) != (object)null)
                     {
-                        instance.reward = s;
+                        instance.reward = text;
                     }
                 }
                 break;
@@ -521,11 +521,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 2:
                 if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
                 {
-                    string s;
-                    if ((s = source.ReadString()) != (string)null)
+                    string text;
+                    if ((text = source.ReadString()) != (string)null)
                     {
                         // A null read keeps the earlier comment.
-                        instance.comment = s;
+                        instance.comment = text;
                     }
                 }
                 // The flag is set whenever field 2 appears, even if the string came back null.

@@ -20,8 +20,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         // field is stored. This keeps it known to the reader's object tracking
                         // even when the first field read is an unknown one.
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
-                        var c = source.ReadBoolean();
-                        instance.canSkip = c;
+                        var value = source.ReadBoolean();
+                        instance.canSkip = value;
                         // The Specified flag records that the field was present on the wire, so
                         // that false and absent stay distinguishable.
                         instance.canSkipSpecified = true; 
@@ -31,69 +31,69 @@ public sealed partial class ProtoSerializer : TypeModel {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
                         // The current character is handed to the nested Read, so a repeated field
                         // 2 merges into the same object instead of replacing it.
-                        var c = instance.character;
+                        var value = instance.character;
                         // StartSubItem limits the nested Read to the length-prefixed bytes of this
                         // field. EndSubItem must pair with it, or the outer loop would resume at
                         // the wrong position.
                         var token = ProtoReader.StartSubItem(source);
-                        var d = Read(c, source);
+                        var item = Read(value, source);
                         ProtoReader.EndSubItem(token, source);
                         // The nested Read returns an object even for an empty sub-message, so this
                         // check only guards the assignment.
-                        if (d != null) instance.character = d;
+                        if (item != null) instance.character = item;
                         break;
                     }
                 case 3: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
-                        List<string> c;
-                        c = instance.finishTranslations;
-                        if (c == null) instance.finishTranslations = c = new List<string>();
+                        List<string> value;
+                        value = instance.finishTranslations;
+                        if (value == null) instance.finishTranslations = value = new List<string>();
                         int fieldNumber = source.FieldNumber;
                         // A repeated field is read as a run. TryReadFieldHeader consumes the next
                         // header only while it carries the same field number, so three consecutive
                         // strings under field 3 become three entries in one pass.
                         do {
-                            c.Add(source.ReadString());
+                            value.Add(source.ReadString());
                         } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 4: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
-                        var c = source.ReadString();
+                        var value = source.ReadString();
                         // A null string leaves the previous id in place, but the field still
                         // counts as present.
-                        if (c != null) instance.id = c;
+                        if (value != null) instance.id = value;
                         instance.idSpecified = true;
                         break;
                     }
                 case 5: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
-                        List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg> c;
-                        c = instance.miniSteps;
-                        if (c == null) instance.miniSteps = c = new List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg>();
+                        List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg> value;
+                        value = instance.miniSteps;
+                        if (value == null) instance.miniSteps = value = new List<Assets.Code.Model.Proto.Content.TutorialMiniStepMsg>();
                         int fieldNumber = source.FieldNumber;
                         do {
                             var token = ProtoReader.StartSubItem(source);
                             // Every mini-step starts from null, so each wire entry becomes a
                             // separate element and nothing merges into earlier items.
-                            var d = Read((Assets.Code.Model.Proto.Content.TutorialMiniStepMsg)null, source);
+                            var item = Read((Assets.Code.Model.Proto.Content.TutorialMiniStepMsg)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            c.Add(d);
+                            value.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 6: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
-                        int c;
-                        c = source.ReadInt32();
-                        instance.order = c;
+                        int value;
+                        value = source.ReadInt32();
+                        instance.order = value;
                         instance.orderSpecified = true;
                         break;
                     }
                 case 7: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.TutorialStepMsg(), source);
-                        var c = source.ReadBoolean();
-                        instance.shouldGoToChampionship = c;
+                        var value = source.ReadBoolean();
+                        instance.shouldGoToChampionship = value;
                         instance.shouldGoToChampionshipSpecified = true; 
                         break;
                     }
@@ -118,24 +118,24 @@ public sealed partial class ProtoSerializer : TypeModel {
         // encode, so it throws rather than silently losing them.
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.Content.UI_DisableMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.UI_DisableMsg), instance.GetType());
         if (instance.idSpecified) {
-            var c = instance.id;
+            var value = instance.id;
             // A Specified id that is null is still omitted, because a string field cannot encode
             // null.
-            if (c != null) {
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(c, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         if (instance.minFishCaughtSpecified) {
-            var c = instance.minFishCaught;
+            var value = instance.minFishCaught;
             // Int32 goes out as a varint. A negative value takes the full ten bytes.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(c, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         if (instance.minLevelSpecified) {
-            var c = instance.minLevel;
+            var value = instance.minLevel;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(c, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         // Unknown fields kept from an earlier read are emitted after the known ones, so a
         // read-then-write round trip keeps them.
@@ -149,24 +149,24 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (source.FieldNumber) {
                 case 1: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), source);
-                        var c = source.ReadString();
-                        if (c != null) instance.id = c;
+                        var value = source.ReadString();
+                        if (value != null) instance.id = value;
                         instance.idSpecified = true;
                         break;
                     }
                 case 2: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), source);
-                        int c;
-                        c = source.ReadInt32();
-                        instance.minFishCaught = c;
+                        int value;
+                        value = source.ReadInt32();
+                        instance.minFishCaught = value;
                         instance.minFishCaughtSpecified = true;
                         break;
                     }
                 case 3: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.UI_DisableMsg(), source);
-                        int c;
-                        c = source.ReadInt32();
-                        instance.minLevel = c;
+                        int value;
+                        value = source.ReadInt32();
+                        instance.minLevel = value;
                         instance.minLevelSpecified = true;
                         break;
                     }
@@ -187,33 +187,33 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Assets.Code.Model.Proto.Content.WindowIntroductionMsg instance, ProtoWriter dest) {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.Content.WindowIntroductionMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.WindowIntroductionMsg), instance.GetType());
         {
-            var c = instance.character;
-            if (c != null) {
+            var value = instance.character;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // StartSubItem and EndSubItem wrap the nested message so that its length prefix
                 // can be filled in once its size is known.
-                var token = ProtoWriter.StartSubItem(c, dest);
-                Write(c, dest);
+                var token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
         if (instance.idSpecified) {
-            var c = instance.id;
-            if (c != null) {
+            var value = instance.id;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(c, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         if (instance.timesSpecified) {
-            var c = instance.times;
+            var value = instance.times;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(c, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         if (instance.translationIdSpecified) {
-            var c = instance.translationId;
-            if (c != null) {
+            var value = instance.translationId;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                ProtoWriter.WriteString(c, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -226,32 +226,32 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (source.FieldNumber) {
                 case 1: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
-                        var c = instance.character;
+                        var value = instance.character;
                         var token = ProtoReader.StartSubItem(source);
-                        var d = Read(c, source);
+                        var item = Read(value, source);
                         ProtoReader.EndSubItem(token, source);
-                        if (d != null) instance.character = d;
+                        if (item != null) instance.character = item;
                         break;
                     }
                 case 2: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
-                        var c = source.ReadString();
-                        if (c != null) instance.id = c;
+                        var value = source.ReadString();
+                        if (value != null) instance.id = value;
                         instance.idSpecified = true;
                         break;
                     }
                 case 3: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
-                        int c;
-                        c = source.ReadInt32();
-                        instance.times = c;
+                        int value;
+                        value = source.ReadInt32();
+                        instance.times = value;
                         instance.timesSpecified = true;
                         break;
                     }
                 case 4: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.WindowIntroductionMsg(), source);
-                        var c = source.ReadString();
-                        if (c != null) instance.translationId = c;
+                        var value = source.ReadString();
+                        if (value != null) instance.translationId = value;
                         instance.translationIdSpecified = true;
                         break;
                     }
@@ -272,16 +272,16 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Assets.Code.Model.Proto.CreateClanLureAskReply instance, ProtoWriter dest) {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.CreateClanLureAskReply)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanLureAskReply), instance.GetType());
         {
-            var c = instance.result;
+            var value = instance.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(c, dest);
+            ProtoWriter.WriteBoolean(value, dest);
         }
         {
-            var c = instance.requestInfo;
-            if (c != null) {
+            var value = instance.requestInfo;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(c, dest);
-                Write(c, dest);
+                var token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -296,17 +296,17 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (source.FieldNumber) {
                 case 1: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskReply(), source);
-                        var c = source.ReadBoolean();
-                        instance.result = c;
+                        var value = source.ReadBoolean();
+                        instance.result = value;
                         break;
                     }
                 case 2: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskReply(), source);
-                        var c = instance.requestInfo;
+                        var value = instance.requestInfo;
                         var token = ProtoReader.StartSubItem(source);
-                        var d = Read(c, source);
+                        var item = Read(value, source);
                         ProtoReader.EndSubItem(token, source);
-                        if (d != null) instance.requestInfo = d;
+                        if (item != null) instance.requestInfo = item;
                         break;
                     }
                 default:
@@ -325,10 +325,10 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Assets.Code.Model.Proto.CreateClanLureAskRequest instance, ProtoWriter dest) {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.CreateClanLureAskRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanLureAskRequest), instance.GetType());
         {
-            var c = instance.lureId;
-            if (c != null) {
+            var value = instance.lureId;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(c, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -341,8 +341,8 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (source.FieldNumber) {
                 case 1: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanLureAskRequest(), source);
-                        var c = source.ReadString();
-                        if (c != null) instance.lureId = c;
+                        var value = source.ReadString();
+                        if (value != null) instance.lureId = value;
                         break;
                     }
                 default:
@@ -362,11 +362,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Assets.Code.Model.Proto.CreateClanReply instance, ProtoWriter dest) {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.CreateClanReply)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanReply), instance.GetType());
         {
-            var c = instance.status;
+            var value = instance.status;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The enum is mapped to wire numbers explicitly rather than cast, so the wire values
             // do not depend on the enum's numeric values in code.
-            switch (c) {
+            switch (value) {
                 case CreateClanReply.Status.FULL:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
@@ -377,15 +377,15 @@ public sealed partial class ProtoSerializer : TypeModel {
                 // neither member. A reply therefore needs an explicit status before it can be
                 // written.
                 default:
-                    ProtoWriter.ThrowEnumException(dest, c); break;
+                    ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         {
-            var c = instance.playerClanInfo;
-            if (c != null) {
+            var value = instance.playerClanInfo;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(c, dest);
-                Write(c, dest);
+                var token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -398,25 +398,25 @@ public sealed partial class ProtoSerializer : TypeModel {
                 // symmetric with the writer.
                 case 1: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanReply(), source);
-                        var c = source.ReadInt32();
-                        switch (c) {
+                        var value = source.ReadInt32();
+                        switch (value) {
                             case 1: instance.status = CreateClanReply.Status.FULL; break;
                             case 2: instance.status = CreateClanReply.Status.NAME_ALREADY_IN_USE; break;
                             default:
                                 // Throws instead of storing an unknown value, so the whole read
                                 // fails on such input.
-                                source.ThrowEnumException(typeof(CreateClanReply.Status), c);
+                                source.ThrowEnumException(typeof(CreateClanReply.Status), value);
                                 break;
                         }
                         break;
                     }
                 case 2: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanReply(), source);
-                        var c = instance.playerClanInfo;
+                        var value = instance.playerClanInfo;
                         var token = ProtoReader.StartSubItem(source);
-                        var d = Read(c, source);
+                        var item = Read(value, source);
                         ProtoReader.EndSubItem(token, source);
-                        if (d != null) instance.playerClanInfo = d;
+                        if (item != null) instance.playerClanInfo = item;
                         break;
                     }
                 default:
@@ -449,12 +449,12 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Reads a bare Status. Wire 1 gives FULL and wire 2 gives NAME_ALREADY_IN_USE.
     /// </summary>
     private static Assets.Code.Model.Proto.CreateClanReply.Status Read(Assets.Code.Model.Proto.CreateClanReply.Status instance, ProtoReader source) {
-        var c = source.ReadInt32();
-        switch (c) {
+        var value = source.ReadInt32();
+        switch (value) {
             case 1: return CreateClanReply.Status.FULL;
             case 2: return CreateClanReply.Status.NAME_ALREADY_IN_USE;
             default:
-                source.ThrowEnumException(typeof(CreateClanReply.Status), c);
+                source.ThrowEnumException(typeof(CreateClanReply.Status), value);
                 break;
         }
         // The line after ThrowEnumException only satisfies the compiler's need for a return value,
@@ -468,35 +468,35 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Assets.Code.Model.Proto.CreateClanRequest instance, ProtoWriter dest) {
         if (instance.GetType() != typeof(Assets.Code.Model.Proto.CreateClanRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.CreateClanRequest), instance.GetType());
         {
-            var c = instance.name;
-            if (c != null) {
+            var value = instance.name;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(c, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         {
-            var c = instance.badge;
+            var value = instance.badge;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(c, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         {
-            var c = instance.location;
+            var value = instance.location;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(c, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         {
-            var c = instance.description;
-            if (c != null) {
+            var value = instance.description;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                ProtoWriter.WriteString(c, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         {
             // type must be Solo, Together or Challenge, which map to 1, 2 and 3. Any other value
             // makes the write throw.
-            var c = instance.type;
+            var value = instance.type;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            switch (c) {
+            switch (value) {
                 case ClanType.Solo:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
@@ -507,19 +507,19 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, c); break;
+                    ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
         {
-            var c = instance.requiredTrophiesAmount;
+            var value = instance.requiredTrophiesAmount;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(c, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         {
-            var c = instance.priceId;
-            if (c != null) {
+            var value = instance.priceId;
+            if (value != null) {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                ProtoWriter.WriteString(c, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -533,53 +533,53 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch (source.FieldNumber) {
                 case 1: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
-                        var c = source.ReadString();
-                        if (c != null) instance.name = c;
+                        var value = source.ReadString();
+                        if (value != null) instance.name = value;
                         break;
                     }
                 case 2: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
-                        var c = source.ReadInt32();
-                        instance.badge = c;
+                        var value = source.ReadInt32();
+                        instance.badge = value;
                         break;
                     }
                 case 3: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
-                        var c = source.ReadInt32();
-                        instance.location = c;
+                        var value = source.ReadInt32();
+                        instance.location = value;
                         break;
                     }
                 case 4: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
-                        var c = source.ReadString();
-                        if (c != null) instance.description = c;
+                        var value = source.ReadString();
+                        if (value != null) instance.description = value;
                         break;
                     }
                 case 5: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
-                        var c = source.ReadInt32();
+                        var value = source.ReadInt32();
                         // Wire values 1 to 3 map back to the three ClanType members. Anything
                         // else, including 0, throws.
-                        switch (c) {
+                        switch (value) {
                             case 1: instance.type = ClanType.Solo; break;
                             case 2: instance.type = ClanType.Together; break;
                             case 3: instance.type = ClanType.Challenge; break;
                             default:
-                                source.ThrowEnumException(typeof(ClanType), c);
+                                source.ThrowEnumException(typeof(ClanType), value);
                                 break;
                         }
                         break;
                     }
                 case 6: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
-                        var c = source.ReadInt32();
-                        instance.requiredTrophiesAmount = c;
+                        var value = source.ReadInt32();
+                        instance.requiredTrophiesAmount = value;
                         break;
                     }
                 case 7: {
                         if (instance == null) ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.CreateClanRequest(), source);
-                        var c = source.ReadString();
-                        if (c != null) instance.priceId = c;
+                        var value = source.ReadString();
+                        if (value != null) instance.priceId = value;
                         break;
                     }
                 default:
