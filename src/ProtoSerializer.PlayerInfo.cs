@@ -12,9 +12,8 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.PlayerInfo), instance.GetType());
         // Each element of a list gets its own header, so lists are not packed. A null list and an
         // empty list both write nothing, and a reader cannot tell them apart.
-        object __field_value = instance.resources;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Resource>)__field_value)
+        if (instance.resources != null)
+            foreach (var item in instance.resources)
             {
                 // Field 1 with wire type 2 (length-delimited) gives the single header byte (1 <<
                 // 3) | 2 = 0x0A. Numbers from 16 up need two header bytes.
@@ -22,76 +21,69 @@ public sealed partial class ProtoSerializer : TypeModel
                 // The token from StartSubItem must be passed to the matching EndSubItem before the
                 // next field starts. The length prefix of the nested message is resolved there,
                 // and unbalanced calls corrupt every later field.
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         // A single nested message is written at most once. When it is null, the field is left out
         // entirely rather than written as empty.
-        __field_value = instance.backpack;
-        if (__field_value != null)
+        if (instance.backpack != null)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.Backpack)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.Backpack)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.backpack, dest);
+            Write(instance.backpack, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.equipment;
-        if (__field_value != null)
+        if (instance.equipment != null)
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.Equipment)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.Equipment)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.equipment, dest);
+            Write(instance.equipment, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.storyQuests;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Quest>)__field_value)
+        if (instance.storyQuests != null)
+            foreach (var item in instance.storyQuests)
             {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
-        __field_value = instance.achievementQuest;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Quest>)__field_value)
+        if (instance.achievementQuest != null)
+            foreach (var item in instance.achievementQuest)
             {
                 // This list holds the same Quest type as field 4. Only the field number separates
                 // achievement quests from story quests on read, so the two numbers must never be
                 // swapped.
                 ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
-        __field_value = instance.achievements;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Achievement>)__field_value)
+        if (instance.achievements != null)
+            foreach (var item in instance.achievements)
             {
                 ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         // Both conditions must hold. If the Specified flag is set but the string is null, field 9
         // is omitted, the same as when the flag is clear.
         if (instance.currentFisherySpecified)
         {
-            __field_value = instance.currentFishery;
-            if (__field_value != null)
+            if (instance.currentFishery != null)
             {
                 ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString((string)__field_value, dest);
+                ProtoWriter.WriteString(instance.currentFishery, dest);
             }
         }
-        __field_value = instance.fisheries;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Fishery>)__field_value)
+        if (instance.fisheries != null)
+            foreach (var item in instance.fisheries)
             {
                 ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         // Fields go out in ascending number order, which is why field 12 sits between 10 and 13.
@@ -105,36 +97,32 @@ public sealed partial class ProtoSerializer : TypeModel
             // values stay short, but any negative value takes ten bytes.
             ProtoWriter.WriteInt32((int)__value_of_bool_value, dest);
         }
-        __field_value = instance.freeReward;
-        if (__field_value != null)
+        if (instance.freeReward != null)
         {
             ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.FreeReward)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.FreeReward)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.freeReward, dest);
+            Write(instance.freeReward, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.tutorial;
-        if (__field_value != null)
+        if (instance.tutorial != null)
         {
             ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.Tutorial)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.Tutorial)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.tutorial, dest);
+            Write(instance.tutorial, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.generalInfo;
-        if (__field_value != null)
+        if (instance.generalInfo != null)
         {
             ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.PlayerGeneralInfo)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.PlayerGeneralInfo)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.generalInfo, dest);
+            Write(instance.generalInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.favouriteLure;
-        if (__field_value != null)
+        if (instance.favouriteLure != null)
         {
             ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.Lure)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.Lure)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.favouriteLure, dest);
+            Write(instance.favouriteLure, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.caughtFishAmountSpecified)
@@ -153,86 +141,76 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         if (instance.lastUnlockedFisherySpecified)
         {
-            __field_value = instance.lastUnlockedFishery;
-            if (__field_value != null)
+            if (instance.lastUnlockedFishery != null)
             {
                 ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString((string)__field_value, dest);
+                ProtoWriter.WriteString(instance.lastUnlockedFishery, dest);
             }
         }
-        __field_value = instance.bestFish;
-        if (__field_value != null)
+        if (instance.bestFish != null)
         {
             ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.FishInstance)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.FishInstance)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.bestFish, dest);
+            Write(instance.bestFish, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.timedBoosterInfo;
-        if (__field_value != null)
+        if (instance.timedBoosterInfo != null)
         {
             ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.TimedBoosterInfo)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.TimedBoosterInfo)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.timedBoosterInfo, dest);
+            Write(instance.timedBoosterInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.duelsInfo;
-        if (__field_value != null)
+        if (instance.duelsInfo != null)
         {
             ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.DuelsInfo)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.DuelsInfo)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.duelsInfo, dest);
+            Write(instance.duelsInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.duelBoosterInfo;
-        if (__field_value != null)
+        if (instance.duelBoosterInfo != null)
         {
             ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.DuelBoosterInfo)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.DuelBoosterInfo)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.duelBoosterInfo, dest);
+            Write(instance.duelBoosterInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.offeredBundles;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.OfferedBundle>)__field_value)
+        if (instance.offeredBundles != null)
+            foreach (var item in instance.offeredBundles)
             {
                 ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
-        __field_value = instance.offerPacksInfos;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<string>)__field_value)
+        if (instance.offerPacksInfos != null)
+            foreach (var item in instance.offerPacksInfos)
             {
                 // Each string in the list is its own length-delimited entry under field 25, in
                 // list order.
                 ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString((string)(object)__item, dest);
+                ProtoWriter.WriteString((string)(object)item, dest);
             }
-        __field_value = instance.availableRewardedAds;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<string>)__field_value)
+        if (instance.availableRewardedAds != null)
+            foreach (var item in instance.availableRewardedAds)
             {
                 ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString((string)(object)__item, dest);
+                ProtoWriter.WriteString((string)(object)item, dest);
             }
-        __field_value = instance.fishRecords;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.FishInstance>)__field_value)
+        if (instance.fishRecords != null)
+            foreach (var item in instance.fishRecords)
             {
                 ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
-        __field_value = instance.windowIntroductions;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.WindowIntroduction>)__field_value)
+        if (instance.windowIntroductions != null)
+            foreach (var item in instance.windowIntroductions)
             {
                 ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         {
@@ -242,41 +220,37 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean((bool)__value_of_bool_value, dest);
         }
-        __field_value = instance.gears;
-        if (__field_value != null)
+        if (instance.gears != null)
         {
             ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, dest);
-            var token = ProtoWriter.StartSubItem((global::Assets.Code.Model.Proto.GearsInfo)__field_value, dest);
-            Write((global::Assets.Code.Model.Proto.GearsInfo)__field_value, dest);
+            var token = ProtoWriter.StartSubItem(instance.gears, dest);
+            Write(instance.gears, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        __field_value = instance.activationElements;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ActivationElementCollectionInfo>)__field_value)
+        if (instance.activationElements != null)
+            foreach (var item in instance.activationElements)
             {
                 ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
-        __field_value = instance.timeLimitedLureInfo;
-        if (__field_value != null)
-            foreach (var __item in (global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.TimeLimitedLureInfo>)__field_value)
+        if (instance.timeLimitedLureInfo != null)
+            foreach (var item in instance.timeLimitedLureInfo)
             {
                 ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.String, dest);
-                var token = ProtoWriter.StartSubItem(__item, dest);
-                Write(__item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         // As with fields 9 and 19, the Specified flag and a non-null value are both needed before
         // field 33 is written.
         if (instance.zendeskTagSpecified)
         {
-            __field_value = instance.zendeskTag;
-            if (__field_value != null)
+            if (instance.zendeskTag != null)
             {
                 ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString((string)__field_value, dest);
+                ProtoWriter.WriteString(instance.zendeskTag, dest);
             }
         }
         // This must stay last. It re-emits unknown fields kept on the instance from an earlier
