@@ -26,7 +26,7 @@ using System.Collections.Generic;
       else if (obj == ConsiderApplicationReply.Status.SQUAD_FULL)
         ProtoWriter.WriteInt32(6, writer);
       else
-        ProtoWriter.ThrowEnumException(writer, (object) obj);
+        ProtoWriter.ThrowEnumException(writer, obj);
     }
 
     private static ConsiderApplicationReply.Status Read(
@@ -63,8 +63,8 @@ using System.Collections.Generic;
     {
       // Only the exact type is accepted. A subclass would lose its extra fields without any sign,
       // so it throws instead.
-      if (((object) obj).GetType() != typeof (ConsiderApplicationRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ConsiderApplicationRequest), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ConsiderApplicationRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ConsiderApplicationRequest), obj.GetType());
       int id = obj.id;
       // Both fields are always written, even when they hold 0 or false, because this message has
       // no Specified flags.
@@ -92,13 +92,13 @@ using System.Collections.Generic;
             // The object is created lazily and registered with NoteObject on first use, so the
             // reader can track it for reference handling.
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ConsiderApplicationRequest()), reader);
+              ProtoReader.NoteObject(obj = new ConsiderApplicationRequest(), reader);
             int id = reader.ReadInt32();
             obj.id = id;
             break;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ConsiderApplicationRequest()), reader);
+              ProtoReader.NoteObject(obj = new ConsiderApplicationRequest(), reader);
             bool accepted = reader.ReadBoolean();
             obj.accepted = accepted;
             break;
@@ -106,21 +106,21 @@ using System.Collections.Generic;
           // can send them back out.
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new ConsiderApplicationRequest()), reader);
+              ProtoReader.NoteObject(obj = new ConsiderApplicationRequest(), reader);
             reader.AppendExtensionData((IExtensible) obj);
             break;
         }
       }
       // An empty message with no fields still yields a new instance and never returns null.
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new ConsiderApplicationRequest()), reader);
+        ProtoReader.NoteObject(obj = new ConsiderApplicationRequest(), reader);
       return obj;
     }
 
     private static void Write(AbOptionMsg obj, ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (AbOptionMsg))
-        TypeModel.ThrowUnexpectedSubtype(typeof (AbOptionMsg), ((object) obj).GetType());
+      if (obj.GetType() != typeof (AbOptionMsg))
+        TypeModel.ThrowUnexpectedSubtype(typeof (AbOptionMsg), obj.GetType());
       // A field is written only when its Specified flag is set and its value is not null. A flag
       // set on a null string writes nothing.
       if (obj.idSpecified)
@@ -153,7 +153,7 @@ using System.Collections.Generic;
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AbOptionMsg()), reader);
+              ProtoReader.NoteObject(obj = new AbOptionMsg(), reader);
             string id = reader.ReadString();
             if (id != null)
               obj.id = id;
@@ -163,7 +163,7 @@ using System.Collections.Generic;
             break;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AbOptionMsg()), reader);
+              ProtoReader.NoteObject(obj = new AbOptionMsg(), reader);
             string value = reader.ReadString();
             if (value != null)
               obj.value = value;
@@ -171,20 +171,20 @@ using System.Collections.Generic;
             break;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AbOptionMsg()), reader);
+              ProtoReader.NoteObject(obj = new AbOptionMsg(), reader);
             reader.AppendExtensionData((IExtensible) obj);
             break;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new AbOptionMsg()), reader);
+        ProtoReader.NoteObject(obj = new AbOptionMsg(), reader);
       return obj;
     }
 
     private static void Write(AchievementLevelMsg obj, ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (AchievementLevelMsg))
-        TypeModel.ThrowUnexpectedSubtype(typeof (AchievementLevelMsg), ((object) obj).GetType());
+      if (obj.GetType() != typeof (AchievementLevelMsg))
+        TypeModel.ThrowUnexpectedSubtype(typeof (AchievementLevelMsg), obj.GetType());
       // Order is guarded only by its flag. A value of 0 is still written when orderSpecified is
       // true.
       if (obj.orderSpecified)
@@ -223,7 +223,7 @@ using System.Collections.Generic;
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AchievementLevelMsg()), reader);
+              ProtoReader.NoteObject(obj = new AchievementLevelMsg(), reader);
             int order = reader.ReadInt32();
             obj.order = order;
             // The flag marks presence, so an order of 0 read from the wire can be told apart from
@@ -232,7 +232,7 @@ using System.Collections.Generic;
             break;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AchievementLevelMsg()), reader);
+              ProtoReader.NoteObject(obj = new AchievementLevelMsg(), reader);
             string questId = reader.ReadString();
             if (questId != null)
               obj.questId = questId;
@@ -240,7 +240,7 @@ using System.Collections.Generic;
             break;
           case 3:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AchievementLevelMsg()), reader);
+              ProtoReader.NoteObject(obj = new AchievementLevelMsg(), reader);
             string rewardId = reader.ReadString();
             if (rewardId != null)
               obj.rewardId = rewardId;
@@ -248,20 +248,20 @@ using System.Collections.Generic;
             break;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AchievementLevelMsg()), reader);
+              ProtoReader.NoteObject(obj = new AchievementLevelMsg(), reader);
             reader.AppendExtensionData((IExtensible) obj);
             break;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new AchievementLevelMsg()), reader);
+        ProtoReader.NoteObject(obj = new AchievementLevelMsg(), reader);
       return obj;
     }
 
     private static void Write(AchievementMsg obj, ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (AchievementMsg))
-        TypeModel.ThrowUnexpectedSubtype(typeof (AchievementMsg), ((object) obj).GetType());
+      if (obj.GetType() != typeof (AchievementMsg))
+        TypeModel.ThrowUnexpectedSubtype(typeof (AchievementMsg), obj.GetType());
       // Each level is written as its own length-delimited field 1, one header per element. A null
       // list writes nothing, and so does an empty one.
       List<AchievementLevelMsg> achievementLevels = obj.achievementLevels;
@@ -272,7 +272,7 @@ using System.Collections.Generic;
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
           // StartSubItem and EndSubItem reserve and then fill in the length prefix for the nested
           // message, so they must wrap the nested Write exactly.
-          SubItemToken token = ProtoWriter.StartSubItem((object) level, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(level, writer);
           Write(level, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -307,7 +307,7 @@ using System.Collections.Generic;
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AchievementMsg()), reader);
+              ProtoReader.NoteObject(obj = new AchievementMsg(), reader);
             List<AchievementLevelMsg> levels = obj.achievementLevels;
             if (levels == null)
               obj.achievementLevels = levels = new List<AchievementLevelMsg>();
@@ -328,7 +328,7 @@ using System.Collections.Generic;
             break;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AchievementMsg()), reader);
+              ProtoReader.NoteObject(obj = new AchievementMsg(), reader);
             string id = reader.ReadString();
             if (id != null)
               obj.id = id;
@@ -336,7 +336,7 @@ using System.Collections.Generic;
             break;
           case 3:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AchievementMsg()), reader);
+              ProtoReader.NoteObject(obj = new AchievementMsg(), reader);
             string titleTranslationId = reader.ReadString();
             if (titleTranslationId != null)
               obj.titleTranslationId = titleTranslationId;
@@ -344,20 +344,20 @@ using System.Collections.Generic;
             break;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AchievementMsg()), reader);
+              ProtoReader.NoteObject(obj = new AchievementMsg(), reader);
             reader.AppendExtensionData((IExtensible) obj);
             break;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new AchievementMsg()), reader);
+        ProtoReader.NoteObject(obj = new AchievementMsg(), reader);
       return obj;
     }
 
     private static void Write(AdditionalRewardMsg obj, ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (AdditionalRewardMsg))
-        TypeModel.ThrowUnexpectedSubtype(typeof (AdditionalRewardMsg), ((object) obj).GetType());
+      if (obj.GetType() != typeof (AdditionalRewardMsg))
+        TypeModel.ThrowUnexpectedSubtype(typeof (AdditionalRewardMsg), obj.GetType());
       // Amount is written only when flagged, so an unset amount and an amount of 0 stay different
       // on the wire.
       if (obj.amountSpecified)
@@ -387,14 +387,14 @@ using System.Collections.Generic;
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AdditionalRewardMsg()), reader);
+              ProtoReader.NoteObject(obj = new AdditionalRewardMsg(), reader);
             int amount = reader.ReadInt32();
             obj.amount = amount;
             obj.amountSpecified = true;
             break;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AdditionalRewardMsg()), reader);
+              ProtoReader.NoteObject(obj = new AdditionalRewardMsg(), reader);
             string id = reader.ReadString();
             if (id != null)
               obj.id = id;
@@ -402,20 +402,20 @@ using System.Collections.Generic;
             break;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AdditionalRewardMsg()), reader);
+              ProtoReader.NoteObject(obj = new AdditionalRewardMsg(), reader);
             reader.AppendExtensionData((IExtensible) obj);
             break;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new AdditionalRewardMsg()), reader);
+        ProtoReader.NoteObject(obj = new AdditionalRewardMsg(), reader);
       return obj;
     }
 
     private static void Write(AdditionalShuffleMsg obj, ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (AdditionalShuffleMsg))
-        TypeModel.ThrowUnexpectedSubtype(typeof (AdditionalShuffleMsg), ((object) obj).GetType());
+      if (obj.GetType() != typeof (AdditionalShuffleMsg))
+        TypeModel.ThrowUnexpectedSubtype(typeof (AdditionalShuffleMsg), obj.GetType());
       if (obj.gearUpgradeIdSpecified)
       {
         string gearUpgradeId = obj.gearUpgradeId;
@@ -446,7 +446,7 @@ using System.Collections.Generic;
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AdditionalShuffleMsg()), reader);
+              ProtoReader.NoteObject(obj = new AdditionalShuffleMsg(), reader);
             string gearUpgradeId = reader.ReadString();
             if (gearUpgradeId != null)
               obj.gearUpgradeId = gearUpgradeId;
@@ -454,7 +454,7 @@ using System.Collections.Generic;
             break;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AdditionalShuffleMsg()), reader);
+              ProtoReader.NoteObject(obj = new AdditionalShuffleMsg(), reader);
             string shuffleId = reader.ReadString();
             if (shuffleId != null)
               obj.shuffleId = shuffleId;
@@ -462,20 +462,20 @@ using System.Collections.Generic;
             break;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AdditionalShuffleMsg()), reader);
+              ProtoReader.NoteObject(obj = new AdditionalShuffleMsg(), reader);
             reader.AppendExtensionData((IExtensible) obj);
             break;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new AdditionalShuffleMsg()), reader);
+        ProtoReader.NoteObject(obj = new AdditionalShuffleMsg(), reader);
       return obj;
     }
 
     private static void Write(AmountProbabilityPairMsg obj, ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (AmountProbabilityPairMsg))
-        TypeModel.ThrowUnexpectedSubtype(typeof (AmountProbabilityPairMsg), ((object) obj).GetType());
+      if (obj.GetType() != typeof (AmountProbabilityPairMsg))
+        TypeModel.ThrowUnexpectedSubtype(typeof (AmountProbabilityPairMsg), obj.GetType());
       if (obj.amountSpecified)
       {
         int amount = obj.amount;
@@ -502,14 +502,14 @@ using System.Collections.Generic;
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AmountProbabilityPairMsg()), reader);
+              ProtoReader.NoteObject(obj = new AmountProbabilityPairMsg(), reader);
             int amount = reader.ReadInt32();
             obj.amount = amount;
             obj.amountSpecified = true;
             break;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AmountProbabilityPairMsg()), reader);
+              ProtoReader.NoteObject(obj = new AmountProbabilityPairMsg(), reader);
             // ReadSingle matches the Fixed32 wire type used in Write; a varint here would misread
             // the stream.
             float probability = reader.ReadSingle();
@@ -518,20 +518,20 @@ using System.Collections.Generic;
             break;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AmountProbabilityPairMsg()), reader);
+              ProtoReader.NoteObject(obj = new AmountProbabilityPairMsg(), reader);
             reader.AppendExtensionData((IExtensible) obj);
             break;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new AmountProbabilityPairMsg()), reader);
+        ProtoReader.NoteObject(obj = new AmountProbabilityPairMsg(), reader);
       return obj;
     }
 
     private static void Write(AmountProbabilityParamRangeMsg obj, ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (AmountProbabilityParamRangeMsg))
-        TypeModel.ThrowUnexpectedSubtype(typeof (AmountProbabilityParamRangeMsg), ((object) obj).GetType());
+      if (obj.GetType() != typeof (AmountProbabilityParamRangeMsg))
+        TypeModel.ThrowUnexpectedSubtype(typeof (AmountProbabilityParamRangeMsg), obj.GetType());
       // Each pair is written as its own field 1 sub-message, in list order; a null list adds
       // nothing.
       List<AmountProbabilityPairMsg> amountProbabilities = obj.amountProbabilities;
@@ -540,7 +540,7 @@ using System.Collections.Generic;
         foreach (AmountProbabilityPairMsg pair in amountProbabilities)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem((object) pair, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(pair, writer);
           Write(pair, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -551,7 +551,7 @@ using System.Collections.Generic;
       if (range != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) range, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(range, writer);
         Write(range, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -569,7 +569,7 @@ using System.Collections.Generic;
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AmountProbabilityParamRangeMsg()), reader);
+              ProtoReader.NoteObject(obj = new AmountProbabilityParamRangeMsg(), reader);
             List<AmountProbabilityPairMsg> pairs = obj.amountProbabilities;
             if (pairs == null)
               obj.amountProbabilities = pairs = new List<AmountProbabilityPairMsg>();
@@ -590,7 +590,7 @@ using System.Collections.Generic;
             break;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AmountProbabilityParamRangeMsg()), reader);
+              ProtoReader.NoteObject(obj = new AmountProbabilityParamRangeMsg(), reader);
             PlayerLevelRangeMsg range = obj.range;
             // The existing range, if any, is handed to Read, so a second range field on the wire
             // merges into the same instance instead of starting over.
@@ -607,13 +607,13 @@ using System.Collections.Generic;
             break;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new AmountProbabilityParamRangeMsg()), reader);
+              ProtoReader.NoteObject(obj = new AmountProbabilityParamRangeMsg(), reader);
             reader.AppendExtensionData((IExtensible) obj);
             break;
         }
       }
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new AmountProbabilityParamRangeMsg()), reader);
+        ProtoReader.NoteObject(obj = new AmountProbabilityParamRangeMsg(), reader);
       return obj;
     }
   }

@@ -6,8 +6,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		// The check is for the exact type, so a subclass is rejected instead of being written with
 		// only this type's fields and read back as the base type.
-		if(((object) obj).GetType() != typeof(AssetBundleEntryMsg))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AssetBundleEntryMsg), ((object) obj).GetType());
+		if(obj.GetType() != typeof(AssetBundleEntryMsg))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AssetBundleEntryMsg), obj.GetType());
 		AssetBundleEntryMsg message = obj;
 		// Each field is written only when its Specified flag is set and the value is non-null. An
 		// unset field leaves no bytes, so on read the property keeps its default and its flag
@@ -211,8 +211,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void Write(AssetBundleEntryVariantConditionMsg obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		// An exact-type check, for the same reason as in the entry writer.
-		if(((object) obj).GetType() != typeof(AssetBundleEntryVariantConditionMsg))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AssetBundleEntryVariantConditionMsg), ((object) obj).GetType());
+		if(obj.GetType() != typeof(AssetBundleEntryVariantConditionMsg))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AssetBundleEntryVariantConditionMsg), obj.GetType());
 		AssetBundleEntryVariantConditionMsg message = obj;
 		if(message.conditionTypeSpecified)
 		{
@@ -330,8 +330,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
 	private static void Write(AssetBundleEntryVariantMsg obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if(((object) obj).GetType() != typeof(AssetBundleEntryVariantMsg))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AssetBundleEntryVariantMsg), ((object) obj).GetType());
+		if(obj.GetType() != typeof(AssetBundleEntryVariantMsg))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AssetBundleEntryVariantMsg), obj.GetType());
 		AssetBundleEntryVariantMsg message = obj;
 		if(message.assetNameSpecified)
 		{
@@ -470,8 +470,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
 	private static void Write(BasketMsg obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if(((object) obj).GetType() != typeof(BasketMsg))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BasketMsg), ((object) obj).GetType());
+		if(obj.GetType() != typeof(BasketMsg))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BasketMsg), obj.GetType());
 		BasketMsg message = obj;
 		if(message.bagIdSpecified)
 		{
@@ -705,8 +705,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
 	private static void Write(BoosterItemForceDrawMsg obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if(((object) obj).GetType() != typeof(BoosterItemForceDrawMsg))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BoosterItemForceDrawMsg), ((object) obj).GetType());
+		if(obj.GetType() != typeof(BoosterItemForceDrawMsg))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BoosterItemForceDrawMsg), obj.GetType());
 		BoosterItemForceDrawMsg message = obj;
 		if(message.defaultDrawnBoosterSpecified)
 		{

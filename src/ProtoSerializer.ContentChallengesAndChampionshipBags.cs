@@ -10,7 +10,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted. A subclass instance throws here, because this writer
         // knows only this type's fields and would otherwise drop the subclass members without a
         // trace.
-        if (((object)(obj)).GetType() != typeof(Assets.Code.Model.Proto.Content.ChallengeMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChallengeMsg), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.ChallengeMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChallengeMsg), obj.GetType());
         int value = default(int);
         bool valueSpecified = (bool)obj.bucketsSizeSpecified;
         if (valueSpecified) {
@@ -27,7 +27,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // A string is written only when its flag is set and its value is non-null. If the flag is
         // true but the value is null, nothing is written, so after a round trip that flag reads
         // back as false.
-        if ((valueSpecified1) && ((object)(value1 = obj.description) != null)) {
+        if ((valueSpecified1) && ((value1 = obj.description) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value1, dest);
         }
@@ -47,25 +47,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         string value4 = default(string);
         bool valueSpecified4 = (bool)obj.fishSpecified;
-        if ((valueSpecified4) && ((object)(value4 = obj.fish) != null)) {
+        if ((valueSpecified4) && ((value4 = obj.fish) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value4, dest);
         }
         string value5 = default(string);
         bool valueSpecified5 = (bool)obj.fisherySpecified;
-        if ((valueSpecified5) && ((object)(value5 = obj.fishery) != null)) {
+        if ((valueSpecified5) && ((value5 = obj.fishery) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value5, dest);
         }
         string value6 = default(string);
         bool valueSpecified6 = (bool)obj.headerSpecified;
-        if ((valueSpecified6) && ((object)(value6 = obj.header) != null)) {
+        if ((valueSpecified6) && ((value6 = obj.header) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value6, dest);
         }
         string value7 = default(string);
         bool valueSpecified7 = (bool)obj.idSpecified;
-        if ((valueSpecified7) && ((object)(value7 = obj.id) != null)) {
+        if ((valueSpecified7) && ((value7 = obj.id) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value7, dest);
         }
@@ -83,13 +83,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         string value9 = default(string);
         bool valueSpecified8 = (bool)obj.rewardsIdSpecified;
-        if ((valueSpecified8) && ((object)(value9 = obj.rewardsId) != null)) {
+        if ((valueSpecified8) && ((value9 = obj.rewardsId) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value9, dest);
         }
         string value10 = default(string);
         bool valueSpecified9 = (bool)obj.shopBundleIdSpecified;
-        if ((valueSpecified9) && ((object)(value10 = obj.shopBundleId) != null)) {
+        if ((valueSpecified9) && ((value10 = obj.shopBundleId) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value10, dest);
         }
@@ -284,7 +284,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// either one may be written without the other.
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ChallengeRewardMsg obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Assets.Code.Model.Proto.Content.ChallengeRewardMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChallengeRewardMsg), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.ChallengeRewardMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChallengeRewardMsg), obj.GetType());
         int value = default(int);
         bool valueSpecified = (bool)obj.maxPlaceSpecified;
         if (valueSpecified) {
@@ -301,7 +301,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         string value2 = default(string);
         bool valueSpecified2 = (bool)obj.rewardIdSpecified;
-        if ((valueSpecified2) && ((object)(value2 = obj.rewardId) != null)) {
+        if ((valueSpecified2) && ((value2 = obj.rewardId) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value2, dest);
         }
@@ -362,10 +362,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// entry.
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ChallengeRewardsMsg obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Assets.Code.Model.Proto.Content.ChallengeRewardsMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChallengeRewardsMsg), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.ChallengeRewardsMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChallengeRewardsMsg), obj.GetType());
         string value = default(string);
         bool valueSpecified = (bool)obj.idSpecified;
-        if ((valueSpecified) && ((object)(value = obj.id) != null)) {
+        if ((valueSpecified) && ((value = obj.id) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value, dest);
         }
@@ -438,7 +438,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// zero included. The three strings additionally need a non-null value.
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg), obj.GetType());
         int value = default(int);
         bool valueSpecified = (bool)obj.amountSpecified;
         if (valueSpecified) {
@@ -448,19 +448,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         string value1 = default(string);
         bool valueSpecified1 = (bool)obj.fisheryIdSpecified;
-        if ((valueSpecified1) && ((object)(value1 = obj.fisheryId) != null)) {
+        if ((valueSpecified1) && ((value1 = obj.fisheryId) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value1, dest);
         }
         string value2 = default(string);
         bool valueSpecified2 = (bool)obj.forcedBoosterSpecified;
-        if ((valueSpecified2) && ((object)(value2 = obj.forcedBooster) != null)) {
+        if ((valueSpecified2) && ((value2 = obj.forcedBooster) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value2, dest);
         }
         string value3 = default(string);
         bool valueSpecified3 = (bool)obj.idSpecified;
-        if ((valueSpecified3) && ((object)(value3 = obj.id) != null)) {
+        if ((valueSpecified3) && ((value3 = obj.id) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value3, dest);
         }
@@ -531,7 +531,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// is length-prefixed, so an empty fishery still costs a tag byte and a zero-length byte.
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ChampionshipBagMsg obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Assets.Code.Model.Proto.Content.ChampionshipBagMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipBagMsg), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.ChampionshipBagMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipBagMsg), obj.GetType());
         List<Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg> value = default(List<Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg>);
         if ((value = obj.fisheries) != null) {
             foreach(Assets.Code.Model.Proto.Content.ChampionshipBagFisheryMsg push in value){
@@ -543,7 +543,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         string value1 = default(string);
         bool valueSpecified = (bool)obj.idSpecified;
-        if ((valueSpecified) && ((object)(value1 = obj.id) != null)) {
+        if ((valueSpecified) && ((value1 = obj.id) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value1, dest);
         }
@@ -600,7 +600,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// id and topSize when their flags allow.
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ChampionshipMsg obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)(obj)).GetType() != typeof(Assets.Code.Model.Proto.Content.ChampionshipMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipMsg), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.ChampionshipMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipMsg), obj.GetType());
         List<Assets.Code.Model.Proto.Content.BasketMsg> value = default(List<Assets.Code.Model.Proto.Content.BasketMsg>);
         if ((value = obj.baskets) != null) {
             foreach(Assets.Code.Model.Proto.Content.BasketMsg push in value){
@@ -612,7 +612,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         string value1 = default(string);
         bool valueSpecified = (bool)obj.idSpecified;
-        if ((valueSpecified) && ((object)(value1 = obj.id) != null)) {
+        if ((valueSpecified) && ((value1 = obj.id) != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value1, dest);
         }

@@ -16,7 +16,7 @@ using Serializer = global::ProtoBuf.Serializer;
         while ((num = source.ReadFieldHeader()) > 0) {
           switch (num) {
             case 1:
-              if((object)instance == null) {
+              if(instance == null) {
                 // NoteObject registers the new instance with the reader before any of its fields
                 // are read, so reference tracking can resolve it during the nested reads. This
                 // happens lazily in every case so that an input with no fields still creates only
@@ -45,7 +45,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 2:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipMsg(), source);
               }
               string str;
@@ -58,7 +58,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 3:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipMsg(), source);
               }
               int num2;
@@ -69,7 +69,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             default:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipMsg(), source);
               }
               // Unknown field numbers are stored on the instance rather than skipped. The matching
@@ -81,7 +81,7 @@ using Serializer = global::ProtoBuf.Serializer;
         }
         // An empty message never enters the loop. This still returns a non-null instance, so
         // callers never get null for a message that was present but had no fields.
-        if((object)instance == null) {
+        if(instance == null) {
           ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipMsg(), source);
         }
         return instance;
@@ -91,7 +91,7 @@ using Serializer = global::ProtoBuf.Serializer;
       static void Write(Assets.Code.Model.Proto.Content.ChampionshipRewardMsg instance, ProtoBuf.ProtoWriter dest) {
         // Only the exact type may be written. A subclass instance throws here instead of silently
         // losing its extra members, because this writer knows only these three fields.
-        if((object)instance.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.ChampionshipRewardMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipRewardMsg), instance.GetType());
+        if(instance.GetType() != typeof (Assets.Code.Model.Proto.Content.ChampionshipRewardMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipRewardMsg), instance.GetType());
         // A field is written only when its Specified flag is set, so a set value of 0 is still
         // sent while an unset one is left out. For example, maxPlace = 300 is written as tag byte
         // 0x08 followed by the varint bytes 0xAC 0x02.
@@ -113,7 +113,7 @@ using Serializer = global::ProtoBuf.Serializer;
           // The null check applies even when rewardIdSpecified is true. A specified but null
           // string writes nothing at all, not even the header, so after a round trip
           // rewardIdSpecified reads back as false.
-          if ((object)val != null) {
+          if (val != null) {
           // Field 3 with the String wire type gives the tag byte 0x1A, that is (3 << 3) | 2.
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val, dest);
@@ -130,7 +130,7 @@ using Serializer = global::ProtoBuf.Serializer;
         while ((num = source.ReadFieldHeader()) > 0) {
           switch (num) {
             case 1:
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardMsg(), source);
               }
               int num2;
@@ -141,7 +141,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 2:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardMsg(), source);
               }
               // This reuses num2 from case 1. That is legal because the switch body is one scope
@@ -151,7 +151,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 3:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardMsg(), source);
               }
               string str;
@@ -161,14 +161,14 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             default:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardMsg(), source);
               }
               source.AppendExtensionData(instance);
               break;
           }
         }
-        if((object)instance == null) {
+        if(instance == null) {
           ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardMsg(), source);
         }
         return instance;
@@ -179,11 +179,11 @@ using Serializer = global::ProtoBuf.Serializer;
       /// Writes the id first, then each reward as its own field-2 entry.
       /// </summary>
       static void Write(Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg instance, ProtoBuf.ProtoWriter dest) {
-        if((object)instance.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg), instance.GetType());
+        if(instance.GetType() != typeof (Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg), instance.GetType());
         if(instance.idSpecified) {
           
           string val = instance.id;
-          if ((object)val != null) {
+          if (val != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val, dest);
           }
@@ -224,7 +224,7 @@ using Serializer = global::ProtoBuf.Serializer;
           switch (num) {
             case 1:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg(), source);
               }
               string str;
@@ -234,7 +234,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 2:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg(), source);
               }
               List<Assets.Code.Model.Proto.Content.ChampionshipRewardMsg> list = instance.rewards;
@@ -252,14 +252,14 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             default:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg(), source);
               }
               source.AppendExtensionData(instance);
               break;
           }
         }
-        if((object)instance == null) {
+        if(instance == null) {
           ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg(), source);
         }
         return instance;
@@ -271,7 +271,7 @@ using Serializer = global::ProtoBuf.Serializer;
       /// and startDate (5).
       /// </summary>
       static void Write(Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg instance, ProtoBuf.ProtoWriter dest) {
-        if((object)instance.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg), instance.GetType());
+        if(instance.GetType() != typeof (Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg), instance.GetType());
         {
           List<Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg> list = instance.drafts;
           if (list != null)
@@ -289,7 +289,7 @@ using Serializer = global::ProtoBuf.Serializer;
         if(instance.idSpecified) {
           
           string val = instance.id;
-          if ((object)val != null) {
+          if (val != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val, dest);
           }
@@ -305,7 +305,7 @@ using Serializer = global::ProtoBuf.Serializer;
           ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // startDate has no Specified flag, so its presence is judged only by non-null.
-        if((object)instance.startDate != null) {
+        if(instance.startDate != null) {
           
           Assets.Code.Model.Proto.Content.DateMsg val = instance.startDate;
           // A nested message always uses the String (length-delimited) wire type. Its tag byte
@@ -324,7 +324,7 @@ using Serializer = global::ProtoBuf.Serializer;
         while ((num = source.ReadFieldHeader()) > 0) {
           switch (num) {
             case 1:
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg(), source);
               }
               List<Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg> list = instance.drafts;
@@ -340,7 +340,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 2:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg(), source);
               }
               string str;
@@ -350,7 +350,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 3:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg(), source);
               }
               int num2;
@@ -359,7 +359,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 4:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg(), source);
               }
               instance.repeatCount = num2 = source.ReadInt32();
@@ -367,7 +367,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 5:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg(), source);
               }
               // The existing startDate is passed in, so a repeated field 5 merges into the same
@@ -383,14 +383,14 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             default:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg(), source);
               }
               source.AppendExtensionData(instance);
               break;
           }
         }
-        if((object)instance == null) {
+        if(instance == null) {
           ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg(), source);
         }
         return instance;
@@ -402,16 +402,16 @@ using Serializer = global::ProtoBuf.Serializer;
       /// non-null.
       /// </summary>
       static void Write(Assets.Code.Model.Proto.Content.CharactersAssetsMsg instance, ProtoBuf.ProtoWriter dest) {
-        if((object)instance.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.CharactersAssetsMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.CharactersAssetsMsg), instance.GetType());
+        if(instance.GetType() != typeof (Assets.Code.Model.Proto.Content.CharactersAssetsMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.CharactersAssetsMsg), instance.GetType());
         if(instance.idSpecified) {
           
           string val = instance.id;
-          if ((object)val != null) {
+          if (val != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val, dest);
           }
         }
-        if((object)instance.largeVersionAssetBundleEntry != null) {
+        if(instance.largeVersionAssetBundleEntry != null) {
           
           Assets.Code.Model.Proto.Content.AssetBundleEntryMsg val = instance.largeVersionAssetBundleEntry;
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -419,7 +419,7 @@ using Serializer = global::ProtoBuf.Serializer;
           Write(val, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        if((object)instance.smallVersionAssetBundleEntry != null) {
+        if(instance.smallVersionAssetBundleEntry != null) {
           
           Assets.Code.Model.Proto.Content.AssetBundleEntryMsg val = instance.smallVersionAssetBundleEntry;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
@@ -437,7 +437,7 @@ using Serializer = global::ProtoBuf.Serializer;
           switch (num) {
             case 1:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.CharactersAssetsMsg(), source);
               }
               string str;
@@ -447,7 +447,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 2:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.CharactersAssetsMsg(), source);
               }
               // val and token are declared in this case and reused in case 3 through the shared
@@ -460,7 +460,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 3:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.CharactersAssetsMsg(), source);
               }
               // This is an assignment, not a declaration. It relies on the declaration in case 2,
@@ -474,14 +474,14 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             default:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.CharactersAssetsMsg(), source);
               }
               source.AppendExtensionData(instance);
               break;
           }
         }
-        if((object)instance == null) {
+        if(instance == null) {
           ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.CharactersAssetsMsg(), source);
         }
         return instance;
@@ -489,10 +489,10 @@ using Serializer = global::ProtoBuf.Serializer;
       
       
       static void Write(Assets.Code.Model.Proto.Content.ClanAvatarMsg instance, ProtoBuf.ProtoWriter dest) {
-        if((object)instance.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.ClanAvatarMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ClanAvatarMsg), instance.GetType());
+        if(instance.GetType() != typeof (Assets.Code.Model.Proto.Content.ClanAvatarMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ClanAvatarMsg), instance.GetType());
         // The icon is written before id only because its field number is lower. The order on the
         // wire does not affect reading.
-        if((object)instance.icon != null) {
+        if(instance.icon != null) {
           
           Assets.Code.Model.Proto.Content.AssetBundleEntryMsg val = instance.icon;
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -515,7 +515,7 @@ using Serializer = global::ProtoBuf.Serializer;
         while ((num = source.ReadFieldHeader()) > 0) {
           switch (num) {
             case 1:
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanAvatarMsg(), source);
               }
               // The existing icon is passed in, so a repeated field 1 merges into it.
@@ -527,7 +527,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 2:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanAvatarMsg(), source);
               }
               int num2;
@@ -536,14 +536,14 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             default:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanAvatarMsg(), source);
               }
               source.AppendExtensionData(instance);
               break;
           }
         }
-        if((object)instance == null) {
+        if(instance == null) {
           ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanAvatarMsg(), source);
         }
         return instance;
@@ -555,16 +555,16 @@ using Serializer = global::ProtoBuf.Serializer;
       /// skipped when null even if rewardSpecified is set.
       /// </summary>
       static void Write(Assets.Code.Model.Proto.Content.ClanChestMsg instance, ProtoBuf.ProtoWriter dest) {
-        if((object)instance.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.ClanChestMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ClanChestMsg), instance.GetType());
+        if(instance.GetType() != typeof (Assets.Code.Model.Proto.Content.ClanChestMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ClanChestMsg), instance.GetType());
         if(instance.idSpecified) {
           
           string val = instance.id;
-          if ((object)val != null) {
+          if (val != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val, dest);
           }
         }
-        if((object)instance.largeIconAssetBundleEntry != null) {
+        if(instance.largeIconAssetBundleEntry != null) {
           
           Assets.Code.Model.Proto.Content.AssetBundleEntryMsg val = instance.largeIconAssetBundleEntry;
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -580,7 +580,7 @@ using Serializer = global::ProtoBuf.Serializer;
         if(instance.rewardSpecified) {
           
           string val = instance.reward;
-          if ((object)val != null) {
+          if (val != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val, dest);
           }
@@ -595,7 +595,7 @@ using Serializer = global::ProtoBuf.Serializer;
           switch (num) {
             case 1:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanChestMsg(), source);
               }
               string str;
@@ -605,7 +605,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 2:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanChestMsg(), source);
               }
               Assets.Code.Model.Proto.Content.AssetBundleEntryMsg val = instance.largeIconAssetBundleEntry;
@@ -616,7 +616,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 3:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanChestMsg(), source);
               }
               int num2;
@@ -625,7 +625,7 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             case 4:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanChestMsg(), source);
               }
               // This reuses str declared in case 1 through the shared switch scope.
@@ -635,14 +635,14 @@ using Serializer = global::ProtoBuf.Serializer;
               break;
             default:
               
-              if((object)instance == null) {
+              if(instance == null) {
                 ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanChestMsg(), source);
               }
               source.AppendExtensionData(instance);
               break;
           }
         }
-        if((object)instance == null) {
+        if(instance == null) {
           ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.ClanChestMsg(), source);
         }
         return instance;
@@ -654,7 +654,7 @@ using Serializer = global::ProtoBuf.Serializer;
       /// extension data.
       /// </summary>
       static void Write(Assets.Code.Model.Proto.Content.ClanKickCooldownMsg instance, ProtoBuf.ProtoWriter dest) {
-        if((object)instance.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.ClanKickCooldownMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ClanKickCooldownMsg), instance.GetType());
+        if(instance.GetType() != typeof (Assets.Code.Model.Proto.Content.ClanKickCooldownMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ClanKickCooldownMsg), instance.GetType());
         // A cooldown of 0 is still written when cooldownSpecified is true, giving the two bytes
         // 0x08 0x00.
         if(instance.cooldownSpecified) {
@@ -665,7 +665,7 @@ using Serializer = global::ProtoBuf.Serializer;
         if(instance.idSpecified) {
           
           string val = instance.id;
-          if ((object)val != null) {
+          if (val != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val, dest);
           }

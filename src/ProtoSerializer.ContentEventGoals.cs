@@ -17,7 +17,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// msg is null when no existing instance is handed in, so the message is built
 					// only once the first field arrives. Every case repeats this check because any
 					// field may come first on the wire.
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg newInstance_1_0 = new Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg();
 						// NoteObject registers the new instance with the reader before any field
 						// is stored, so reference tracking in the reader can point back at it.
@@ -31,7 +31,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 2: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg newInstance_2_1 = new Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg();
 						ProtoReader.NoteObject(newInstance_2_1, reader);
 						msg = newInstance_2_1;
@@ -46,7 +46,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 3: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg newInstance_3_2 = new Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg();
 						ProtoReader.NoteObject(newInstance_3_2, reader);
 						msg = newInstance_3_2;
@@ -57,7 +57,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 4: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg newInstance_4_3 = new Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg();
 						ProtoReader.NoteObject(newInstance_4_3, reader);
 						msg = newInstance_4_3;
@@ -75,7 +75,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					Assets.Code.Model.Proto.Content.MinMaxMsg minMaxMsg_3 = minMaxMsg_2;
 					// A null result leaves the previous place untouched. Field 4 has no Specified
 					// flag, so place being non-null is the only sign it was read.
-					if((object)minMaxMsg_3 != null) {
+					if(minMaxMsg_3 != null) {
 						msg.place = minMaxMsg_3;
 					}
 					break;
@@ -84,7 +84,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// field 4, unlike EventIdGoalMsg, where points is 4. Changing a number breaks data
 				// written with the old one.
 				case 5: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg newInstance_5_4 = new Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg();
 						ProtoReader.NoteObject(newInstance_5_4, reader);
 						msg = newInstance_5_4;
@@ -95,7 +95,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 6: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg newInstance_6_5 = new Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg();
 						ProtoReader.NoteObject(newInstance_6_5, reader);
 						msg = newInstance_6_5;
@@ -108,7 +108,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				default: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg newInstance_0_6 = new Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg();
 						ProtoReader.NoteObject(newInstance_0_6, reader);
 						msg = newInstance_0_6;
@@ -122,7 +122,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			}
 		// An empty payload never enters the loop, so this is where an empty message still gets an
 		// instance. The method therefore never returns null, even for zero bytes of input.
-		if((object)msg == null) {
+		if(msg == null) {
 			Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg newInstance_end_7 = new Assets.Code.Model.Proto.Content.EventChampionshipGoalMsg();
 			ProtoReader.NoteObject(newInstance_end_7, reader);
 			msg = newInstance_end_7;
@@ -153,7 +153,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		// place has no Specified flag, so it is written whenever it is non-null.
 		Assets.Code.Model.Proto.Content.MinMaxMsg minMaxMsg_1 = msg.place;
-		if((object)minMaxMsg_1 != null) {
+		if(minMaxMsg_1 != null) {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 			SubItemToken subItemToken_1 = ProtoWriter.StartSubItem(minMaxMsg_1, writer);
 			Write(minMaxMsg_1, writer);
@@ -215,7 +215,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		while((varint = reader.ReadFieldHeader()) > 0)
 			switch(varint) {
 				case 1: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventConditionMsg newInstance_1_0 = new Assets.Code.Model.Proto.Content.EventConditionMsg();
 						ProtoReader.NoteObject(newInstance_1_0, reader);
 						msg = newInstance_1_0;
@@ -228,7 +228,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 2: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventConditionMsg newInstance_2_1 = new Assets.Code.Model.Proto.Content.EventConditionMsg();
 						ProtoReader.NoteObject(newInstance_2_1, reader);
 						msg = newInstance_2_1;
@@ -241,7 +241,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				default: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventConditionMsg newInstance_0_2 = new Assets.Code.Model.Proto.Content.EventConditionMsg();
 						ProtoReader.NoteObject(newInstance_0_2, reader);
 						msg = newInstance_0_2;
@@ -250,7 +250,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 			}
-		if((object)msg == null) {
+		if(msg == null) {
 			Assets.Code.Model.Proto.Content.EventConditionMsg newInstance_end_3 = new Assets.Code.Model.Proto.Content.EventConditionMsg();
 			ProtoReader.NoteObject(newInstance_end_3, reader);
 			msg = newInstance_end_3;
@@ -322,7 +322,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		while((varint = reader.ReadFieldHeader()) > 0)
 			switch(varint) {
 				case 1: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIdGoalMsg newInstance_1_0 = new Assets.Code.Model.Proto.Content.EventIdGoalMsg();
 						ProtoReader.NoteObject(newInstance_1_0, reader);
 						msg = newInstance_1_0;
@@ -333,7 +333,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 2: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIdGoalMsg newInstance_2_1 = new Assets.Code.Model.Proto.Content.EventIdGoalMsg();
 						ProtoReader.NoteObject(newInstance_2_1, reader);
 						msg = newInstance_2_1;
@@ -346,7 +346,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 3: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIdGoalMsg newInstance_3_2 = new Assets.Code.Model.Proto.Content.EventIdGoalMsg();
 						ProtoReader.NoteObject(newInstance_3_2, reader);
 						msg = newInstance_3_2;
@@ -357,7 +357,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 4: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIdGoalMsg newInstance_4_3 = new Assets.Code.Model.Proto.Content.EventIdGoalMsg();
 						ProtoReader.NoteObject(newInstance_4_3, reader);
 						msg = newInstance_4_3;
@@ -368,7 +368,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 5: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIdGoalMsg newInstance_5_4 = new Assets.Code.Model.Proto.Content.EventIdGoalMsg();
 						ProtoReader.NoteObject(newInstance_5_4, reader);
 						msg = newInstance_5_4;
@@ -381,7 +381,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 6: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIdGoalMsg newInstance_6_5 = new Assets.Code.Model.Proto.Content.EventIdGoalMsg();
 						ProtoReader.NoteObject(newInstance_6_5, reader);
 						msg = newInstance_6_5;
@@ -396,7 +396,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// Any field number other than 1 to 6 ends up here, including one with a known
 				// number but an unexpected wire type.
 				default: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIdGoalMsg newInstance_0_6 = new Assets.Code.Model.Proto.Content.EventIdGoalMsg();
 						ProtoReader.NoteObject(newInstance_0_6, reader);
 						msg = newInstance_0_6;
@@ -405,7 +405,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 			}
-		if((object)msg == null) {
+		if(msg == null) {
 			Assets.Code.Model.Proto.Content.EventIdGoalMsg newInstance_end_7 = new Assets.Code.Model.Proto.Content.EventIdGoalMsg();
 			ProtoReader.NoteObject(newInstance_end_7, reader);
 			msg = newInstance_end_7;
@@ -467,7 +467,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		while((varint = reader.ReadFieldHeader()) > 0)
 			switch(varint) {
 				case 1: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIntGoalMsg newInstance_1_0 = new Assets.Code.Model.Proto.Content.EventIntGoalMsg();
 						ProtoReader.NoteObject(newInstance_1_0, reader);
 						msg = newInstance_1_0;
@@ -478,7 +478,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 2: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIntGoalMsg newInstance_2_1 = new Assets.Code.Model.Proto.Content.EventIntGoalMsg();
 						ProtoReader.NoteObject(newInstance_2_1, reader);
 						msg = newInstance_2_1;
@@ -491,7 +491,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 3: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIntGoalMsg newInstance_3_2 = new Assets.Code.Model.Proto.Content.EventIntGoalMsg();
 						ProtoReader.NoteObject(newInstance_3_2, reader);
 						msg = newInstance_3_2;
@@ -502,7 +502,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 4: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIntGoalMsg newInstance_4_3 = new Assets.Code.Model.Proto.Content.EventIntGoalMsg();
 						ProtoReader.NoteObject(newInstance_4_3, reader);
 						msg = newInstance_4_3;
@@ -513,7 +513,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 5: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIntGoalMsg newInstance_5_4 = new Assets.Code.Model.Proto.Content.EventIntGoalMsg();
 						ProtoReader.NoteObject(newInstance_5_4, reader);
 						msg = newInstance_5_4;
@@ -526,7 +526,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 6: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIntGoalMsg newInstance_6_5 = new Assets.Code.Model.Proto.Content.EventIntGoalMsg();
 						ProtoReader.NoteObject(newInstance_6_5, reader);
 						msg = newInstance_6_5;
@@ -537,7 +537,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				default: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventIntGoalMsg newInstance_0_6 = new Assets.Code.Model.Proto.Content.EventIntGoalMsg();
 						ProtoReader.NoteObject(newInstance_0_6, reader);
 						msg = newInstance_0_6;
@@ -546,7 +546,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 			}
-		if((object)msg == null) {
+		if(msg == null) {
 			Assets.Code.Model.Proto.Content.EventIntGoalMsg newInstance_end_7 = new Assets.Code.Model.Proto.Content.EventIntGoalMsg();
 			ProtoReader.NoteObject(newInstance_end_7, reader);
 			msg = newInstance_end_7;
@@ -587,7 +587,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		while((varint = reader.ReadFieldHeader()) > 0)
 			switch(varint) {
 				case 1: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventLureRarityGoalMsg newInstance_1_0 = new Assets.Code.Model.Proto.Content.EventLureRarityGoalMsg();
 						ProtoReader.NoteObject(newInstance_1_0, reader);
 						msg = newInstance_1_0;
@@ -598,7 +598,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 2: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventLureRarityGoalMsg newInstance_2_1 = new Assets.Code.Model.Proto.Content.EventLureRarityGoalMsg();
 						ProtoReader.NoteObject(newInstance_2_1, reader);
 						msg = newInstance_2_1;
@@ -611,7 +611,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				default: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventLureRarityGoalMsg newInstance_0_2 = new Assets.Code.Model.Proto.Content.EventLureRarityGoalMsg();
 						ProtoReader.NoteObject(newInstance_0_2, reader);
 						msg = newInstance_0_2;
@@ -620,7 +620,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 			}
-		if((object)msg == null) {
+		if(msg == null) {
 			Assets.Code.Model.Proto.Content.EventLureRarityGoalMsg newInstance_end_3 = new Assets.Code.Model.Proto.Content.EventLureRarityGoalMsg();
 			ProtoReader.NoteObject(newInstance_end_3, reader);
 			msg = newInstance_end_3;
@@ -674,7 +674,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		while((varint = reader.ReadFieldHeader()) > 0)
 			switch(varint) {
 				case 1: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventNoneGoalMsg newInstance_1_0 = new Assets.Code.Model.Proto.Content.EventNoneGoalMsg();
 						ProtoReader.NoteObject(newInstance_1_0, reader);
 						msg = newInstance_1_0;
@@ -685,7 +685,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 2: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventNoneGoalMsg newInstance_2_1 = new Assets.Code.Model.Proto.Content.EventNoneGoalMsg();
 						ProtoReader.NoteObject(newInstance_2_1, reader);
 						msg = newInstance_2_1;
@@ -698,7 +698,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 3: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventNoneGoalMsg newInstance_3_2 = new Assets.Code.Model.Proto.Content.EventNoneGoalMsg();
 						ProtoReader.NoteObject(newInstance_3_2, reader);
 						msg = newInstance_3_2;
@@ -709,7 +709,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 4: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventNoneGoalMsg newInstance_4_3 = new Assets.Code.Model.Proto.Content.EventNoneGoalMsg();
 						ProtoReader.NoteObject(newInstance_4_3, reader);
 						msg = newInstance_4_3;
@@ -720,7 +720,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				case 5: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventNoneGoalMsg newInstance_5_4 = new Assets.Code.Model.Proto.Content.EventNoneGoalMsg();
 						ProtoReader.NoteObject(newInstance_5_4, reader);
 						msg = newInstance_5_4;
@@ -733,7 +733,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 				default: {
-					if((object)msg == null) {
+					if(msg == null) {
 						Assets.Code.Model.Proto.Content.EventNoneGoalMsg newInstance_0_6 = new Assets.Code.Model.Proto.Content.EventNoneGoalMsg();
 						ProtoReader.NoteObject(newInstance_0_6, reader);
 						msg = newInstance_0_6;
@@ -742,7 +742,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					break;
 				}
 			}
-		if((object)msg == null) {
+		if(msg == null) {
 			Assets.Code.Model.Proto.Content.EventNoneGoalMsg newInstance_end_7 = new Assets.Code.Model.Proto.Content.EventNoneGoalMsg();
 			ProtoReader.NoteObject(newInstance_end_7, reader);
 			msg = newInstance_end_7;

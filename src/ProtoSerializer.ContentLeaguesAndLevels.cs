@@ -20,7 +20,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			switch (fieldNumber)
 			{
 			case 1:
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LanguageMsg obj = new global::Assets.Code.Model.Proto.Content.LanguageMsg();
 					// The new object is registered with the reader before any field is assigned,
@@ -36,7 +36,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			case 2:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LanguageMsg obj2 = new global::Assets.Code.Model.Proto.Content.LanguageMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 3:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LanguageMsg obj3 = new global::Assets.Code.Model.Proto.Content.LanguageMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj3, source);
@@ -69,7 +69,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				global::Assets.Code.Model.Proto.Content.LanguageMsg obj4 = new global::Assets.Code.Model.Proto.Content.LanguageMsg();
 				ProtoBuf.ProtoReader.NoteObject(obj4, source);
@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			// emit them again unchanged.
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null)
+		if (value == null)
 		{
 			global::Assets.Code.Model.Proto.Content.LanguageMsg obj5 = new global::Assets.Code.Model.Proto.Content.LanguageMsg();
 			ProtoBuf.ProtoReader.NoteObject(obj5, source);
@@ -93,9 +93,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.Content.LanguageMsg instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LanguageMsg))
+		if (instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LanguageMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LanguageMsg), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LanguageMsg), instance.GetType());
 		}
 		if (instance.idSpecified)
 		{
@@ -123,14 +123,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type can be written. A subclass throws, because this model declares no
 		// subtypes to encode it.
-		if ((object)((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LeagueMsg))
+		if (instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LeagueMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LeagueMsg), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LeagueMsg), instance.GetType());
 		}
 		// Sub-messages are written whenever they are non-null, with no Specified flag. They are
 		// length-delimited (WireType.String), and StartSubItem/EndSubItem fill in the length
 		// prefix.
-		if ((object)instance.clanLureRequests != null)
+		if (instance.clanLureRequests != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.clanLureRequests, dest);
@@ -144,14 +144,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(instance.id, dest);
 		}
-		if ((object)instance.largeIcon != null)
+		if (instance.largeIcon != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.largeIcon, dest);
 			ProtoSerializer.Write(instance.largeIcon, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		if ((object)instance.matchingParams != null)
+		if (instance.matchingParams != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.matchingParams, dest);
@@ -163,14 +163,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(instance.minimalFishery, dest);
 		}
-		if ((object)instance.pointRange != null)
+		if (instance.pointRange != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.pointRange, dest);
 			ProtoSerializer.Write(instance.pointRange, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		if ((object)instance.smallIcon != null)
+		if (instance.smallIcon != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.smallIcon, dest);
@@ -204,7 +204,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 			case 1:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -221,7 +221,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				global::Assets.Code.Model.Proto.Content.ClanLureRequestsModelMsg val = obj3;
 				// The nested Read never returns null, so this check only guards the assignment. A
 				// present but empty sub-message still yields a fresh object.
-				if ((object)val != null)
+				if (val != null)
 				{
 					value.clanLureRequests = val;
 				}
@@ -229,7 +229,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 2:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj4 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj4, source);
@@ -245,7 +245,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 3:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj5 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj5, source);
@@ -256,7 +256,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg obj7 = ProtoSerializer.Read(obj6, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg val = obj7;
-				if ((object)val != null)
+				if (val != null)
 				{
 					value.largeIcon = val;
 				}
@@ -264,7 +264,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 4:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj8 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj8, source);
@@ -275,7 +275,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				global::Assets.Code.Model.Proto.Content.MatchingParamsMsg obj10 = ProtoSerializer.Read(obj9, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				global::Assets.Code.Model.Proto.Content.MatchingParamsMsg val = obj10;
-				if ((object)val != null)
+				if (val != null)
 				{
 					value.matchingParams = val;
 				}
@@ -283,7 +283,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 5:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj11 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj11, source);
@@ -299,7 +299,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 6:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj12 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj12, source);
@@ -310,7 +310,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				global::Assets.Code.Model.Proto.Content.MinMaxMsg obj14 = ProtoSerializer.Read(obj13, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				global::Assets.Code.Model.Proto.Content.MinMaxMsg val = obj14;
-				if ((object)val != null)
+				if (val != null)
 				{
 					value.pointRange = val;
 				}
@@ -318,7 +318,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 7:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj15 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj15, source);
@@ -329,7 +329,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg obj17 = ProtoSerializer.Read(obj16, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg val = obj17;
-				if ((object)val != null)
+				if (val != null)
 				{
 					value.smallIcon = val;
 				}
@@ -337,7 +337,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 8:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj18 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj18, source);
@@ -353,7 +353,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 9:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LeagueMsg obj19 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj19, source);
@@ -368,7 +368,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				global::Assets.Code.Model.Proto.Content.LeagueMsg obj20 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 				ProtoBuf.ProtoReader.NoteObject(obj20, source);
@@ -376,7 +376,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null)
+		if (value == null)
 		{
 			global::Assets.Code.Model.Proto.Content.LeagueMsg obj21 = new global::Assets.Code.Model.Proto.Content.LeagueMsg();
 			ProtoBuf.ProtoReader.NoteObject(obj21, source);
@@ -391,9 +391,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.Content.LevelMsg instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LevelMsg))
+		if (instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LevelMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LevelMsg), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LevelMsg), instance.GetType());
 		}
 		if (instance.expNeededSpecified)
 		{
@@ -439,7 +439,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			switch (fieldNumber)
 			{
 			case 1:
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LevelMsg obj = new global::Assets.Code.Model.Proto.Content.LevelMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -450,7 +450,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			case 2:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LevelMsg obj2 = new global::Assets.Code.Model.Proto.Content.LevelMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -465,7 +465,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			case 3:
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LevelMsg obj3 = new global::Assets.Code.Model.Proto.Content.LevelMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj3, source);
@@ -475,7 +475,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				value.orderSpecified = true;
 				continue;
 			case 4:
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LevelMsg obj4 = new global::Assets.Code.Model.Proto.Content.LevelMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj4, source);
@@ -487,7 +487,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			case 5:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LevelMsg obj5 = new global::Assets.Code.Model.Proto.Content.LevelMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj5, source);
@@ -502,7 +502,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				global::Assets.Code.Model.Proto.Content.LevelMsg obj6 = new global::Assets.Code.Model.Proto.Content.LevelMsg();
 				ProtoBuf.ProtoReader.NoteObject(obj6, source);
@@ -510,7 +510,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null)
+		if (value == null)
 		{
 			global::Assets.Code.Model.Proto.Content.LevelMsg obj7 = new global::Assets.Code.Model.Proto.Content.LevelMsg();
 			ProtoBuf.ProtoReader.NoteObject(obj7, source);
@@ -525,9 +525,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg))
+		if (instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg), instance.GetType());
 		}
 		if (instance.idSpecified && instance.id != null)
 		{
@@ -560,7 +560,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 			case 1:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg obj = new global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -575,7 +575,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			case 2:
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg obj2 = new global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -585,7 +585,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				value.oneTimeLimitSpecified = true;
 				continue;
 			case 3:
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg obj3 = new global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj3, source);
@@ -595,7 +595,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				value.requestAmountSpecified = true;
 				continue;
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg obj4 = new global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg();
 				ProtoBuf.ProtoReader.NoteObject(obj4, source);
@@ -603,7 +603,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null)
+		if (value == null)
 		{
 			global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg obj5 = new global::Assets.Code.Model.Proto.Content.LimitPerRarityMsg();
 			ProtoBuf.ProtoReader.NoteObject(obj5, source);
@@ -617,9 +617,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.Content.ListItemRefMsg instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.ListItemRefMsg))
+		if (instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.ListItemRefMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ListItemRefMsg), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ListItemRefMsg), instance.GetType());
 		}
 		if (instance.idSpecified && instance.id != null)
 		{
@@ -647,7 +647,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 			case 1:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.ListItemRefMsg obj = new global::Assets.Code.Model.Proto.Content.ListItemRefMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -662,7 +662,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				continue;
 			}
 			case 2:
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.ListItemRefMsg obj2 = new global::Assets.Code.Model.Proto.Content.ListItemRefMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -672,7 +672,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				value.orderSpecified = true;
 				continue;
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				global::Assets.Code.Model.Proto.Content.ListItemRefMsg obj3 = new global::Assets.Code.Model.Proto.Content.ListItemRefMsg();
 				ProtoBuf.ProtoReader.NoteObject(obj3, source);
@@ -680,7 +680,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null)
+		if (value == null)
 		{
 			global::Assets.Code.Model.Proto.Content.ListItemRefMsg obj4 = new global::Assets.Code.Model.Proto.Content.ListItemRefMsg();
 			ProtoBuf.ProtoReader.NoteObject(obj4, source);
@@ -695,9 +695,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.Content.LockFeatureMsg instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LockFeatureMsg))
+		if (instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LockFeatureMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LockFeatureMsg), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LockFeatureMsg), instance.GetType());
 		}
 		if (instance.hintSpecified && instance.hint != null)
 		{
@@ -709,7 +709,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(instance.id, dest);
 		}
-		if ((object)instance.unlockLevel != null)
+		if (instance.unlockLevel != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.unlockLevel, dest);
@@ -731,7 +731,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 			case 1:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LockFeatureMsg obj = new global::Assets.Code.Model.Proto.Content.LockFeatureMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -747,7 +747,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 2:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LockFeatureMsg obj2 = new global::Assets.Code.Model.Proto.Content.LockFeatureMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -763,7 +763,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 3:
 			{
-				if ((object)value == null)
+				if (value == null)
 				{
 					global::Assets.Code.Model.Proto.Content.LockFeatureMsg obj3 = new global::Assets.Code.Model.Proto.Content.LockFeatureMsg();
 					ProtoBuf.ProtoReader.NoteObject(obj3, source);
@@ -776,14 +776,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				global::Assets.Code.Model.Proto.Content.PlayerLevelMsg obj5 = ProtoSerializer.Read(obj4, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				global::Assets.Code.Model.Proto.Content.PlayerLevelMsg val = obj5;
-				if ((object)val != null)
+				if (val != null)
 				{
 					value.unlockLevel = val;
 				}
 				continue;
 			}
 			}
-			if ((object)value == null)
+			if (value == null)
 			{
 				global::Assets.Code.Model.Proto.Content.LockFeatureMsg obj6 = new global::Assets.Code.Model.Proto.Content.LockFeatureMsg();
 				ProtoBuf.ProtoReader.NoteObject(obj6, source);
@@ -791,7 +791,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null)
+		if (value == null)
 		{
 			global::Assets.Code.Model.Proto.Content.LockFeatureMsg obj7 = new global::Assets.Code.Model.Proto.Content.LockFeatureMsg();
 			ProtoBuf.ProtoReader.NoteObject(obj7, source);
@@ -806,9 +806,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.Content.LockMsg instance, ProtoBuf.ProtoWriter dest)
 	{
-		if ((object)((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LockMsg))
+		if (instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LockMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LockMsg), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LockMsg), instance.GetType());
 		}
 		if (instance.lockTypeSpecified)
 		{
@@ -832,7 +832,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				// Any enum value outside the three mapped names throws instead of writing an
 				// unknown number.
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)lockType);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, lockType);
 				break;
 			}
 		}

@@ -95,9 +95,9 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::Assets.Code.Model.Proto.Content.LureGroupMsg instance, ProtoWriter writer) {
     // Only the exact type is accepted. A subclass instance throws because its extra members would
     // have no field numbers.
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureGroupMsg))
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureGroupMsg))
     {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureGroupMsg), ((object)instance).GetType());
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureGroupMsg), instance.GetType());
     }
     // The Specified flag gates the write, so an amount of 0 is still sent when the flag is set,
     // and nothing is sent when it is clear.
@@ -242,9 +242,9 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// their Specified flag is set, and strings only when they are also non-null.
   /// </summary>
   private static void Write(global::Assets.Code.Model.Proto.Content.LureMsg instance, ProtoWriter writer) {
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureMsg))
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureMsg))
     {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureMsg), ((object)instance).GetType());
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureMsg), instance.GetType());
     }
     if(instance.activeSpecified)
     {
@@ -468,9 +468,9 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// wire instead of one or two.
   /// </summary>
   private static void Write(global::Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg instance, ProtoWriter writer) {
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg))
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg))
     {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg), ((object)instance).GetType());
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureRarityExchangeRatesMsg), instance.GetType());
     }
     if(instance.idSpecified)
     {
@@ -524,9 +524,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.Content.LureShopOrderMsg instance, ProtoWriter writer) {
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureShopOrderMsg))
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureShopOrderMsg))
     {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureShopOrderMsg), ((object)instance).GetType());
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureShopOrderMsg), instance.GetType());
     }
     if(instance.idSpecified)
     {
@@ -581,9 +581,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.Content.LureShopParamMsg instance, ProtoWriter writer) {
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureShopParamMsg))
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LureShopParamMsg))
     {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureShopParamMsg), ((object)instance).GetType());
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LureShopParamMsg), instance.GetType());
     }
     if(instance.idSpecified)
     {

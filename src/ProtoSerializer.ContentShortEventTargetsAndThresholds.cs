@@ -23,7 +23,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             // Only the exact ShortEventTargetsGroup type is accepted. A derived instance throws
             // here rather than being written with its extra data silently dropped.
-            if((object) obj.GetType() != typeof(ShortEventTargetsGroup)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShortEventTargetsGroup), obj.GetType());
+            if(obj.GetType() != typeof(ShortEventTargetsGroup)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShortEventTargetsGroup), obj.GetType());
 
             // Nested messages have no Specified flag, so a null reference is the only thing that
             // leaves this field out.
@@ -337,7 +337,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(ShortEventThreshold obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Exact-type check: subclasses are rejected.
-            if((object) obj.GetType() != typeof(ShortEventThreshold)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShortEventThreshold), obj.GetType());
+            if(obj.GetType() != typeof(ShortEventThreshold)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShortEventThreshold), obj.GetType());
 
             // A null arrow writes nothing, and no flag can force an empty arrow entry.
             AssetBundleEntry tmpArrow = obj.arrow;
@@ -497,7 +497,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(ShortEventThresholdRef obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if((object) obj.GetType() != typeof(ShortEventThresholdRef)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShortEventThresholdRef), obj.GetType());
+            if(obj.GetType() != typeof(ShortEventThresholdRef)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShortEventThresholdRef), obj.GetType());
 
             if(obj.goalSpecified)
             {
@@ -582,7 +582,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(SinglePriceModel obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if((object) obj.GetType() != typeof(SinglePriceModel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SinglePriceModel), obj.GetType());
+            if(obj.GetType() != typeof(SinglePriceModel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SinglePriceModel), obj.GetType());
 
             if(obj.idSpecified)
             {
@@ -689,7 +689,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(SpecialPerkSchedule obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Exact-type check: subclasses are rejected.
-            if((object) obj.GetType() != typeof(SpecialPerkSchedule)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SpecialPerkSchedule), obj.GetType());
+            if(obj.GetType() != typeof(SpecialPerkSchedule)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SpecialPerkSchedule), obj.GetType());
 
             if(obj.idSpecified)
             {

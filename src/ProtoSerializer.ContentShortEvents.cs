@@ -10,7 +10,7 @@ public sealed partial class ProtoSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass would have its extra members silently
         // dropped, so it is rejected with an exception instead of being written partially.
-        if ((object) msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg))
+        if (msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg))
             TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg), msg.GetType());
         // Repeated sub-messages are written unpacked, each with its own header. Field 1 with wire
         // type 2 (length-delimited) gives the header byte (1 << 3) | 2 = 10 before every
@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventConditionMsg eventConditionMsg in eventConditionMsgList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) eventConditionMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(eventConditionMsg, writer);
                 // The nested Write runs between StartSubItem and EndSubItem. The token lets the
                 // writer fill in the length prefix once the child's size is known.
                 ProtoSerializer.Write(eventConditionMsg, writer);
@@ -34,7 +34,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventIdGoalMsg eventIdGoalMsg in eventIdGoalMsgList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) eventIdGoalMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(eventIdGoalMsg, writer);
                 ProtoSerializer.Write(eventIdGoalMsg, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -87,7 +87,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             // NoteObject registers the new instance with the reader before any of
                             // its fields are read. It must stay directly after construction so
                             // that reference tracking in the reader sees the object first.
-                            ProtoReader.NoteObject((object) eventIdTargetMsg, reader);
+                            ProtoReader.NoteObject(eventIdTargetMsg, reader);
                             msg = eventIdTargetMsg;
                         }
                         reader.AppendExtensionData((IExtensible) msg);
@@ -97,7 +97,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (msg == null)
                         {
                             Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg eventIdTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg();
-                            ProtoReader.NoteObject((object) eventIdTargetMsg, reader);
+                            ProtoReader.NoteObject(eventIdTargetMsg, reader);
                             msg = eventIdTargetMsg;
                         }
                         // The id setter is skipped when ReadString returns null, but idSpecified
@@ -113,7 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (msg == null)
                     {
                         Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg eventIdTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg();
-                        ProtoReader.NoteObject((object) eventIdTargetMsg, reader);
+                        ProtoReader.NoteObject(eventIdTargetMsg, reader);
                         msg = eventIdTargetMsg;
                     }
                     List<Assets.Code.Model.Proto.Content.EventIdGoalMsg> eventIdGoalMsgList = msg.goals;
@@ -145,7 +145,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (msg == null)
                 {
                     Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg eventIdTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg();
-                    ProtoReader.NoteObject((object) eventIdTargetMsg, reader);
+                    ProtoReader.NoteObject(eventIdTargetMsg, reader);
                     msg = eventIdTargetMsg;
                 }
                 // A condition run is handled like the goals: the same field number repeated back
@@ -171,7 +171,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (msg == null)
         {
             Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg eventIdTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg();
-            ProtoReader.NoteObject((object) eventIdTargetMsg, reader);
+            ProtoReader.NoteObject(eventIdTargetMsg, reader);
             msg = eventIdTargetMsg;
         }
         return msg;
@@ -183,7 +183,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg msg, ProtoWriter writer)
     {
-        if ((object) msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg))
+        if (msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg))
             TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg), msg.GetType());
         List<Assets.Code.Model.Proto.Content.EventConditionMsg> eventConditionMsgList = msg.conditions;
         if (eventConditionMsgList != null)
@@ -191,7 +191,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventConditionMsg eventConditionMsg in eventConditionMsgList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) eventConditionMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(eventConditionMsg, writer);
                 ProtoSerializer.Write(eventConditionMsg, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -202,7 +202,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventIntGoalMsg eventIntGoalMsg in eventIntGoalMsgList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) eventIntGoalMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(eventIntGoalMsg, writer);
                 ProtoSerializer.Write(eventIntGoalMsg, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -240,7 +240,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (msg == null)
                         {
                             Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg eventIntTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg();
-                            ProtoReader.NoteObject((object) eventIntTargetMsg, reader);
+                            ProtoReader.NoteObject(eventIntTargetMsg, reader);
                             msg = eventIntTargetMsg;
                         }
                         reader.AppendExtensionData((IExtensible) msg);
@@ -250,7 +250,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (msg == null)
                         {
                             Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg eventIntTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg();
-                            ProtoReader.NoteObject((object) eventIntTargetMsg, reader);
+                            ProtoReader.NoteObject(eventIntTargetMsg, reader);
                             msg = eventIntTargetMsg;
                         }
                         string str = reader.ReadString();
@@ -264,7 +264,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (msg == null)
                     {
                         Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg eventIntTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg();
-                        ProtoReader.NoteObject((object) eventIntTargetMsg, reader);
+                        ProtoReader.NoteObject(eventIntTargetMsg, reader);
                         msg = eventIntTargetMsg;
                     }
                     List<Assets.Code.Model.Proto.Content.EventIntGoalMsg> eventIntGoalMsgList = msg.goals;
@@ -287,7 +287,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (msg == null)
                 {
                     Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg eventIntTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg();
-                    ProtoReader.NoteObject((object) eventIntTargetMsg, reader);
+                    ProtoReader.NoteObject(eventIntTargetMsg, reader);
                     msg = eventIntTargetMsg;
                 }
                 eventConditionMsgList = msg.conditions;
@@ -308,7 +308,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (msg == null)
         {
             Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg eventIntTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg();
-            ProtoReader.NoteObject((object) eventIntTargetMsg, reader);
+            ProtoReader.NoteObject(eventIntTargetMsg, reader);
             msg = eventIntTargetMsg;
         }
         return msg;
@@ -320,7 +320,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ShortEventMsg msg, ProtoWriter writer)
     {
-        if ((object) msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventMsg))
+        if (msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventMsg))
             TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.ShortEventMsg), msg.GetType());
         List<Assets.Code.Model.Proto.Content.EventBasketRefMsg> basketRefMsgList = msg.baskets;
         if (basketRefMsgList != null)
@@ -328,7 +328,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventBasketRefMsg basketRefMsg in basketRefMsgList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) basketRefMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(basketRefMsg, writer);
                 ProtoSerializer.Write(basketRefMsg, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -399,7 +399,7 @@ public sealed partial class ProtoSerializer : TypeModel
                                 if (msg == null)
                                 {
                                     Assets.Code.Model.Proto.Content.ShortEventMsg shortEventMsg = new Assets.Code.Model.Proto.Content.ShortEventMsg();
-                                    ProtoReader.NoteObject((object) shortEventMsg, reader);
+                                    ProtoReader.NoteObject(shortEventMsg, reader);
                                     msg = shortEventMsg;
                                 }
                                 reader.AppendExtensionData((IExtensible) msg);
@@ -409,7 +409,7 @@ public sealed partial class ProtoSerializer : TypeModel
                                 if (msg == null)
                                 {
                                     Assets.Code.Model.Proto.Content.ShortEventMsg shortEventMsg = new Assets.Code.Model.Proto.Content.ShortEventMsg();
-                                    ProtoReader.NoteObject((object) shortEventMsg, reader);
+                                    ProtoReader.NoteObject(shortEventMsg, reader);
                                     msg = shortEventMsg;
                                 }
                                 string str = reader.ReadString();
@@ -423,7 +423,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             if (msg == null)
                             {
                                 Assets.Code.Model.Proto.Content.ShortEventMsg shortEventMsg = new Assets.Code.Model.Proto.Content.ShortEventMsg();
-                                ProtoReader.NoteObject((object) shortEventMsg, reader);
+                                ProtoReader.NoteObject(shortEventMsg, reader);
                                 msg = shortEventMsg;
                             }
                             // A zero read from the wire still sets showPrioritySpecified. The
@@ -439,7 +439,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (msg == null)
                         {
                             Assets.Code.Model.Proto.Content.ShortEventMsg shortEventMsg = new Assets.Code.Model.Proto.Content.ShortEventMsg();
-                            ProtoReader.NoteObject((object) shortEventMsg, reader);
+                            ProtoReader.NoteObject(shortEventMsg, reader);
                             msg = shortEventMsg;
                         }
                         // Same presence rule for levelDifficulty: any value read, including 0 or a
@@ -454,7 +454,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (msg == null)
                     {
                         Assets.Code.Model.Proto.Content.ShortEventMsg shortEventMsg = new Assets.Code.Model.Proto.Content.ShortEventMsg();
-                        ProtoReader.NoteObject((object) shortEventMsg, reader);
+                        ProtoReader.NoteObject(shortEventMsg, reader);
                         msg = shortEventMsg;
                     }
                     string str = reader.ReadString();
@@ -468,7 +468,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (msg == null)
                 {
                     Assets.Code.Model.Proto.Content.ShortEventMsg shortEventMsg = new Assets.Code.Model.Proto.Content.ShortEventMsg();
-                    ProtoReader.NoteObject((object) shortEventMsg, reader);
+                    ProtoReader.NoteObject(shortEventMsg, reader);
                     msg = shortEventMsg;
                 }
                 basketRefMsgList = msg.baskets;
@@ -493,7 +493,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (msg == null)
         {
             Assets.Code.Model.Proto.Content.ShortEventMsg shortEventMsg = new Assets.Code.Model.Proto.Content.ShortEventMsg();
-            ProtoReader.NoteObject((object) shortEventMsg, reader);
+            ProtoReader.NoteObject(shortEventMsg, reader);
             msg = shortEventMsg;
         }
         return msg;
@@ -505,7 +505,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg msg, ProtoWriter writer)
     {
-        if ((object) msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg))
+        if (msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg))
             TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg), msg.GetType());
         List<Assets.Code.Model.Proto.Content.EventConditionMsg> eventConditionMsgList = msg.conditions;
         if (eventConditionMsgList != null)
@@ -513,7 +513,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventConditionMsg eventConditionMsg in eventConditionMsgList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) eventConditionMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(eventConditionMsg, writer);
                 ProtoSerializer.Write(eventConditionMsg, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -524,7 +524,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventNoneGoalMsg eventNoneGoalMsg in eventNoneGoalMsgList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) eventNoneGoalMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(eventNoneGoalMsg, writer);
                 ProtoSerializer.Write(eventNoneGoalMsg, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -561,7 +561,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (msg == null)
                         {
                             Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg eventNoneTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg();
-                            ProtoReader.NoteObject((object) eventNoneTargetMsg, reader);
+                            ProtoReader.NoteObject(eventNoneTargetMsg, reader);
                             msg = eventNoneTargetMsg;
                         }
                         reader.AppendExtensionData((IExtensible) msg);
@@ -571,7 +571,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (msg == null)
                         {
                             Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg eventNoneTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg();
-                            ProtoReader.NoteObject((object) eventNoneTargetMsg, reader);
+                            ProtoReader.NoteObject(eventNoneTargetMsg, reader);
                             msg = eventNoneTargetMsg;
                         }
                         string str = reader.ReadString();
@@ -585,7 +585,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (msg == null)
                     {
                         Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg eventNoneTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg();
-                        ProtoReader.NoteObject((object) eventNoneTargetMsg, reader);
+                        ProtoReader.NoteObject(eventNoneTargetMsg, reader);
                         msg = eventNoneTargetMsg;
                     }
                     List<Assets.Code.Model.Proto.Content.EventNoneGoalMsg> eventNoneGoalMsgList = msg.goals;
@@ -608,7 +608,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (msg == null)
                 {
                     Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg eventNoneTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg();
-                    ProtoReader.NoteObject((object) eventNoneTargetMsg, reader);
+                    ProtoReader.NoteObject(eventNoneTargetMsg, reader);
                     msg = eventNoneTargetMsg;
                 }
                 eventConditionMsgList = msg.conditions;
@@ -629,7 +629,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (msg == null)
         {
             Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg eventNoneTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg();
-            ProtoReader.NoteObject((object) eventNoneTargetMsg, reader);
+            ProtoReader.NoteObject(eventNoneTargetMsg, reader);
             msg = eventNoneTargetMsg;
         }
         return msg;
@@ -641,7 +641,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg msg, ProtoWriter writer)
     {
-        if ((object) msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg))
+        if (msg.GetType() != typeof (Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg))
             TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg), msg.GetType());
         List<Assets.Code.Model.Proto.Content.EventConditionMsg> eventConditionMsgList = msg.conditions;
         if (eventConditionMsgList != null)
@@ -649,7 +649,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventConditionMsg eventConditionMsg in eventConditionMsgList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) eventConditionMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(eventConditionMsg, writer);
                 ProtoSerializer.Write(eventConditionMsg, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -660,7 +660,7 @@ public sealed partial class ProtoSerializer : TypeModel
             foreach (Assets.Code.Model.Proto.Content.EventPerkGoalMsg eventPerkGoalMsg in eventPerkGoalMsgList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) eventPerkGoalMsg, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(eventPerkGoalMsg, writer);
                 ProtoSerializer.Write(eventPerkGoalMsg, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -698,7 +698,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (msg == null)
                         {
                             Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg eventPerkTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg();
-                            ProtoReader.NoteObject((object) eventPerkTargetMsg, reader);
+                            ProtoReader.NoteObject(eventPerkTargetMsg, reader);
                             msg = eventPerkTargetMsg;
                         }
                         reader.AppendExtensionData((IExtensible) msg);
@@ -708,7 +708,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (msg == null)
                         {
                             Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg eventPerkTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg();
-                            ProtoReader.NoteObject((object) eventPerkTargetMsg, reader);
+                            ProtoReader.NoteObject(eventPerkTargetMsg, reader);
                             msg = eventPerkTargetMsg;
                         }
                         string str = reader.ReadString();
@@ -722,7 +722,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (msg == null)
                     {
                         Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg eventPerkTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg();
-                        ProtoReader.NoteObject((object) eventPerkTargetMsg, reader);
+                        ProtoReader.NoteObject(eventPerkTargetMsg, reader);
                         msg = eventPerkTargetMsg;
                     }
                     List<Assets.Code.Model.Proto.Content.EventPerkGoalMsg> eventPerkGoalMsgList = msg.goals;
@@ -745,7 +745,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (msg == null)
                 {
                     Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg eventPerkTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg();
-                    ProtoReader.NoteObject((object) eventPerkTargetMsg, reader);
+                    ProtoReader.NoteObject(eventPerkTargetMsg, reader);
                     msg = eventPerkTargetMsg;
                 }
                 eventConditionMsgList = msg.conditions;
@@ -766,7 +766,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (msg == null)
         {
             Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg eventPerkTargetMsg = new Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg();
-            ProtoReader.NoteObject((object) eventPerkTargetMsg, reader);
+            ProtoReader.NoteObject(eventPerkTargetMsg, reader);
             msg = eventPerkTargetMsg;
         }
         return msg;

@@ -15,7 +15,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // Only the exact type is accepted, because this writer only knows this type's own fields.
         // A subclass would lose its extra members without any error, so it is rejected here
         // instead.
-        if ((object)obj.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.TutorialMiniStepMsg)) {
+        if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.TutorialMiniStepMsg)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.TutorialMiniStepMsg), obj.GetType());
         }
         // A null list and an empty list both write nothing. A reader therefore cannot tell them
@@ -261,7 +261,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Assets.Code.Model.Proto.Content.TutorialMsg obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted, because a subclass's extra members would be dropped
         // without any error.
-        if ((object)obj.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.TutorialMsg)) {
+        if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.TutorialMsg)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.TutorialMsg), obj.GetType());
         }
         if (obj.afterPlayerStateSpecified) {
@@ -544,7 +544,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// is set.
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.TutorialPlayerBuffMsg obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.TutorialPlayerBuffMsg)) {
+        if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.TutorialPlayerBuffMsg)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.TutorialPlayerBuffMsg), obj.GetType());
         }
         if (obj.amountSpecified) {
@@ -624,7 +624,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// by its Specified flag.
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.TutorialPlayerLureMsg obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.TutorialPlayerLureMsg)) {
+        if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.TutorialPlayerLureMsg)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.TutorialPlayerLureMsg), obj.GetType());
         }
         if (obj.amountSpecified) {
@@ -723,7 +723,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// through the mini-step Write overload.
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.TutorialStepMsg obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(Assets.Code.Model.Proto.Content.TutorialStepMsg)) {
+        if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.TutorialStepMsg)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.TutorialStepMsg), obj.GetType());
         }
         if (obj.canSkipSpecified) {

@@ -19,7 +19,7 @@ using Assets.Code.Model.Proto;
           // reader right after construction, before any of its fields are filled.
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -30,7 +30,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -41,7 +41,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -52,7 +52,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -63,7 +63,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -74,7 +74,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -85,7 +85,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -96,7 +96,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           string text = reader.ReadString();
@@ -111,7 +111,7 @@ using Assets.Code.Model.Proto;
           // senders can add fields without breaking this reader.
           if (message == null)
           {
-            object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+            object created = message = new Assets.Code.Model.Proto.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
@@ -121,7 +121,7 @@ using Assets.Code.Model.Proto;
       // than null.
       if (message == null)
       {
-        object created = (object)(message = new Assets.Code.Model.Proto.DeviceInfo());
+        object created = message = new Assets.Code.Model.Proto.DeviceInfo();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
       }
       return message;
@@ -133,8 +133,8 @@ using Assets.Code.Model.Proto;
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.DeviceInfo message, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) message).GetType() != typeof (Assets.Code.Model.Proto.DeviceInfo))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DeviceInfo), ((object) message).GetType());
+      if (message.GetType() != typeof (Assets.Code.Model.Proto.DeviceInfo))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DeviceInfo), message.GetType());
       if (message.graphicsMemorySizeSpecified)
       {
         int graphicsMemorySize = message.graphicsMemorySize;
@@ -193,8 +193,8 @@ using Assets.Code.Model.Proto;
     {
       // Only the exact type is accepted. A subclass throws because this writer knows nothing of
       // the subclass's extra fields.
-      if (((object) message).GetType() != typeof (Assets.Code.Model.Proto.DonateRequestInfo))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DonateRequestInfo), ((object) message).GetType());
+      if (message.GetType() != typeof (Assets.Code.Model.Proto.DonateRequestInfo))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DonateRequestInfo), message.GetType());
       Assets.Code.Model.Proto.DonateRequestInfo.Status status = message.status;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // Enum members map to fixed wire numbers, RECEIVED to 1 and WAITING to 2, not to their CLR
@@ -209,7 +209,7 @@ using Assets.Code.Model.Proto;
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) status);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
           break;
       }
       int timeToNext = message.timeToNext;
@@ -227,7 +227,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DonateRequestInfo());
+            object created = message = new Assets.Code.Model.Proto.DonateRequestInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           int value = reader.ReadInt32();
@@ -253,7 +253,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DonateRequestInfo());
+            object created = message = new Assets.Code.Model.Proto.DonateRequestInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           int value = reader.ReadInt32();
@@ -263,7 +263,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DonateRequestInfo());
+            object created = message = new Assets.Code.Model.Proto.DonateRequestInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
@@ -271,7 +271,7 @@ using Assets.Code.Model.Proto;
       }
       if (message == null)
       {
-        object created = (object) (message = new Assets.Code.Model.Proto.DonateRequestInfo());
+        object created = message = new Assets.Code.Model.Proto.DonateRequestInfo();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
       }
       return message;
@@ -293,7 +293,7 @@ using Assets.Code.Model.Proto;
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) status);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
           break;
       }
     }
@@ -323,8 +323,8 @@ using Assets.Code.Model.Proto;
 
     private static void Write(Assets.Code.Model.Proto.DonationGiverInfo message, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) message).GetType() != typeof (Assets.Code.Model.Proto.DonationGiverInfo))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DonationGiverInfo), ((object) message).GetType());
+      if (message.GetType() != typeof (Assets.Code.Model.Proto.DonationGiverInfo))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DonationGiverInfo), message.GetType());
       // A null name is left out entirely, but amount is always written, so a reader sees amount 0
       // even when it was never set.
       string name = message.name;
@@ -348,7 +348,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DonationGiverInfo());
+            object created = message = new Assets.Code.Model.Proto.DonationGiverInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           string text = reader.ReadString();
@@ -359,7 +359,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DonationGiverInfo());
+            object created = message = new Assets.Code.Model.Proto.DonationGiverInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           int value = reader.ReadInt32();
@@ -369,7 +369,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DonationGiverInfo());
+            object created = message = new Assets.Code.Model.Proto.DonationGiverInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
@@ -377,7 +377,7 @@ using Assets.Code.Model.Proto;
       }
       if (message == null)
       {
-        object created = (object) (message = new Assets.Code.Model.Proto.DonationGiverInfo());
+        object created = message = new Assets.Code.Model.Proto.DonationGiverInfo();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
       }
       return message;
@@ -385,8 +385,8 @@ using Assets.Code.Model.Proto;
 
     private static void Write(Assets.Code.Model.Proto.DuelBoosterInfo message, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) message).GetType() != typeof (Assets.Code.Model.Proto.DuelBoosterInfo))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelBoosterInfo), ((object) message).GetType());
+      if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelBoosterInfo))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelBoosterInfo), message.GetType());
       int stacked = message.stacked;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(stacked, writer);
@@ -416,7 +416,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DuelBoosterInfo());
+            object created = message = new Assets.Code.Model.Proto.DuelBoosterInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -426,7 +426,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DuelBoosterInfo());
+            object created = message = new Assets.Code.Model.Proto.DuelBoosterInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -436,7 +436,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DuelBoosterInfo());
+            object created = message = new Assets.Code.Model.Proto.DuelBoosterInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           value = reader.ReadInt32();
@@ -446,7 +446,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DuelBoosterInfo());
+            object created = message = new Assets.Code.Model.Proto.DuelBoosterInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           bool enabled = reader.ReadBoolean();
@@ -456,7 +456,7 @@ using Assets.Code.Model.Proto;
         {
           if (message == null)
           {
-            object created = (object) (message = new Assets.Code.Model.Proto.DuelBoosterInfo());
+            object created = message = new Assets.Code.Model.Proto.DuelBoosterInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
           }
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
@@ -464,7 +464,7 @@ using Assets.Code.Model.Proto;
       }
       if (message == null)
       {
-        object created = (object) (message = new Assets.Code.Model.Proto.DuelBoosterInfo());
+        object created = message = new Assets.Code.Model.Proto.DuelBoosterInfo();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
       }
       return message;
@@ -478,8 +478,8 @@ using Assets.Code.Model.Proto;
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.DuelFinishedMessage message, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) message).GetType() != typeof (Assets.Code.Model.Proto.DuelFinishedMessage))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelFinishedMessage), ((object) message).GetType());
+      if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelFinishedMessage))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelFinishedMessage), message.GetType());
       Assets.Code.Model.Proto.DuelResult result = message.result;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // DuelResult is written as 0, 1 and 2, while DonateRequestInfo.Status uses 1 and 2. Any enum
@@ -497,7 +497,7 @@ using Assets.Code.Model.Proto;
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) result);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
           break;
       }
       bool opponentCanceled = message.opponentCanceled;
@@ -510,7 +510,7 @@ using Assets.Code.Model.Proto;
       if (reward != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) reward, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
         ProtoSerializer.Write(reward, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -518,7 +518,7 @@ using Assets.Code.Model.Proto;
       if (duelRewardByOrder != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) duelRewardByOrder, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(duelRewardByOrder, writer);
         ProtoSerializer.Write(duelRewardByOrder, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -526,7 +526,7 @@ using Assets.Code.Model.Proto;
       if (opponentProfile != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) opponentProfile, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(opponentProfile, writer);
         ProtoSerializer.Write(opponentProfile, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -571,7 +571,7 @@ using Assets.Code.Model.Proto;
           {
             Assets.Code.Model.Proto.DuelFishScore current = enumerator.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
             ProtoSerializer.Write(current, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -593,7 +593,7 @@ using Assets.Code.Model.Proto;
           {
             Assets.Code.Model.Proto.DuelFishScore current = enumerator.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
             ProtoSerializer.Write(current, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -633,7 +633,7 @@ using Assets.Code.Model.Proto;
       if (opponentGearInfo != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) opponentGearInfo, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(opponentGearInfo, writer);
         ProtoSerializer.Write(opponentGearInfo, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }

@@ -24,7 +24,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           // The instance is created on the first field rather than up front, and NoteObject
           // registers it with the reader before any nested read can refer back to it.
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           int_ = reader.ReadInt32();
           // Only wire values 0, 1 and 2 map to DuelResult. Any other number, negative ones
           // included, is rejected instead of being cast blindly.
@@ -48,19 +48,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 2:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           bool flag = reader.ReadBoolean();
           message.opponentCanceled = flag;
           continue;
         case 3:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           int_ = reader.ReadInt32();
           message.gainTrophies = int_;
           continue;
         case 4:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           // Passes the current reward in, so a second field-4 entry in the same stream merges into
           // it instead of replacing it.
           Assets.Code.Model.Proto.ClaimableReward reward = message.reward;
@@ -76,7 +76,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 5:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           Assets.Code.Model.Proto.ClaimableReward duelRewardByOrder = message.duelRewardByOrder;
           token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.ClaimableReward reward2 = ProtoSerializer.Read(duelRewardByOrder, reader);
@@ -87,7 +87,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 6:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           Assets.Code.Model.Proto.PlayerGeneralInfo opponentProfile = message.opponentProfile;
           token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.PlayerGeneralInfo generalInfo = ProtoSerializer.Read(opponentProfile, reader);
@@ -98,7 +98,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 7:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           string str1 = reader.ReadString();
           // A null string leaves the previous fisheryId in place.
           if (str1 != null)
@@ -106,7 +106,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 8:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           System.Collections.Generic.List<string> fishIds = message.fishIds;
           if (fishIds == null)
             message.fishIds = fishIds = new System.Collections.Generic.List<string>();
@@ -122,7 +122,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 9:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore> playerFishScores = message.playerFishScores;
           if (playerFishScores == null)
             message.playerFishScores = playerFishScores = new System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore>();
@@ -141,7 +141,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 10:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore> opponentFishScores = message.opponentFishScores;
           if (opponentFishScores == null)
             message.opponentFishScores = opponentFishScores = new System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore>();
@@ -160,45 +160,45 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 11:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           bool flag1 = reader.ReadBoolean();
           message.timedBooster = flag1;
           continue;
         case 12:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           int_ = reader.ReadInt32();
           message.previousThropies = int_;
           continue;
         case 13:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           int_ = reader.ReadInt32();
           message.finishThropies = int_;
           continue;
         case 14:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           string str2 = reader.ReadString();
           if (str2 != null)
             message.previousLeague = str2;
           continue;
         case 15:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           string str3 = reader.ReadString();
           if (str3 != null)
             message.finishLeague = str3;
           continue;
         case 16:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           bool flag2 = reader.ReadBoolean();
           message.reachLimit = flag2;
           continue;
         case 17:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           Assets.Code.Model.Proto.GearSimpleInfo opponentGearInfo = message.opponentGearInfo;
           token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.GearSimpleInfo simpleInfo = ProtoSerializer.Read(opponentGearInfo, reader);
@@ -209,19 +209,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 18:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           int_ = reader.ReadInt32();
           message.playerEarnedAnchors = int_;
           continue;
         case 19:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           bool flag3 = reader.ReadBoolean();
           message.canParticipateInchest = flag3;
           continue;
         case 20:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           int_ = reader.ReadInt32();
           message.playerEarnedClanAnchors = int_;
           continue;
@@ -229,13 +229,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // data.
         default:
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
           continue;
       }
     // An empty message, with zero fields on the wire, still returns a non-null instance.
     if (message == null)
-      ProtoBuf.ProtoReader.NoteObject((object)(message = new Assets.Code.Model.Proto.DuelFinishedMessage()), reader);
+      ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
     return message;
   }
 
@@ -243,8 +243,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   {
     // Requires the exact type. A subclass instance throws, because this layout writes no subtype
     // information.
-    if ((object)((object) message).GetType() != (object) typeof (Assets.Code.Model.Proto.DuelFishScore))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelFishScore), ((object) message).GetType());
+    if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelFishScore))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelFishScore), message.GetType());
     string fishId = message.fishId;
     // A null fishId writes no field 1 at all. The reader then leaves fishId at whatever the target
     // already holds.
@@ -277,7 +277,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       if (field == 1)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelFishScore()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFishScore(), reader);
         string str = reader.ReadString();
         if (str != null)
           message.fishId = str;
@@ -285,26 +285,26 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       else if (field == 2)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelFishScore()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFishScore(), reader);
         int_ = reader.ReadInt32();
         message.score = int_;
       }
       else
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelFishScore()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFishScore(), reader);
         reader.AppendExtensionData((ProtoBuf.IExtensible) message);
       }
     }
     if (message == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelFishScore()), reader);
+      ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFishScore(), reader);
     return message;
   }
 
   private static void Write(Assets.Code.Model.Proto.DuelInterruptMessage message, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)((object) message).GetType() != (object) typeof (Assets.Code.Model.Proto.DuelInterruptMessage))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelInterruptMessage), ((object) message).GetType());
+    if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelInterruptMessage))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelInterruptMessage), message.GetType());
     // This message has no known fields. Only stored extension data reaches the wire, so a new
     // instance serializes to zero bytes.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
@@ -316,18 +316,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     while (reader.ReadFieldHeader() > 0)
     {
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelInterruptMessage()), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelInterruptMessage(), reader);
       reader.AppendExtensionData((ProtoBuf.IExtensible) message);
     }
     if (message == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelInterruptMessage()), reader);
+      ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelInterruptMessage(), reader);
     return message;
   }
 
   private static void Write(Assets.Code.Model.Proto.DuelOpponentCaughtFish message, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)((object) message).GetType() != (object) typeof (Assets.Code.Model.Proto.DuelOpponentCaughtFish))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelOpponentCaughtFish), ((object) message).GetType());
+    if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelOpponentCaughtFish))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelOpponentCaughtFish), message.GetType());
     string fishId = message.fishId;
     if (fishId != null)
     {
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // WireType.String marks a length-delimited entry. StartSubItem reserves the length and
         // EndSubItem fills it in once the perk's bytes are known.
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-        object instance = (object) perkInSlot;
+        object instance = perkInSlot;
         ProtoBuf.ProtoWriter state = writer;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance, state);
         ProtoSerializer.Write(perkInSlot, state);
@@ -384,7 +384,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       if (field == 1)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish(), reader);
         string str = reader.ReadString();
         if (str != null)
           message.fishId = str;
@@ -392,14 +392,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       else if (field == 2)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish(), reader);
         int_ = reader.ReadInt32();
         message.fishPoints = int_;
       }
       else if (field == 3)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish(), reader);
         // Reads into the existing perks list when the target already has one.
         System.Collections.Generic.List<Assets.Code.Model.Proto.PerkInSlot> perks = message.perks;
         if (perks == null)
@@ -419,7 +419,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       else if (field == 4)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish(), reader);
         System.Collections.Generic.List<string> buffs = message.buffs;
         if (buffs == null)
           message.buffs = buffs = new System.Collections.Generic.List<string>();
@@ -433,19 +433,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       else
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish(), reader);
         reader.AppendExtensionData((ProtoBuf.IExtensible) message);
       }
     }
     if (message == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish()), reader);
+      ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish(), reader);
     return message;
   }
 
   private static void Write(Assets.Code.Model.Proto.DuelRankingEntry message, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)((object) message).GetType() != (object) typeof (Assets.Code.Model.Proto.DuelRankingEntry))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelRankingEntry), ((object) message).GetType());
+    if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelRankingEntry))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelRankingEntry), message.GetType());
     // place and points are always written, even when 0. playerInfo is written only when non-null.
     int place = message.place;
     // Fields are written in ascending number order: 1, then 2, then 3.
@@ -455,7 +455,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (generalInfo != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) generalInfo, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(generalInfo, writer);
       ProtoSerializer.Write(generalInfo, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -474,14 +474,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       if (field == 1)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRankingEntry()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRankingEntry(), reader);
         int_ = reader.ReadInt32();
         message.place = int_;
       }
       else if (field == 2)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRankingEntry()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRankingEntry(), reader);
         // A field-2 entry merges into any playerInfo the target already holds.
         Assets.Code.Model.Proto.PlayerGeneralInfo generalInfo = message.playerInfo;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -494,26 +494,26 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       else if (field == 3)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRankingEntry()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRankingEntry(), reader);
         int_ = reader.ReadInt32();
         message.points = int_;
       }
       else
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRankingEntry()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRankingEntry(), reader);
         reader.AppendExtensionData((ProtoBuf.IExtensible) message);
       }
     }
     if (message == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRankingEntry()), reader);
+      ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRankingEntry(), reader);
     return message;
   }
 
   private static void Write(Assets.Code.Model.Proto.DuelRefreshReply message, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)((object) message).GetType() != (object) typeof (Assets.Code.Model.Proto.DuelRefreshReply))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelRefreshReply), ((object) message).GetType());
+    if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelRefreshReply))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelRefreshReply), message.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
   }
 
@@ -522,18 +522,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     while (reader.ReadFieldHeader() > 0)
     {
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRefreshReply()), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRefreshReply(), reader);
       reader.AppendExtensionData((ProtoBuf.IExtensible) message);
     }
     if (message == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRefreshReply()), reader);
+      ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRefreshReply(), reader);
     return message;
   }
 
   private static void Write(Assets.Code.Model.Proto.DuelRefreshRequest message, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)((object) message).GetType() != (object) typeof (Assets.Code.Model.Proto.DuelRefreshRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelRefreshRequest), ((object) message).GetType());
+    if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelRefreshRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelRefreshRequest), message.GetType());
     // Written for both values: false becomes 0x08 0x00 and true becomes 0x08 0x01. The reader
     // therefore always sees field 1.
     bool isMatched = message.isMatched;
@@ -550,19 +550,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       if (field == 1)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRefreshRequest()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRefreshRequest(), reader);
         bool flag = reader.ReadBoolean();
         message.isMatched = flag;
       }
       else
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRefreshRequest()), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRefreshRequest(), reader);
         reader.AppendExtensionData((ProtoBuf.IExtensible) message);
       }
     }
     if (message == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (message = new Assets.Code.Model.Proto.DuelRefreshRequest()), reader);
+      ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRefreshRequest(), reader);
     return message;
   }
 
@@ -589,7 +589,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       default:
         // An out-of-range DuelResult throws here instead of putting an unreadable number on the
         // wire.
-        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
+        ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -621,8 +621,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static void Write(Assets.Code.Model.Proto.DuelSelectFishInfo message, ProtoBuf.ProtoWriter writer)
   {
-    if ((object)((object) message).GetType() != (object) typeof (Assets.Code.Model.Proto.DuelSelectFishInfo))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelSelectFishInfo), ((object) message).GetType());
+    if (message.GetType() != typeof (Assets.Code.Model.Proto.DuelSelectFishInfo))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.DuelSelectFishInfo), message.GetType());
     string fishId = message.fishId;
     if (fishId != null)
     {

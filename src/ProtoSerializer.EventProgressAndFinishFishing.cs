@@ -59,8 +59,8 @@ public sealed partial class ProtoSerializer: TypeModel {
   private static void Write(global::Assets.Code.Model.Proto.EventTargetsGroupProgress instance, ProtoWriter dest) {
     // Only the exact type is accepted; a subclass would lose its extra fields, so it throws
     // instead.
-    if(((object)(instance)).GetType() != typeof(global::Assets.Code.Model.Proto.EventTargetsGroupProgress))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.EventTargetsGroupProgress), ((object)(instance)).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.EventTargetsGroupProgress))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.EventTargetsGroupProgress), instance.GetType());
     string value;
     if((value = instance.groupId) != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -174,8 +174,8 @@ public sealed partial class ProtoSerializer: TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.EventThresholdAchieved instance, ProtoWriter dest) {
-    if(((object)(instance)).GetType() != typeof(global::Assets.Code.Model.Proto.EventThresholdAchieved))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.EventThresholdAchieved), ((object)(instance)).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.EventThresholdAchieved))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.EventThresholdAchieved), instance.GetType());
     global::Assets.Code.Model.Proto.EventInstanceId eventId;
     if((eventId = instance.eventId) != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -229,8 +229,8 @@ public sealed partial class ProtoSerializer: TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.ExitDuelReply instance, ProtoWriter dest) {
-    if(((object)(instance)).GetType() != typeof(global::Assets.Code.Model.Proto.ExitDuelReply))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.ExitDuelReply), ((object)(instance)).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.ExitDuelReply))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.ExitDuelReply), instance.GetType());
     if(instance.resultSpecified) {
       bool result = instance.result;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -264,8 +264,8 @@ public sealed partial class ProtoSerializer: TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.ExitDuelRequest instance, ProtoWriter dest) {
-    if(((object)(instance)).GetType() != typeof(global::Assets.Code.Model.Proto.ExitDuelRequest))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.ExitDuelRequest), ((object)(instance)).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.ExitDuelRequest))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.ExitDuelRequest), instance.GetType());
     // The request carries no fields of its own; only preserved unknown fields are written.
     ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -285,8 +285,8 @@ public sealed partial class ProtoSerializer: TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.FacebookStoreProductInfo instance, ProtoWriter dest) {
-    if(((object)(instance)).GetType() != typeof(global::Assets.Code.Model.Proto.FacebookStoreProductInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.FacebookStoreProductInfo), ((object)(instance)).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.FacebookStoreProductInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.FacebookStoreProductInfo), instance.GetType());
     string value;
     if((value = instance.id) != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -368,8 +368,8 @@ public sealed partial class ProtoSerializer: TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.FailureFinishFishingInfo instance, ProtoWriter dest) {
-    if(((object)(instance)).GetType() != typeof(global::Assets.Code.Model.Proto.FailureFinishFishingInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.FailureFinishFishingInfo), ((object)(instance)).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.FailureFinishFishingInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.FailureFinishFishingInfo), instance.GetType());
     // Either size bound may be missing; each is written only if its Specified flag is set.
     if(instance.atMostSizeSpecified) {
       int atMostSize = instance.atMostSize;
@@ -415,8 +415,8 @@ public sealed partial class ProtoSerializer: TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.FinishFishingReply instance, ProtoWriter dest) {
-    if(((object)(instance)).GetType() != typeof(global::Assets.Code.Model.Proto.FinishFishingReply))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.FinishFishingReply), ((object)(instance)).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.FinishFishingReply))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.FinishFishingReply), instance.GetType());
     global::Assets.Code.Model.Proto.FailureFinishFishingInfo failureInfo;
     if((failureInfo = instance.failureInfo) != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -477,8 +477,8 @@ public sealed partial class ProtoSerializer: TypeModel {
     return instance;
   }
   private static void Write(global::Assets.Code.Model.Proto.FinishFishingRequest instance, ProtoWriter dest) {
-    if(((object)(instance)).GetType() != typeof(global::Assets.Code.Model.Proto.FinishFishingRequest))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.FinishFishingRequest), ((object)(instance)).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.FinishFishingRequest))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Assets.Code.Model.Proto.FinishFishingRequest), instance.GetType());
     global::Assets.Code.Model.Proto.FinishFishingRequest.FishingResult result;
     // The enum is written as an explicit wire number per member, so renumbering or reordering the
     // C# enum does not change the bytes; the value 1 is never emitted here, and any member not

@@ -14,35 +14,35 @@ public sealed partial class ProtoSerializer : TypeModel
    {
     // The four scalar fields also set their matching Specified flag. This lets a field that was
     // present with value 0 be told apart from one that never arrived.
-    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.myPlace = source.ReadInt32();
     value.myPlaceSpecified = true;
     continue;
    }
    if (fieldNumber==2)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.myScore = source.ReadInt32();
     value.myScoreSpecified = true;
     continue;
    }
    if (fieldNumber==3)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.myClanPlace = source.ReadInt32();
     value.myClanPlaceSpecified = true;
     continue;
    }
    if (fieldNumber==4)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.myClanScore = source.ReadInt32();
     value.myClanScoreSpecified = true;
     continue;
    }
    if (fieldNumber==5)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     var tmp = value.membersRankingEntries;
     if (tmp == null) value.membersRankingEntries = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventRankingEntry>();
     // Remembers the current field number so the loop below keeps reading while the next header
@@ -63,7 +63,7 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    if (fieldNumber==6)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     var tmp = value.clansRankingEntries;
     if (tmp == null) value.clansRankingEntries = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventClanRankingEntry>();
     var old = source.FieldNumber;
@@ -78,7 +78,7 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    if (fieldNumber==7)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     Assets.Code.Model.Proto.ClanInfo tmp;
     // An existing ClanInfo is passed in, so a second field 7 merges into it instead of replacing
     // it.
@@ -92,11 +92,11 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    // Any field number not handled above is stored as extension data instead of being skipped. The
    // matching Write then emits it again, so unknown fields survive a round trip.
-   if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+   if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
    source.AppendExtensionData((ProtoBuf.IExtensible)value);
   }
   // An empty message, with no fields before the end, still produces a new, noted instance.
-  if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+  if (value == null) { value = new Assets.Code.Model.Proto.EventClanRankings(); ProtoBuf.ProtoReader.NoteObject(value, source); }
   return value;
  }
  /// <summary>
@@ -104,7 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel
  /// type's fields and would silently drop a subclass's own data.
  /// </summary>
  private static void Write(Assets.Code.Model.Proto.EventGoalProgress value, ProtoBuf.ProtoWriter dest){
-  if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.EventGoalProgress)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventGoalProgress), value.GetType());
+  if (value.GetType() != typeof (Assets.Code.Model.Proto.EventGoalProgress)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventGoalProgress), value.GetType());
   {
    System.String tmp = value.goalId;
    // A null goalId is omitted entirely. On read, a missing field leaves whatever value the target
@@ -136,7 +136,7 @@ public sealed partial class ProtoSerializer : TypeModel
   while ((fieldNumber = source.ReadFieldHeader()) > 0) {
    if (fieldNumber==1)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     {
      System.String tmp = source.ReadString();
      // ReadString result is only assigned when non-null, so an existing value is never cleared by
@@ -147,20 +147,20 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    if (fieldNumber==2)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.progress = source.ReadInt32();
     continue;
    }
    if (fieldNumber==3)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.achievedNumber = source.ReadInt32();
     continue;
    }
-   if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+   if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject(value, source); }
    source.AppendExtensionData((ProtoBuf.IExtensible)value);
   }
-  if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+  if (value == null) { value = new Assets.Code.Model.Proto.EventGoalProgress(); ProtoBuf.ProtoReader.NoteObject(value, source); }
   return value;
  }
  /// <summary>
@@ -168,7 +168,7 @@ public sealed partial class ProtoSerializer : TypeModel
  /// extension data.
  /// </summary>
  private static void Write(Assets.Code.Model.Proto.EventInstanceId value, ProtoBuf.ProtoWriter dest){
-  if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.EventInstanceId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventInstanceId), value.GetType());
+  if (value.GetType() != typeof (Assets.Code.Model.Proto.EventInstanceId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventInstanceId), value.GetType());
   {
    System.String tmp = value.instanceId;
    if(tmp != null)
@@ -204,7 +204,7 @@ public sealed partial class ProtoSerializer : TypeModel
   while ((fieldNumber = source.ReadFieldHeader()) > 0) {
    if (fieldNumber==1)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     {
      System.String tmp = source.ReadString();
      if (tmp != null) value.instanceId = tmp;
@@ -213,7 +213,7 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    if (fieldNumber==3)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     {
      System.String tmp = source.ReadString();
      if (tmp != null) value.eventId = tmp;
@@ -222,7 +222,7 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    if (fieldNumber==4)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     // The wire value is checked against the known members instead of being cast directly. An
     // unknown number raises an error instead of producing an undefined enum value.
     int wireValue = source.ReadInt32();
@@ -234,10 +234,10 @@ public sealed partial class ProtoSerializer : TypeModel
     }
     continue;
    }
-   if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+   if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject(value, source); }
    source.AppendExtensionData((ProtoBuf.IExtensible)value);
   }
-  if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+  if (value == null) { value = new Assets.Code.Model.Proto.EventInstanceId(); ProtoBuf.ProtoReader.NoteObject(value, source); }
   return value;
  }
  /// <summary>
@@ -273,7 +273,7 @@ public sealed partial class ProtoSerializer : TypeModel
  /// order. A null list writes nothing.
  /// </summary>
  private static void Write(Assets.Code.Model.Proto.EventProgressMessage value, ProtoBuf.ProtoWriter dest){
-  if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.EventProgressMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventProgressMessage), value.GetType());
+  if (value.GetType() != typeof (Assets.Code.Model.Proto.EventProgressMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventProgressMessage), value.GetType());
   {
    System.Collections.Generic.List<Assets.Code.Model.Proto.EventInstanceId> tmp = value.progressEventIds;
    if(tmp != null)
@@ -283,7 +283,7 @@ public sealed partial class ProtoSerializer : TypeModel
      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
      // StartSubItem receives the item so the writer can prefix the nested bytes with their length
      // once EndSubItem closes them.
-     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
      Write(item, dest);
      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -296,7 +296,7 @@ public sealed partial class ProtoSerializer : TypeModel
     foreach (var item in (System.Collections.Generic.IEnumerable<Assets.Code.Model.Proto.EventThresholdAchieved>)tmp)
     {
      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
      Write(item, dest);
      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -309,7 +309,7 @@ public sealed partial class ProtoSerializer : TypeModel
   while ((fieldNumber = source.ReadFieldHeader()) > 0) {
    if(fieldNumber==1)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     var tmp = value.progressEventIds;
     if (tmp == null) value.progressEventIds = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventInstanceId>();
     // As with the ranking lists, a run of field-1 items is read in one pass. Items are always new
@@ -326,7 +326,7 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    if(fieldNumber==2)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     var tmp = value.thresholdAchievedEventIds;
     if (tmp == null) value.thresholdAchievedEventIds = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.EventThresholdAchieved>();
     var old = source.FieldNumber;
@@ -339,17 +339,17 @@ public sealed partial class ProtoSerializer : TypeModel
     }while(source.TryReadFieldHeader(old));
     continue;
    }
-   if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+   if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject(value, source); }
    source.AppendExtensionData((ProtoBuf.IExtensible)value);
   }
-  if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+  if (value == null) { value = new Assets.Code.Model.Proto.EventProgressMessage(); ProtoBuf.ProtoReader.NoteObject(value, source); }
   return value;
  }
  /// <summary>
  /// place and points are always emitted. playerInfo is emitted only when non-null.
  /// </summary>
  private static void Write(Assets.Code.Model.Proto.EventRankingEntry value, ProtoBuf.ProtoWriter dest){
-  if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.EventRankingEntry)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventRankingEntry), value.GetType());
+  if (value.GetType() != typeof (Assets.Code.Model.Proto.EventRankingEntry)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventRankingEntry), value.GetType());
   {
    var tmp = value.place;
    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -360,7 +360,7 @@ public sealed partial class ProtoSerializer : TypeModel
    if(tmp != null)
    {
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)tmp, dest);
+    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
     Write(tmp, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
    }
@@ -377,13 +377,13 @@ public sealed partial class ProtoSerializer : TypeModel
   while ((fieldNumber = source.ReadFieldHeader()) > 0) {
    if (fieldNumber==1)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.place = source.ReadInt32();
     continue;
    }
    if (fieldNumber==2)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     Assets.Code.Model.Proto.PlayerGeneralInfo tmp;
     // Merges into an existing playerInfo if the field appears more than once.
     var oldVal = value.playerInfo;
@@ -395,14 +395,14 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    if (fieldNumber==3)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.points = source.ReadInt32();
     continue;
    }
-   if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+   if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject(value, source); }
    source.AppendExtensionData((ProtoBuf.IExtensible)value);
   }
-  if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+  if (value == null) { value = new Assets.Code.Model.Proto.EventRankingEntry(); ProtoBuf.ProtoReader.NoteObject(value, source); }
   return value;
  }
  /// <summary>
@@ -410,7 +410,7 @@ public sealed partial class ProtoSerializer : TypeModel
  /// is sent explicitly. The id is skipped when null.
  /// </summary>
  private static void Write(Assets.Code.Model.Proto.EventRankRewardRange value, ProtoBuf.ProtoWriter dest){
-  if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.EventRankRewardRange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventRankRewardRange), value.GetType());
+  if (value.GetType() != typeof (Assets.Code.Model.Proto.EventRankRewardRange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventRankRewardRange), value.GetType());
   {
    System.String tmp = value.id;
    if(tmp != null)
@@ -436,7 +436,7 @@ public sealed partial class ProtoSerializer : TypeModel
   while ((fieldNumber = source.ReadFieldHeader()) > 0) {
    if (fieldNumber==1)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     {
      System.String tmp = source.ReadString();
      if (tmp != null) value.id = tmp;
@@ -445,20 +445,20 @@ public sealed partial class ProtoSerializer : TypeModel
    }
    if (fieldNumber==2)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.firstPlaceInclusive = source.ReadInt32();
     continue;
    }
    if (fieldNumber==3)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.lastPlaceInclusive = source.ReadInt32();
     continue;
    }
-   if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+   if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject(value, source); }
    source.AppendExtensionData((ProtoBuf.IExtensible)value);
   }
-  if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+  if (value == null) { value = new Assets.Code.Model.Proto.EventRankRewardRange(); ProtoBuf.ProtoReader.NoteObject(value, source); }
   return value;
  }
  /// <summary>
@@ -466,7 +466,7 @@ public sealed partial class ProtoSerializer : TypeModel
  /// follows as its own field-2 entry.
  /// </summary>
  private static void Write(Assets.Code.Model.Proto.EventsInfo value, ProtoBuf.ProtoWriter dest){
-  if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.EventsInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventsInfo), value.GetType());
+  if (value.GetType() != typeof (Assets.Code.Model.Proto.EventsInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventsInfo), value.GetType());
   {
    var tmp = value.nextRefreshTime;
    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -479,7 +479,7 @@ public sealed partial class ProtoSerializer : TypeModel
     foreach (var item in (System.Collections.Generic.IEnumerable<Assets.Code.Model.Proto.SingleEventInfo>)tmp)
     {
      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
      Write(item, dest);
      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -492,13 +492,13 @@ public sealed partial class ProtoSerializer : TypeModel
   while ((fieldNumber = source.ReadFieldHeader()) > 0) {
    if (fieldNumber==1)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     value.nextRefreshTime = source.ReadInt32();
     continue;
    }
    if(fieldNumber==2)
    {
-    if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+    if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject(value, source); }
     var tmp = value.infos;
     if (tmp == null) value.infos = tmp = new System.Collections.Generic.List<Assets.Code.Model.Proto.SingleEventInfo>();
     // Consecutive field-2 entries are read together. A later, non-adjacent field-2 run re-enters
@@ -513,10 +513,10 @@ public sealed partial class ProtoSerializer : TypeModel
     }while(source.TryReadFieldHeader(old));
     continue;
    }
-   if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+   if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject(value, source); }
    source.AppendExtensionData((ProtoBuf.IExtensible)value);
   }
-  if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject((object)value, source); }
+  if (value == null) { value = new Assets.Code.Model.Proto.EventsInfo(); ProtoBuf.ProtoReader.NoteObject(value, source); }
   return value;
  }
  /// <summary>
@@ -524,7 +524,7 @@ public sealed partial class ProtoSerializer : TypeModel
  /// derived type throws before anything is written.
  /// </summary>
  private static void Write(Assets.Code.Model.Proto.EventTargetProgress value, ProtoBuf.ProtoWriter dest){
-  if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.EventTargetProgress)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventTargetProgress), value.GetType());
+  if (value.GetType() != typeof (Assets.Code.Model.Proto.EventTargetProgress)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.EventTargetProgress), value.GetType());
   {
    System.String tmp = value.targetId;
    if(tmp != null)
@@ -540,7 +540,7 @@ public sealed partial class ProtoSerializer : TypeModel
     foreach (var item in (System.Collections.Generic.IEnumerable<Assets.Code.Model.Proto.EventGoalProgress>)tmp)
     {
      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
      Write(item, dest);
      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }

@@ -40,8 +40,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A subclass would lose any members this method does not
     // write, so it is rejected.
-    if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.LeaveClanRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LeaveClanRequest), ((object)value).GetType());
+    if(value.GetType() != typeof(Assets.Code.Model.Proto.LeaveClanRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LeaveClanRequest), value.GetType());
     ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
   }
   private static Assets.Code.Model.Proto.LeaveClanRequest Read(Assets.Code.Model.Proto.LeaveClanRequest value, ProtoBuf.ProtoReader source)
@@ -55,20 +55,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // The instance is created only when the first field arrives. It is registered with
       // NoteObject before any field is stored in it.
       if(value == null)
-        ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LeaveClanRequest()), source);
+        ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LeaveClanRequest(), source);
       // This type has no known fields, so every field read is kept as extension data.
       source.AppendExtensionData((IExtensible) value);
     }
     // A message with no fields still yields a new instance, never null, when null was passed in.
     if(value == null)
-      ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LeaveClanRequest()), source);
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LeaveClanRequest(), source);
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.LevelUpMessage value, ProtoBuf.ProtoWriter dest)
 
   {
-    if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.LevelUpMessage))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LevelUpMessage), ((object)value).GetType());
+    if(value.GetType() != typeof(Assets.Code.Model.Proto.LevelUpMessage))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LevelUpMessage), value.GetType());
     // The int fields have no Specified flag, so they are always written, 0 included.
     int num1 = value.currentLevel;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
       // StartSubItem and EndSubItem must be paired around the nested Write. Together they frame
       // the reward as a length-prefixed field.
-      SubItemToken token = ProtoWriter.StartSubItem((object) reward, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(reward, dest);
       Write(reward, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -104,13 +104,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LevelUpMessage()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LevelUpMessage(), source);
           num = source.ReadInt32();
           value.currentLevel = num;
           continue;
         case 2:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LevelUpMessage()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LevelUpMessage(), source);
           Assets.Code.Model.Proto.ClaimableReward reward = value.reward;
           SubItemToken token1 = ProtoReader.StartSubItem(source);
           // The existing reward is passed in, so a second field 2 on the wire merges into the same
@@ -124,32 +124,32 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 3:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LevelUpMessage()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LevelUpMessage(), source);
           num = source.ReadInt32();
           value.requiredLevelsToNextFishery = num;
           continue;
         case 4:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LevelUpMessage()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LevelUpMessage(), source);
           num = source.ReadInt32();
           value.gainedLevelsToNextFishery = num;
           continue;
         default:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LevelUpMessage()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LevelUpMessage(), source);
           source.AppendExtensionData((IExtensible) value);
           continue;
       }
     }
     if(value == null)
-      ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LevelUpMessage()), source);
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LevelUpMessage(), source);
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.LinkedAccountInfoReply value, ProtoBuf.ProtoWriter dest)
 
   {
-    if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.LinkedAccountInfoReply))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LinkedAccountInfoReply), ((object)value).GetType());
+    if(value.GetType() != typeof(Assets.Code.Model.Proto.LinkedAccountInfoReply))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LinkedAccountInfoReply), value.GetType());
     // Each string field is written only when its Specified flag is set and the value is non-null.
     // Either condition alone is not enough.
     if(value.socialIdSpecified)
@@ -207,7 +207,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LinkedAccountInfoReply()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LinkedAccountInfoReply(), source);
           string str1 = source.ReadString();
           if(str1 != null)
             value.socialId = str1;
@@ -217,7 +217,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 2:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LinkedAccountInfoReply()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LinkedAccountInfoReply(), source);
           string str2 = source.ReadString();
           if(str2 != null)
             value.signature = str2;
@@ -225,7 +225,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 3:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LinkedAccountInfoReply()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LinkedAccountInfoReply(), source);
           string str3 = source.ReadString();
           if(str3 != null)
             value.authId = str3;
@@ -233,7 +233,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 4:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LinkedAccountInfoReply()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LinkedAccountInfoReply(), source);
           string str4 = source.ReadString();
           if(str4 != null)
             value.playerName = str4;
@@ -241,27 +241,27 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 5:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LinkedAccountInfoReply()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LinkedAccountInfoReply(), source);
           int num = source.ReadInt32();
           value.playerLevel = num;
           value.playerLevelSpecified = true;
           continue;
         default:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LinkedAccountInfoReply()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LinkedAccountInfoReply(), source);
           source.AppendExtensionData((IExtensible) value);
           continue;
       }
     }
     if(value == null)
-      ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LinkedAccountInfoReply()), source);
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LinkedAccountInfoReply(), source);
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.Lock value, ProtoBuf.ProtoWriter dest)
 
   {
-    if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.Lock))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Lock), ((object)value).GetType());
+    if(value.GetType() != typeof(Assets.Code.Model.Proto.Lock))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Lock), value.GetType());
     if(value.idSpecified)
     {
       string id = value.id;
@@ -281,7 +281,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Each element is written as its own length-prefixed field 2. A null or empty list writes
         // nothing.
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -298,7 +298,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lock()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Lock(), source);
           string str = source.ReadString();
           if(str != null)
             value.id = str;
@@ -306,7 +306,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 2:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lock()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Lock(), source);
           List<Assets.Code.Model.Proto.SingleLock> locks = value.locks;
           if(locks == null)
             value.locks = locks = new List<Assets.Code.Model.Proto.SingleLock>();
@@ -324,13 +324,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lock()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Lock(), source);
           source.AppendExtensionData((IExtensible) value);
           continue;
       }
     }
     if(value == null)
-      ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lock()), source);
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Lock(), source);
     return value;
   }
   /// <summary>
@@ -379,8 +379,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(Assets.Code.Model.Proto.Lockit value, ProtoBuf.ProtoWriter dest)
 
   {
-    if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.Lockit))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Lockit), ((object)value).GetType());
+    if(value.GetType() != typeof(Assets.Code.Model.Proto.Lockit))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Lockit), value.GetType());
     // Lockit has no Specified flags, so a null id or value is simply left out.
     string id = value.id;
     if(id != null)
@@ -406,34 +406,34 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lockit()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Lockit(), source);
           string str1 = source.ReadString();
           if(str1 != null)
             value.id = str1;
           continue;
         case 2:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lockit()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Lockit(), source);
           string str2 = source.ReadString();
           if(str2 != null)
             value.value = str2;
           continue;
         default:
           if(value == null)
-            ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lockit()), source);
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Lockit(), source);
           source.AppendExtensionData((IExtensible) value);
           continue;
       }
     }
     if(value == null)
-      ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.Lockit()), source);
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Lockit(), source);
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.LockitReply value, ProtoBuf.ProtoWriter dest)
 
   {
-    if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.LockitReply))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LockitReply), ((object)value).GetType());
+    if(value.GetType() != typeof(Assets.Code.Model.Proto.LockitReply))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LockitReply), value.GetType());
     ProtoWriter.AppendExtensionData((IExtensible) value, dest);
   }
   private static Assets.Code.Model.Proto.LockitReply Read(Assets.Code.Model.Proto.LockitReply value, ProtoBuf.ProtoReader source)
@@ -444,18 +444,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
 
       if(value == null)
-        ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LockitReply()), source);
+        ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LockitReply(), source);
       source.AppendExtensionData((IExtensible) value);
     }
     if(value == null)
-      ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LockitReply()), source);
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LockitReply(), source);
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.LockitRequest value, ProtoBuf.ProtoWriter dest)
 
   {
-    if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.LockitRequest))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LockitRequest), ((object)value).GetType());
+    if(value.GetType() != typeof(Assets.Code.Model.Proto.LockitRequest))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LockitRequest), value.GetType());
     ProtoWriter.AppendExtensionData((IExtensible) value, dest);
   }
   private static Assets.Code.Model.Proto.LockitRequest Read(Assets.Code.Model.Proto.LockitRequest value, ProtoBuf.ProtoReader source)
@@ -466,11 +466,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
 
       if(value == null)
-        ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LockitRequest()), source);
+        ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LockitRequest(), source);
       source.AppendExtensionData((IExtensible) value);
     }
     if(value == null)
-      ProtoReader.NoteObject((object) (value = new Assets.Code.Model.Proto.LockitRequest()), source);
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.LockitRequest(), source);
     return value;
   }
   /// <summary>
@@ -503,8 +503,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(Assets.Code.Model.Proto.LoginReply value, ProtoBuf.ProtoWriter dest)
 
   {
-    if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.LoginReply))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LoginReply), ((object)value).GetType());
+    if(value.GetType() != typeof(Assets.Code.Model.Proto.LoginReply))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.LoginReply), value.GetType());
     string playerId = value.playerId;
     if(playerId != null)
     {
@@ -541,7 +541,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         Assets.Code.Model.Proto.Lockit current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -554,7 +554,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if(rodo != null)
     {
       ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) rodo, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(rodo, dest);
       Write(rodo, dest);
       ProtoWriter.EndSubItem(token, dest);
     }

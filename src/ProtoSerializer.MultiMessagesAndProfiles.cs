@@ -22,7 +22,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			// Unknown fields kept from an earlier read are appended after the known ones, so they
 			// survive a read and write round trip.
-			ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		else
 		{
@@ -47,7 +47,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// with the reader before its contents are read.
 					ProtoReader.NoteObject(obj = new MarkLureAsSeenRequest(), reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	{
 		if (object.ReferenceEquals(obj.GetType(), typeof(MarkSeenWindowIntroductionReply)))
 		{
-			ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		else
 		{
@@ -97,7 +97,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				ProtoReader.NoteObject(obj = new MarkSeenWindowIntroductionReply(), reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -116,7 +116,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(1, (WireType)2, writer);
 				ProtoWriter.WriteString(id, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		else
 		{
@@ -135,7 +135,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(obj = new MarkSeenWindowIntroductionRequest(), reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -168,12 +168,12 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoWriter.WriteFieldHeader(1, (WireType)2, writer);
 					// The token from StartSubItem must be passed to EndSubItem for this same item.
 					// That closes the length prefix before the next header is written.
-					SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		else
 		{
@@ -192,7 +192,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(obj = new MultiMessageReply(), reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -231,12 +231,12 @@ public sealed partial class ProtoSerializer : TypeModel
 				foreach (SerializedMessage item in requests)
 				{
 					ProtoWriter.WriteFieldHeader(1, (WireType)2, writer);
-					SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 					Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		else
 		{
@@ -255,7 +255,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(obj = new MultiMessageRequest(), reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -290,7 +290,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				// This message uses field numbers 3, 4, 6, 7, 8 and 9. Fields 1, 2 and 5 are read
 				// back as extension data.
 				ProtoWriter.WriteFieldHeader(3, (WireType)2, writer);
-				SubItemToken token = ProtoWriter.StartSubItem((object)playerInfo, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(playerInfo, writer);
 				Write(playerInfo, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -340,7 +340,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						ProtoWriter.WriteInt32(11, writer);
 						break;
 					default:
-						ProtoWriter.ThrowEnumException(writer, (object)item);
+						ProtoWriter.ThrowEnumException(writer, item);
 						break;
 					}
 				}
@@ -349,7 +349,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (currentChampionshipInfo != null)
 			{
 				ProtoWriter.WriteFieldHeader(6, (WireType)2, writer);
-				SubItemToken token = ProtoWriter.StartSubItem((object)currentChampionshipInfo, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(currentChampionshipInfo, writer);
 				Write(currentChampionshipInfo, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -357,7 +357,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (clanNotificationInfo != null)
 			{
 				ProtoWriter.WriteFieldHeader(7, (WireType)2, writer);
-				SubItemToken token = ProtoWriter.StartSubItem((object)clanNotificationInfo, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(clanNotificationInfo, writer);
 				Write(clanNotificationInfo, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -376,12 +376,12 @@ public sealed partial class ProtoSerializer : TypeModel
 				foreach (FacebookStoreProductInfo item2 in facebookStoreProducts)
 				{
 					ProtoWriter.WriteFieldHeader(9, (WireType)2, writer);
-					SubItemToken token = ProtoWriter.StartSubItem((object)item2, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
 					Write(item2, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		else
 		{
@@ -413,7 +413,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									{
 										ProtoReader.NoteObject(obj = new MyProfileReply(), reader);
 									}
-									reader.AppendExtensionData((IExtensible)(object)obj);
+									reader.AppendExtensionData(obj);
 								}
 								else
 								{
@@ -625,7 +625,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	{
 		if (object.ReferenceEquals(obj.GetType(), typeof(MyProfileRequest)))
 		{
-			ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		else
 		{
@@ -645,7 +645,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				ProtoReader.NoteObject(obj = new MyProfileRequest(), reader);
 			}
-			reader.AppendExtensionData((IExtensible)(object)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -666,7 +666,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			bool changeForced = obj.changeForced;
 			ProtoWriter.WriteFieldHeader(2, (WireType)0, writer);
 			ProtoWriter.WriteBoolean(changeForced, writer);
-			ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		else
 		{
@@ -691,7 +691,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						ProtoReader.NoteObject(obj = new NameChangePossibilityUpdate(), reader);
 					}
-					reader.AppendExtensionData((IExtensible)(object)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				if (obj == null)

@@ -8,7 +8,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(global::Assets.Code.Model.Proto.NameChangeReply obj, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would otherwise be written with just these
         // fields and lose its own, so it throws instead.
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.NameChangeReply)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NameChangeReply), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.NameChangeReply)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NameChangeReply), obj.GetType());
         // The flag is written even when false, so every message carries field 1. For example,
         // false is encoded as the two bytes 0x08 0x00.
         bool val = obj.result;
@@ -47,7 +47,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(global::Assets.Code.Model.Proto.NameChangeRequest obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.NameChangeRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NameChangeRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.NameChangeRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NameChangeRequest), obj.GetType());
         // A null name leaves out field 1 entirely, and reading then leaves newName at whatever the
         // instance already held. An empty string is still written, as a zero-length field.
         if (obj.newName != null) {
@@ -77,7 +77,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(global::Assets.Code.Model.Proto.NeedRodoClaimMessage obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.NeedRodoClaimMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NeedRodoClaimMessage), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.NeedRodoClaimMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NeedRodoClaimMessage), obj.GetType());
         // This message has no known fields, so only stored unknown fields are written. With none
         // stored, the body is empty.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -98,7 +98,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(global::Assets.Code.Model.Proto.NewContentNotificationMessage obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.NewContentNotificationMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NewContentNotificationMessage), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.NewContentNotificationMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NewContentNotificationMessage), obj.GetType());
         bool val = obj.isRestartForced;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(val, writer);
@@ -123,7 +123,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(global::Assets.Code.Model.Proto.OfferedBundle obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.OfferedBundle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OfferedBundle), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.OfferedBundle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OfferedBundle), obj.GetType());
         if (obj.id != null) {
             string val = obj.id;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -301,7 +301,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return _Type;
     }
     private static void Write(global::Assets.Code.Model.Proto.OneSignalIdSubmit obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.OneSignalIdSubmit)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OneSignalIdSubmit), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.OneSignalIdSubmit)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OneSignalIdSubmit), obj.GetType());
         // The id goes out only when the flag is set and the string is non-null. An id assigned
         // without setting the flag is dropped on write.
         if(obj.oneSignalIdSpecified && obj.oneSignalId != null) {
@@ -334,7 +334,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(global::Assets.Code.Model.Proto.OneSignalIdSubmitReply obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.OneSignalIdSubmitReply)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OneSignalIdSubmitReply), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.OneSignalIdSubmitReply)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OneSignalIdSubmitReply), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::Assets.Code.Model.Proto.OneSignalIdSubmitReply Read(global::Assets.Code.Model.Proto.OneSignalIdSubmitReply obj, ProtoReader reader) {
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(global::Assets.Code.Model.Proto.OpenClanChestReply obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.OpenClanChestReply)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OpenClanChestReply), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.OpenClanChestReply)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OpenClanChestReply), obj.GetType());
         // ENUM TYPE
         {
             Assets.Code.Model.Proto.OpenClanChestReply.Status val = obj.status;
@@ -487,7 +487,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return _Status;
     }
     private static void Write(global::Assets.Code.Model.Proto.OpenClanChestRequest obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.OpenClanChestRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OpenClanChestRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.OpenClanChestRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OpenClanChestRequest), obj.GetType());
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::Assets.Code.Model.Proto.OpenClanChestRequest Read(global::Assets.Code.Model.Proto.OpenClanChestRequest obj, ProtoReader reader) {
@@ -504,7 +504,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.OpeningTimedBoosterInfo), obj.GetType());
         // VALUE TYPE
         {
             // index and timeToOpen are always written, zero included, so a reader cannot tell zero

@@ -4,15 +4,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Exact type match, so a derived instance fails here instead of being written without its
         // extra members.
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseOfferedBundle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseOfferedBundle), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.PurchaseOfferedBundle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseOfferedBundle), instance.GetType());
         string s1 = instance.id;
-        if (s1 != (string)null)
+        if (s1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(s1, dest);
         }
         string s2 = instance.priceId;
-        if (s2 != (string)null)
+        if (s2 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(s2, dest);
@@ -30,43 +30,43 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // The instance is created only when the first field arrives. A caller-supplied
                 // instance is merged into, not replaced. NoteObject registers the new object with
                 // the reader before its fields are filled.
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
                 {
                     string text;
                     // A null string leaves the earlier value in place, so a repeated field 1
                     // overwrites it but nothing clears it.
-                    if ((text = source.ReadString()) != (string)null)
+                    if ((text = source.ReadString()) != null)
                     {
                         instance.id = text;
                     }
                 }
                 break;
             case 2:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
                 {
                     string text;
-                    if ((text = source.ReadString()) != (string)null)
+                    if ((text = source.ReadString()) != null)
                     {
                         instance.priceId = text;
                     }
                 }
                 break;
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
                 // Unknown field numbers are stored on the object rather than skipped, and
                 // AppendExtensionData emits them again on write.
                 source.AppendExtensionData(instance);
                 break;
         }
         // An empty payload still returns a fresh instance, never null.
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundle(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.PurchaseOfferedBundleReply instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseOfferedBundleReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseOfferedBundleReply), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.PurchaseOfferedBundleReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseOfferedBundleReply), instance.GetType());
         Assets.Code.Model.Proto.ClaimableReward r1 = instance.reward;
-        if (r1 != (object)null)
+        if (r1 != null)
         {
             // Nested messages use the length-delimited String wire type. StartSubItem and
             // EndSubItem frame the length prefix around the inner Write.
@@ -83,7 +83,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
                 {
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing the current reward lets a second field 1 merge into the same reward
@@ -92,23 +92,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Assets.Code.Model.Proto.ClaimableReward text;
                     // A null result keeps the existing reward.
-                    if ((text = reward) != (object)null)
+                    if ((text = reward) != null)
                     {
                         instance.reward = text;
                     }
                 }
                 break;
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseOfferedBundleReply(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.PurchaseWaitingForClaimReply), instance.GetType());
         // The only content of this message is whatever unknown fields were captured on read.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -118,18 +118,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseWaitingForClaimReply(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseWaitingForClaimReply(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseWaitingForClaimReply(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PurchaseWaitingForClaimReply(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.Quest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.Quest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Quest), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.Quest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Quest), instance.GetType());
         string s1 = instance.id;
-        if (s1 != (string)null)
+        if (s1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(s1, dest);
@@ -173,22 +173,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
                 {
                     string text;
-                    if ((text = source.ReadString()) != (string)null)
+                    if ((text = source.ReadString()) != null)
                     {
                         instance.id = text;
                     }
                 }
                 break;
             case 2:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
                 double r2 = source.ReadDouble();
                 instance.progress = r2;
                 break;
             case 3:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
                 int value = source.ReadInt32();
                 // Wire values outside 1..3 throw, so a newer quest type from the server fails the
                 // whole read rather than mapping to a default.
@@ -210,16 +210,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 instance.type = questType;
                 break;
             case 4:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
                 bool v2 = source.ReadBoolean();
                 instance.finished = v2;
                 break;
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Quest(), source);
         return instance;
     }
     /// <summary>
@@ -265,9 +265,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(Assets.Code.Model.Proto.QuestCompletedMessage instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.QuestCompletedMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.QuestCompletedMessage), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.QuestCompletedMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.QuestCompletedMessage), instance.GetType());
         string s1 = instance.questId;
-        if (s1 != (string)null)
+        if (s1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(s1, dest);
@@ -291,7 +291,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
         Assets.Code.Model.Proto.ClaimableReward r2 = instance.reward;
-        if (r2 != (object)null)
+        if (r2 != null)
         {
             // Reward is field 3 here, not field 1 as in the reply messages.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
@@ -308,17 +308,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 {
                     string text;
-                    if ((text = source.ReadString()) != (string)null)
+                    if ((text = source.ReadString()) != null)
                     {
                         instance.questId = text;
                     }
                 }
                 break;
             case 2:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 // An unknown quest type throws here as well, aborting the message.
                 int value = source.ReadInt32();
                 switch (value)
@@ -339,38 +339,38 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 instance.questType = questType;
                 break;
             case 3:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 {
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Merges into any reward already present, so split reward fields combine.
                     var reward = Read(instance.reward, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Assets.Code.Model.Proto.ClaimableReward text;
-                    if ((text = reward) != (object)null)
+                    if ((text = reward) != null)
                     {
                         instance.reward = text;
                     }
                 }
                 break;
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.QuestCompletedMessage(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.RandomLuresReward instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RandomLuresReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RandomLuresReward), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.RandomLuresReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RandomLuresReward), instance.GetType());
         string s1 = instance.id;
-        if (s1 != (string)null)
+        if (s1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(s1, dest);
         }
         System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster> r2 = instance.lures;
-        if (r2 != (object)null)
+        if (r2 != null)
         {
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
@@ -392,20 +392,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
                 {
                     string text;
-                    if ((text = source.ReadString()) != (string)null)
+                    if ((text = source.ReadString()) != null)
                     {
                         instance.id = text;
                     }
                 }
                 break;
             case 2:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
                 {
                     var list = instance.lures;
-                    if (list == (object)null) instance.lures = list = new System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster>();
+                    if (list == null) instance.lures = list = new System.Collections.Generic.List<Assets.Code.Model.Proto.LureFromBooster>();
                     // Captured so the loop below keeps consuming consecutive field-2 headers in
                     // one pass. A field 2 that appears again after another field re-enters this
                     // case.
@@ -423,16 +423,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RandomLuresReward(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.RateUsMessage instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RateUsMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsMessage), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.RateUsMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsMessage), instance.GetType());
         // Only unknown fields are carried.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -442,18 +442,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsMessage(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsMessage(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsMessage(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsMessage(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.RateUsReply instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RateUsReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsReply), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.RateUsReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsReply), instance.GetType());
         Assets.Code.Model.Proto.ClaimableReward r1 = instance.reward;
-        if (r1 != (object)null)
+        if (r1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             var token = ProtoBuf.ProtoWriter.StartSubItem(r1, dest);
@@ -468,29 +468,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
                 {
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     var reward = Read(instance.reward, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Assets.Code.Model.Proto.ClaimableReward text;
-                    if ((text = reward) != (object)null)
+                    if ((text = reward) != null)
                     {
                         instance.reward = text;
                     }
                 }
                 break;
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsReply(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.RateUsRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RateUsRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsRequest), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.RateUsRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RateUsRequest), instance.GetType());
         bool v1 = instance.fiveStars;
         // fiveStars is always written, so false is sent explicitly.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -500,7 +500,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (instance.commentSpecified)
         {
             string s2 = instance.comment;
-            if (s2 != (string)null)
+            if (s2 != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(s2, dest);
@@ -514,15 +514,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             case 1:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
                 bool v1 = source.ReadBoolean();
                 instance.fiveStars = v1;
                 break;
             case 2:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
                 {
                     string text;
-                    if ((text = source.ReadString()) != (string)null)
+                    if ((text = source.ReadString()) != null)
                     {
                         // A null read keeps the earlier comment.
                         instance.comment = text;
@@ -533,16 +533,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 instance.commentSpecified = true;
                 break;
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RateUsRequest(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.RefreshReply instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RefreshReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RefreshReply), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.RefreshReply)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RefreshReply), instance.GetType());
         // Only unknown fields are carried, as with the other empty messages.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -552,16 +552,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshReply(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshReply(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshReply(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshReply(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.RefreshRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RefreshRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RefreshRequest), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.RefreshRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RefreshRequest), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static Assets.Code.Model.Proto.RefreshRequest Read(Assets.Code.Model.Proto.RefreshRequest instance, ProtoBuf.ProtoReader source)
@@ -570,16 +570,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
         {
             default:
-                if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshRequest(), source);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshRequest(), source);
                 source.AppendExtensionData(instance);
                 break;
         }
-        if (instance == (object)null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshRequest(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.RefreshRequest(), source);
         return instance;
     }
     private static void Write(Assets.Code.Model.Proto.RemovedFromQueueMessage instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Assets.Code.Model.Proto.RemovedFromQueueMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RemovedFromQueueMessage), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.RemovedFromQueueMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.RemovedFromQueueMessage), instance.GetType());
         // Carries no fields of its own, only captured unknown fields.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
