@@ -85,8 +85,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							Assets.Code.Model.Proto.Content.AssetBundleEntryMsg assetBundleEntryMsg3 = assetBundleEntryMsg2;
 							// Only a non-null result is stored, so an earlier entry is never
 							// cleared by a nested read.
-							bool flag = assetBundleEntryMsg3 != null;
-							if (flag)
+							if (assetBundleEntryMsg3 != null)
 							{
 								value.mainscreenIconAssetBundleEntry = assetBundleEntryMsg3;
 							}
@@ -165,8 +164,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg inAppPurchasePriceMsg = Read(price, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
 							Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg inAppPurchasePriceMsg2 = inAppPurchasePriceMsg;
-							bool flag2 = inAppPurchasePriceMsg2 != null;
-							if (flag2)
+							if (inAppPurchasePriceMsg2 != null)
 							{
 								value.price = inAppPurchasePriceMsg2;
 							}
@@ -233,8 +231,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							Assets.Code.Model.Proto.Content.AssetBundleEntryMsg assetBundleEntryMsg4 = Read(thumbnailAssetBundleEntry, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
 							Assets.Code.Model.Proto.Content.AssetBundleEntryMsg assetBundleEntryMsg5 = assetBundleEntryMsg4;
-							bool flag3 = assetBundleEntryMsg5 != null;
-							if (flag3)
+							if (assetBundleEntryMsg5 != null)
 							{
 								value.thumbnailAssetBundleEntry = assetBundleEntryMsg5;
 							}
@@ -253,8 +250,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							Assets.Code.Model.Proto.Content.OfferPackTriggerMsg offerPackTriggerMsg = Read(trigger, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
 							Assets.Code.Model.Proto.Content.OfferPackTriggerMsg offerPackTriggerMsg2 = offerPackTriggerMsg;
-							bool flag4 = offerPackTriggerMsg2 != null;
-							if (flag4)
+							if (offerPackTriggerMsg2 != null)
 							{
 								value.trigger = offerPackTriggerMsg2;
 							}
@@ -264,8 +260,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Any field number not handled above lands here. It is kept as extension data
 					// on the instance, so a later Write can emit it again and round-trips do not
 					// lose fields this model does not know.
-					bool flag5 = value == null;
-					if (flag5)
+					if (value == null)
 					{
 						Assets.Code.Model.Proto.Content.OfferPackMsg ob15 = new Assets.Code.Model.Proto.Content.OfferPackMsg();
 						global::ProtoBuf.ProtoReader.NoteObject(ob15, source);
@@ -275,8 +270,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				}
 				// With no fields at all the loop never runs. This guarantees an empty instance
 				// rather than null.
-				bool flag6 = value == null;
-				if (flag6)
+				if (value == null)
 				{
 					Assets.Code.Model.Proto.Content.OfferPackMsg ob16 = new Assets.Code.Model.Proto.Content.OfferPackMsg();
 					global::ProtoBuf.ProtoReader.NoteObject(ob16, source);
@@ -393,16 +387,14 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// Only the exact type is accepted. A derived instance is rejected because this
 				// model maps no subtypes, and writing it as the base type would silently drop its
 				// extra state.
-				bool flag = value.GetType() != typeof(Assets.Code.Model.Proto.Content.OfferPackTriggerMsg);
-				if (flag)
+				if (value.GetType() != typeof(Assets.Code.Model.Proto.Content.OfferPackTriggerMsg))
 				{
 					TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.OfferPackTriggerMsg), value.GetType());
 				}
 				// A null list writes nothing. An empty list also writes nothing, so null and empty
 				// are the same on the wire.
 				List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg> list = value.@params;
-				bool flag2 = list != null;
-				if (flag2)
+				if (list != null)
 				{
 					using (List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg>.Enumerator enumerator = list.GetEnumerator())
 					{
@@ -487,16 +479,14 @@ public sealed partial class ProtoSerializer : TypeModel {
 					{
 						case 1:
 						{
-							bool flag = value == null;
-							if (flag)
+							if (value == null)
 							{
 								Assets.Code.Model.Proto.Content.OfferPackTriggerMsg ob = new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg();
 								global::ProtoBuf.ProtoReader.NoteObject(ob, source);
 								value = ob;
 							}
 							List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg> list = value.@params;
-							bool flag2 = list == null;
-							if (flag2)
+							if (list == null)
 							{
 								value.@params = list = new List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg>();
 							}
@@ -520,8 +510,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						}
 						case 2:
 						{
-							bool flag3 = value == null;
-							if (flag3)
+							if (value == null)
 							{
 								Assets.Code.Model.Proto.Content.OfferPackTriggerMsg ob2 = new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg();
 								global::ProtoBuf.ProtoReader.NoteObject(ob2, source);
@@ -579,8 +568,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							continue;
 						}
 					}
-					bool flag4 = value == null;
-					if (flag4)
+					if (value == null)
 					{
 						Assets.Code.Model.Proto.Content.OfferPackTriggerMsg ob3 = new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg();
 						global::ProtoBuf.ProtoReader.NoteObject(ob3, source);
@@ -588,8 +576,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					}
 					source.AppendExtensionData(value);
 				}
-				bool flag5 = value == null;
-				if (flag5)
+				if (value == null)
 				{
 					Assets.Code.Model.Proto.Content.OfferPackTriggerMsg ob4 = new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg();
 					global::ProtoBuf.ProtoReader.NoteObject(ob4, source);
@@ -605,8 +592,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			/// </summary>
 			private static void Write(Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg value, global::ProtoBuf.ProtoWriter dest)
 			{
-				bool flag = value.GetType() != typeof(Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg);
-				if (flag)
+				if (value.GetType() != typeof(Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg))
 				{
 					TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg), value.GetType());
 				}
@@ -614,8 +600,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				if (idSpecified)
 				{
 					string id = value.id;
-					bool flag2 = id != null;
-					if (flag2)
+					if (id != null)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.ProtoWriter.WriteString(id, dest);
@@ -625,8 +610,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				if (paramSpecified)
 				{
 					string param = value.param;
-					bool flag3 = param != null;
-					if (flag3)
+					if (param != null)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.ProtoWriter.WriteString(param, dest);
@@ -648,8 +632,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					{
 						case 1:
 						{
-							bool flag = value == null;
-							if (flag)
+							if (value == null)
 							{
 								Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg ob = new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg();
 								global::ProtoBuf.ProtoReader.NoteObject(ob, source);
@@ -665,8 +648,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						}
 						case 2:
 						{
-							bool flag2 = value == null;
-							if (flag2)
+							if (value == null)
 							{
 								Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg ob2 = new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg();
 								global::ProtoBuf.ProtoReader.NoteObject(ob2, source);
@@ -681,8 +663,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							continue;
 						}
 					}
-					bool flag3 = value == null;
-					if (flag3)
+					if (value == null)
 					{
 						Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg ob3 = new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg();
 						global::ProtoBuf.ProtoReader.NoteObject(ob3, source);
@@ -690,8 +671,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					}
 					source.AppendExtensionData(value);
 				}
-				bool flag4 = value == null;
-				if (flag4)
+				if (value == null)
 				{
 					Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg ob4 = new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg();
 					global::ProtoBuf.ProtoReader.NoteObject(ob4, source);
@@ -707,8 +687,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			/// </summary>
 			private static void Write(Assets.Code.Model.Proto.Content.OptionalIntegerMsg value, global::ProtoBuf.ProtoWriter dest)
 			{
-				bool flag = value.GetType() != typeof(Assets.Code.Model.Proto.Content.OptionalIntegerMsg);
-				if (flag)
+				if (value.GetType() != typeof(Assets.Code.Model.Proto.Content.OptionalIntegerMsg))
 				{
 					TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.OptionalIntegerMsg), value.GetType());
 				}
@@ -740,8 +719,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					{
 						case 1:
 						{
-							bool flag = value == null;
-							if (flag)
+							if (value == null)
 							{
 								Assets.Code.Model.Proto.Content.OptionalIntegerMsg ob = new Assets.Code.Model.Proto.Content.OptionalIntegerMsg();
 								global::ProtoBuf.ProtoReader.NoteObject(ob, source);
@@ -749,15 +727,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 							}
 							// The wire bool is stored as read, and the presence flag is set
 							// regardless of whether it is true or false.
-							bool flag2 = source.ReadBoolean();
-							value.specified = flag2;
+							value.specified = source.ReadBoolean();
 							value.specifiedSpecified = true;
 							continue;
 						}
 						case 2:
 						{
-							bool flag3 = value == null;
-							if (flag3)
+							if (value == null)
 							{
 								Assets.Code.Model.Proto.Content.OptionalIntegerMsg ob2 = new Assets.Code.Model.Proto.Content.OptionalIntegerMsg();
 								global::ProtoBuf.ProtoReader.NoteObject(ob2, source);
@@ -769,8 +745,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							continue;
 						}
 					}
-					bool flag4 = value == null;
-					if (flag4)
+					if (value == null)
 					{
 						Assets.Code.Model.Proto.Content.OptionalIntegerMsg ob3 = new Assets.Code.Model.Proto.Content.OptionalIntegerMsg();
 						global::ProtoBuf.ProtoReader.NoteObject(ob3, source);
@@ -778,8 +753,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					}
 					source.AppendExtensionData(value);
 				}
-				bool flag5 = value == null;
-				if (flag5)
+				if (value == null)
 				{
 					Assets.Code.Model.Proto.Content.OptionalIntegerMsg ob4 = new Assets.Code.Model.Proto.Content.OptionalIntegerMsg();
 					global::ProtoBuf.ProtoReader.NoteObject(ob4, source);
@@ -794,8 +768,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			/// </summary>
 			private static void Write(Assets.Code.Model.Proto.Content.OptionalStringMsg value, global::ProtoBuf.ProtoWriter dest)
 			{
-				bool flag = value.GetType() != typeof(Assets.Code.Model.Proto.Content.OptionalStringMsg);
-				if (flag)
+				if (value.GetType() != typeof(Assets.Code.Model.Proto.Content.OptionalStringMsg))
 				{
 					TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.OptionalStringMsg), value.GetType());
 				}
@@ -810,8 +783,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				if (valueSpecified)
 				{
 					string value2 = value.value;
-					bool flag2 = value2 != null;
-					if (flag2)
+					if (value2 != null)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
@@ -829,22 +801,19 @@ public sealed partial class ProtoSerializer : TypeModel {
 					{
 						case 1:
 						{
-							bool flag = value == null;
-							if (flag)
+							if (value == null)
 							{
 								Assets.Code.Model.Proto.Content.OptionalStringMsg ob = new Assets.Code.Model.Proto.Content.OptionalStringMsg();
 								global::ProtoBuf.ProtoReader.NoteObject(ob, source);
 								value = ob;
 							}
-							bool flag2 = source.ReadBoolean();
-							value.specified = flag2;
+							value.specified = source.ReadBoolean();
 							value.specifiedSpecified = true;
 							continue;
 						}
 						case 2:
 						{
-							bool flag3 = value == null;
-							if (flag3)
+							if (value == null)
 							{
 								Assets.Code.Model.Proto.Content.OptionalStringMsg ob2 = new Assets.Code.Model.Proto.Content.OptionalStringMsg();
 								global::ProtoBuf.ProtoReader.NoteObject(ob2, source);
@@ -861,8 +830,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 							continue;
 						}
 					}
-					bool flag4 = value == null;
-					if (flag4)
+					if (value == null)
 					{
 						Assets.Code.Model.Proto.Content.OptionalStringMsg ob3 = new Assets.Code.Model.Proto.Content.OptionalStringMsg();
 						global::ProtoBuf.ProtoReader.NoteObject(ob3, source);
@@ -870,8 +838,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					}
 					source.AppendExtensionData(value);
 				}
-				bool flag5 = value == null;
-				if (flag5)
+				if (value == null)
 				{
 					Assets.Code.Model.Proto.Content.OptionalStringMsg ob4 = new Assets.Code.Model.Proto.Content.OptionalStringMsg();
 					global::ProtoBuf.ProtoReader.NoteObject(ob4, source);
@@ -886,15 +853,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 			/// </summary>
 			private static void Write(Assets.Code.Model.Proto.Content.PackElementMsg value, global::ProtoBuf.ProtoWriter dest)
 			{
-				bool flag = value.GetType() != typeof(Assets.Code.Model.Proto.Content.PackElementMsg);
-				if (flag)
+				if (value.GetType() != typeof(Assets.Code.Model.Proto.Content.PackElementMsg))
 				{
 					TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PackElementMsg), value.GetType());
 				}
 				// A message field has no Specified flag, so a null amount is simply omitted.
 				Assets.Code.Model.Proto.Content.MinMaxMsg amount = value.amount;
-				bool flag2 = amount != null;
-				if (flag2)
+				if (amount != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					// The sub-item token wraps the nested Write so that its length prefix covers
@@ -907,8 +872,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				if (idSpecified)
 				{
 					string id = value.id;
-					bool flag3 = id != null;
-					if (flag3)
+					if (id != null)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 						global::ProtoBuf.ProtoWriter.WriteString(id, dest);

@@ -19,8 +19,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			// which ends the loop.
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				bool flag = num == 1;
-				if (flag)
+				if (num == 1)
 				{
 					if (instance == null)
 					{
@@ -32,8 +31,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// A string that occurs more than once overwrites the earlier value, so the
 					// last occurrence wins.
 					string text = source.ReadString();
-					bool flag2 = text != null;
-					if (flag2)
+					if (text != null)
 					{
 						// A null string leaves the previous value in place. The Specified flag is
 						// still set, so a later write emits the field whenever the stored value is
@@ -44,8 +42,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				else
 				{
-					bool flag3 = num == 2;
-					if (flag3)
+					if (num == 2)
 					{
 						if (instance == null)
 						{
@@ -78,8 +75,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					else
 					{
-						bool flag4 = num == 3;
-						if (flag4)
+						if (num == 3)
 						{
 							if (instance == null)
 							{
@@ -87,8 +83,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								ProtoReader.NoteObject(instance, source);
 							}
 							string text2 = source.ReadString();
-							bool flag5 = text2 != null;
-							if (flag5)
+							if (text2 != null)
 							{
 								instance.id = text2;
 							}
@@ -96,8 +91,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						}
 						else
 						{
-							bool flag6 = num == 4;
-							if (flag6)
+							if (num == 4)
 							{
 								if (instance == null)
 								{
@@ -105,8 +99,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									ProtoReader.NoteObject(instance, source);
 								}
 								string text3 = source.ReadString();
-								bool flag7 = text3 != null;
-								if (flag7)
+								if (text3 != null)
 								{
 									instance.opponentGearId = text3;
 								}
@@ -114,8 +107,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							}
 							else
 							{
-								bool flag8 = num == 5;
-								if (flag8)
+								if (num == 5)
 								{
 									if (instance == null)
 									{
@@ -123,8 +115,7 @@ public sealed partial class ProtoSerializer : TypeModel
 										ProtoReader.NoteObject(instance, source);
 									}
 									List<string> list = instance.tutorialTranslationsIfFailed;
-									bool flag9 = list == null;
-									if (flag9)
+									if (list == null)
 									{
 										instance.tutorialTranslationsIfFailed = list = new List<string>();
 									}
@@ -140,8 +131,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									// Unknown field numbers are kept as extension data instead of
 									// being dropped. Write appends them again, so fields this
 									// model does not know survive a round trip.
-									bool flag10 = instance == null;
-									if (flag10)
+									if (instance == null)
 									{
 										instance = new TutorialDuelEndMsg();
 										ProtoReader.NoteObject(instance, source);
@@ -155,8 +145,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			// An empty message or sub-item never enters the loop, so the object is created here.
 			// The method therefore never returns null.
-			bool flag11 = instance == null;
-			if (flag11)
+			if (instance == null)
 			{
 				instance = new TutorialDuelEndMsg();
 				ProtoReader.NoteObject(instance, source);
@@ -171,13 +160,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		private static void Write(TutorialDuelEndMsg instance, ProtoWriter dest)
 		{
 			Type type = instance.GetType();
-			bool flag = type != typeof(TutorialDuelEndMsg);
-			if (flag)
+			if (type != typeof(TutorialDuelEndMsg))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TutorialDuelEndMsg), type);
 			}
-			bool flag2 = instance.duelBoosterSpecified && instance.duelBooster != null;
-			if (flag2)
+			if (instance.duelBoosterSpecified && instance.duelBooster != null)
 			{
 				string value = instance.duelBooster;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -194,23 +181,20 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
-			bool flag3 = instance.idSpecified && instance.id != null;
-			if (flag3)
+			if (instance.idSpecified && instance.id != null)
 			{
 				string value2 = instance.id;
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 				ProtoWriter.WriteString(value2, dest);
 			}
-			bool flag4 = instance.opponentGearIdSpecified && instance.opponentGearId != null;
-			if (flag4)
+			if (instance.opponentGearIdSpecified && instance.opponentGearId != null)
 			{
 				string value3 = instance.opponentGearId;
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 				ProtoWriter.WriteString(value3, dest);
 			}
 			List<string> list = instance.tutorialTranslationsIfFailed;
-			bool flag5 = list != null;
-			if (flag5)
+			if (list != null)
 			{
 				foreach (string str in list)
 				{
@@ -231,14 +215,12 @@ public sealed partial class ProtoSerializer : TypeModel
 			Type type = instance.GetType();
 			// Only the exact type is accepted. A derived instance throws rather than being written
 			// with the base layout, which would lose its extra members.
-			bool flag = type != typeof(TutorialDuelStartMsg);
-			if (flag)
+			if (type != typeof(TutorialDuelStartMsg))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TutorialDuelStartMsg), type);
 			}
 			List<string> list = instance.chooseFishFrom;
-			bool flag2 = list != null;
-			if (flag2)
+			if (list != null)
 			{
 				// Repeated strings are not packed. Each entry gets its own header, so three fish
 				// produce three field-1 records.
@@ -251,8 +233,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 			}
 			List<string> list2 = instance.choosenFish;
-			bool flag3 = list2 != null;
-			if (flag3)
+			if (list2 != null)
 			{
 				foreach (string str2 in list2)
 				{
@@ -300,8 +281,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			// Strings need both the Specified flag and a non-null value. Ints, floats and bools
 			// depend on the flag alone.
-			bool flag4 = instance.idSpecified && instance.id != null;
-			if (flag4)
+			if (instance.idSpecified && instance.id != null)
 			{
 				string value2 = instance.id;
 				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
@@ -341,8 +321,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				bool flag = num == 1;
-				if (flag)
+				if (num == 1)
 				{
 					if (instance == null)
 					{
@@ -352,8 +331,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// Consecutive field-1 entries are consumed together. An entry that reappears
 					// after another field re-enters this branch.
 					List<string> list = instance.chooseFishFrom;
-					bool flag2 = list == null;
-					if (flag2)
+					if (list == null)
 					{
 						instance.chooseFishFrom = list = new List<string>();
 					}
@@ -366,8 +344,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				else
 				{
-					bool flag3 = num == 2;
-					if (flag3)
+					if (num == 2)
 					{
 						if (instance == null)
 						{
@@ -375,8 +352,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							ProtoReader.NoteObject(instance, source);
 						}
 						List<string> list2 = instance.choosenFish;
-						bool flag4 = list2 == null;
-						if (flag4)
+						if (list2 == null)
 						{
 							instance.choosenFish = list2 = new List<string>();
 						}
@@ -444,8 +420,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					else
 					{
-						bool flag5 = num == 6;
-						if (flag5)
+						if (num == 6)
 						{
 							if (instance == null)
 							{
@@ -458,8 +433,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						}
 						else
 						{
-							bool flag6 = num == 7;
-							if (flag6)
+							if (num == 7)
 							{
 								if (instance == null)
 								{
@@ -467,8 +441,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									ProtoReader.NoteObject(instance, source);
 								}
 								string text = source.ReadString();
-								bool flag7 = text != null;
-								if (flag7)
+								if (text != null)
 								{
 									instance.id = text;
 								}
@@ -476,8 +449,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							}
 							else
 							{
-								bool flag8 = num == 8;
-								if (flag8)
+								if (num == 8)
 								{
 									if (instance == null)
 									{
@@ -490,8 +462,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								}
 								else
 								{
-									bool flag9 = num == 9;
-									if (flag9)
+									if (num == 9)
 									{
 										if (instance == null)
 										{
@@ -504,8 +475,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									}
 									else
 									{
-										bool flag10 = num == 10;
-										if (flag10)
+										if (num == 10)
 										{
 											if (instance == null)
 											{
@@ -518,8 +488,7 @@ public sealed partial class ProtoSerializer : TypeModel
 										}
 										else
 										{
-											bool flag11 = instance == null;
-											if (flag11)
+											if (instance == null)
 											{
 												instance = new TutorialDuelStartMsg();
 												ProtoReader.NoteObject(instance, source);
@@ -533,8 +502,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 				}
 			}
-			bool flag12 = instance == null;
-			if (flag12)
+			if (instance == null)
 			{
 				instance = new TutorialDuelStartMsg();
 				ProtoReader.NoteObject(instance, source);
@@ -549,40 +517,35 @@ public sealed partial class ProtoSerializer : TypeModel
 		private static void Write(TutorialEnemyDataMsg instance, ProtoWriter dest)
 		{
 			Type type = instance.GetType();
-			bool flag = type != typeof(TutorialEnemyDataMsg);
-			if (flag)
+			if (type != typeof(TutorialEnemyDataMsg))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TutorialEnemyDataMsg), type);
 			}
 			// Nested avatar and level are written whenever they are not null. They have no
 			// Specified flag.
 			AssetBundleEntryMsg avatar = instance.avatar;
-			bool flag2 = avatar != null;
-			if (flag2)
+			if (avatar != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(avatar, dest);
 				Write(avatar, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
-			bool flag3 = instance.countrySpecified && instance.country != null;
-			if (flag3)
+			if (instance.countrySpecified && instance.country != null)
 			{
 				string value = instance.country;
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				ProtoWriter.WriteString(value, dest);
 			}
 			PlayerLevelMsg level = instance.level;
-			bool flag4 = level != null;
-			if (flag4)
+			if (level != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 				SubItemToken token2 = ProtoWriter.StartSubItem(level, dest);
 				Write(level, dest);
 				ProtoWriter.EndSubItem(token2, dest);
 			}
-			bool flag5 = instance.nameSpecified && instance.name != null;
-			if (flag5)
+			if (instance.nameSpecified && instance.name != null)
 			{
 				string value2 = instance.name;
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -607,8 +570,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				bool flag = num == 1;
-				if (flag)
+				if (num == 1)
 				{
 					// Field 1 also creates the instance lazily, and it does so before the existing
 					// avatar is read from it.
@@ -622,16 +584,14 @@ public sealed partial class ProtoSerializer : TypeModel
 					AssetBundleEntryMsg assetBundleEntryMsg2 = Read(assetBundleEntryMsg, source);
 					ProtoReader.EndSubItem(token, source);
 					AssetBundleEntryMsg assetBundleEntryMsg3 = assetBundleEntryMsg2;
-					bool flag2 = assetBundleEntryMsg3 != null;
-					if (flag2)
+					if (assetBundleEntryMsg3 != null)
 					{
 						instance.avatar = assetBundleEntryMsg3;
 					}
 				}
 				else
 				{
-					bool flag3 = num == 2;
-					if (flag3)
+					if (num == 2)
 					{
 						if (instance == null)
 						{
@@ -639,8 +599,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							ProtoReader.NoteObject(instance, source);
 						}
 						string text = source.ReadString();
-						bool flag4 = text != null;
-						if (flag4)
+						if (text != null)
 						{
 							instance.country = text;
 						}
@@ -648,8 +607,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					else
 					{
-						bool flag5 = num == 3;
-						if (flag5)
+						if (num == 3)
 						{
 							if (instance == null)
 							{
@@ -661,16 +619,14 @@ public sealed partial class ProtoSerializer : TypeModel
 							PlayerLevelMsg playerLevelMsg2 = Read(playerLevelMsg, source);
 							ProtoReader.EndSubItem(token2, source);
 							PlayerLevelMsg playerLevelMsg3 = playerLevelMsg2;
-							bool flag6 = playerLevelMsg3 != null;
-							if (flag6)
+							if (playerLevelMsg3 != null)
 							{
 								instance.level = playerLevelMsg3;
 							}
 						}
 						else
 						{
-							bool flag7 = num == 4;
-							if (flag7)
+							if (num == 4)
 							{
 								if (instance == null)
 								{
@@ -678,8 +634,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									ProtoReader.NoteObject(instance, source);
 								}
 								string text2 = source.ReadString();
-								bool flag8 = text2 != null;
-								if (flag8)
+								if (text2 != null)
 								{
 									instance.name = text2;
 								}
@@ -687,8 +642,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							}
 							else
 							{
-								bool flag9 = num == 5;
-								if (flag9)
+								if (num == 5)
 								{
 									if (instance == null)
 									{
@@ -703,8 +657,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								}
 								else
 								{
-									bool flag10 = instance == null;
-									if (flag10)
+									if (instance == null)
 									{
 										instance = new TutorialEnemyDataMsg();
 										ProtoReader.NoteObject(instance, source);
@@ -716,8 +669,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 				}
 			}
-			bool flag11 = instance == null;
-			if (flag11)
+			if (instance == null)
 			{
 				instance = new TutorialEnemyDataMsg();
 				ProtoReader.NoteObject(instance, source);
@@ -731,21 +683,18 @@ public sealed partial class ProtoSerializer : TypeModel
 		private static void Write(TutorialEnemyFishMsg instance, ProtoWriter dest)
 		{
 			Type type = instance.GetType();
-			bool flag = type != typeof(TutorialEnemyFishMsg);
-			if (flag)
+			if (type != typeof(TutorialEnemyFishMsg))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TutorialEnemyFishMsg), type);
 			}
-			bool flag2 = instance.fishIdSpecified && instance.fishId != null;
-			if (flag2)
+			if (instance.fishIdSpecified && instance.fishId != null)
 			{
 				string value = instance.fishId;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				ProtoWriter.WriteString(value, dest);
 			}
 			MinMaxMsg fishPoints = instance.fishPoints;
-			bool flag3 = fishPoints != null;
-			if (flag3)
+			if (fishPoints != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(fishPoints, dest);
@@ -771,8 +720,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				bool flag = num == 1;
-				if (flag)
+				if (num == 1)
 				{
 					if (instance == null)
 					{
@@ -780,8 +728,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						ProtoReader.NoteObject(instance, source);
 					}
 					string text = source.ReadString();
-					bool flag2 = text != null;
-					if (flag2)
+					if (text != null)
 					{
 						instance.fishId = text;
 					}
@@ -789,8 +736,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				else
 				{
-					bool flag3 = num == 2;
-					if (flag3)
+					if (num == 2)
 					{
 						if (instance == null)
 						{
@@ -802,16 +748,14 @@ public sealed partial class ProtoSerializer : TypeModel
 						MinMaxMsg minMaxMsg2 = Read(minMaxMsg, source);
 						ProtoReader.EndSubItem(token, source);
 						MinMaxMsg minMaxMsg3 = minMaxMsg2;
-						bool flag4 = minMaxMsg3 != null;
-						if (flag4)
+						if (minMaxMsg3 != null)
 						{
 							instance.fishPoints = minMaxMsg3;
 						}
 					}
 					else
 					{
-						bool flag5 = num == 3;
-						if (flag5)
+						if (num == 3)
 						{
 							if (instance == null)
 							{
@@ -824,8 +768,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						}
 						else
 						{
-							bool flag6 = instance == null;
-							if (flag6)
+							if (instance == null)
 							{
 								instance = new TutorialEnemyFishMsg();
 								ProtoReader.NoteObject(instance, source);
@@ -835,8 +778,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 				}
 			}
-			bool flag7 = instance == null;
-			if (flag7)
+			if (instance == null)
 			{
 				instance = new TutorialEnemyFishMsg();
 				ProtoReader.NoteObject(instance, source);
@@ -851,21 +793,18 @@ public sealed partial class ProtoSerializer : TypeModel
 		private static void Write(TutorialFishMsg instance, ProtoWriter dest)
 		{
 			Type type = instance.GetType();
-			bool flag = type != typeof(TutorialFishMsg);
-			if (flag)
+			if (type != typeof(TutorialFishMsg))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TutorialFishMsg), type);
 			}
-			bool flag2 = instance.fishIdSpecified && instance.fishId != null;
-			if (flag2)
+			if (instance.fishIdSpecified && instance.fishId != null)
 			{
 				string value = instance.fishId;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				ProtoWriter.WriteString(value, dest);
 			}
 			MinMaxMsg fishPoints = instance.fishPoints;
-			bool flag3 = fishPoints != null;
-			if (flag3)
+			if (fishPoints != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(fishPoints, dest);
@@ -879,8 +818,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
 				ProtoWriter.WriteSingle(value2, dest);
 			}
-			bool flag4 = instance.idSpecified && instance.id != null;
-			if (flag4)
+			if (instance.idSpecified && instance.id != null)
 			{
 				string value3 = instance.id;
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -898,8 +836,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				bool flag = num == 1;
-				if (flag)
+				if (num == 1)
 				{
 					if (instance == null)
 					{
@@ -907,8 +844,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						ProtoReader.NoteObject(instance, source);
 					}
 					string text = source.ReadString();
-					bool flag2 = text != null;
-					if (flag2)
+					if (text != null)
 					{
 						instance.fishId = text;
 					}
@@ -916,8 +852,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				else
 				{
-					bool flag3 = num == 2;
-					if (flag3)
+					if (num == 2)
 					{
 						if (instance == null)
 						{
@@ -929,16 +864,14 @@ public sealed partial class ProtoSerializer : TypeModel
 						MinMaxMsg minMaxMsg2 = Read(minMaxMsg, source);
 						ProtoReader.EndSubItem(token, source);
 						MinMaxMsg minMaxMsg3 = minMaxMsg2;
-						bool flag4 = minMaxMsg3 != null;
-						if (flag4)
+						if (minMaxMsg3 != null)
 						{
 							instance.fishPoints = minMaxMsg3;
 						}
 					}
 					else
 					{
-						bool flag5 = num == 3;
-						if (flag5)
+						if (num == 3)
 						{
 							if (instance == null)
 							{
@@ -953,8 +886,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						}
 						else
 						{
-							bool flag6 = num == 4;
-							if (flag6)
+							if (num == 4)
 							{
 								if (instance == null)
 								{
@@ -962,8 +894,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									ProtoReader.NoteObject(instance, source);
 								}
 								string text2 = source.ReadString();
-								bool flag7 = text2 != null;
-								if (flag7)
+								if (text2 != null)
 								{
 									instance.id = text2;
 								}
@@ -971,8 +902,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							}
 							else
 							{
-								bool flag8 = instance == null;
-								if (flag8)
+								if (instance == null)
 								{
 									instance = new TutorialFishMsg();
 									ProtoReader.NoteObject(instance, source);
@@ -983,8 +913,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 				}
 			}
-			bool flag9 = instance == null;
-			if (flag9)
+			if (instance == null)
 			{
 				instance = new TutorialFishMsg();
 				ProtoReader.NoteObject(instance, source);

@@ -200,8 +200,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new Assets.Code.Model.Proto.DuelsInfo();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    bool flag = reader.ReadBoolean();
-                    instance.reachedLimit = flag;
+                    instance.reachedLimit = reader.ReadBoolean();
                     break;
             }
         }

@@ -49,8 +49,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          bool flag = reader.ReadBoolean();
-          message.opponentCanceled = flag;
+          message.opponentCanceled = reader.ReadBoolean();
           continue;
         case 3:
           if (message == null)
@@ -161,8 +160,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 11:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          bool flag1 = reader.ReadBoolean();
-          message.timedBooster = flag1;
+          message.timedBooster = reader.ReadBoolean();
           continue;
         case 12:
           if (message == null)
@@ -193,8 +191,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 16:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          bool flag2 = reader.ReadBoolean();
-          message.reachLimit = flag2;
+          message.reachLimit = reader.ReadBoolean();
           continue;
         case 17:
           if (message == null)
@@ -216,8 +213,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 19:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          bool flag3 = reader.ReadBoolean();
-          message.canParticipateInchest = flag3;
+          message.canParticipateInchest = reader.ReadBoolean();
           continue;
         case 20:
           if (message == null)
@@ -551,8 +547,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         if (message == null)
           ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRefreshRequest(), reader);
-        bool flag = reader.ReadBoolean();
-        message.isMatched = flag;
+        message.isMatched = reader.ReadBoolean();
       }
       else
       {

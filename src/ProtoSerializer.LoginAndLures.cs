@@ -393,8 +393,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     continue;
                 case 4:
                     if (instance == null) { instance = new Lure(); ProtoReader.NoteObject(instance, source); }
-                    bool flag = source.ReadBoolean();
-                    instance.isNew = flag;
+                    instance.isNew = source.ReadBoolean();
                     continue;
                 case 5:
                     if (instance == null) { instance = new Lure(); ProtoReader.NoteObject(instance, source); }
@@ -592,8 +591,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     if (instance == null) { instance = new MarkLureAsSeenReply(); ProtoReader.NoteObject(instance, source); }
-                    bool flag = source.ReadBoolean();
-                    instance.result = flag;
+                    instance.result = source.ReadBoolean();
                     continue;
             }
             if (instance == null) { instance = new MarkLureAsSeenReply(); ProtoReader.NoteObject(instance, source); }
