@@ -316,13 +316,12 @@ using System.Collections.Generic;
             int listFieldNumber = reader.FieldNumber;
             do
             {
-              List<AchievementLevelMsg> target = levels;
               SubItemToken token = ProtoReader.StartSubItem(reader);
               // Each level is read with a null target, so every repeated entry becomes a new
               // object.
               AchievementLevelMsg level = ProtoSerializer.Read((AchievementLevelMsg) null, reader);
               ProtoReader.EndSubItem(token, reader);
-              target.Add(level);
+              levels.Add(level);
             }
             while (reader.TryReadFieldHeader(listFieldNumber));
             break;
@@ -578,13 +577,12 @@ using System.Collections.Generic;
             int listFieldNumber = reader.FieldNumber;
             do
             {
-              List<AmountProbabilityPairMsg> target = pairs;
               SubItemToken token = ProtoReader.StartSubItem(reader);
               // Each pair is read with a null target, so every repeated entry becomes a new
               // object.
               AmountProbabilityPairMsg pair = ProtoSerializer.Read((AmountProbabilityPairMsg) null, reader);
               ProtoReader.EndSubItem(token, reader);
-              target.Add(pair);
+              pairs.Add(pair);
             }
             while (reader.TryReadFieldHeader(listFieldNumber));
             break;

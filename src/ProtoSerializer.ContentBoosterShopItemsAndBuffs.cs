@@ -271,13 +271,12 @@ public sealed partial class ProtoSerializer : TypeModel
           int repeatedField = reader.FieldNumber;
           do
           {
-            System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopItemForFisheryMsg> list = shopItems;
             global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // Each element is read into a fresh object (null passed in), so elements never merge
             // with one another, unlike the single nested fields above.
             global::Assets.Code.Model.Proto.Content.ShopItemForFisheryMsg shopItem = ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.ShopItemForFisheryMsg) null, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-            list.Add(shopItem);
+            shopItems.Add(shopItem);
           }
           while (reader.TryReadFieldHeader(repeatedField));
           continue;

@@ -553,7 +553,6 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber2 = source.FieldNumber;
 				do
 				{
-					List<FacebookStorePriceMsg> list2 = list;
 					// Each price is read inside its own sub-item scope so the nested reader stops
 					// at the element's length boundary; EndSubItem must follow the nested Read.
 					SubItemToken token4 = ProtoReader.StartSubItem(source);
@@ -561,7 +560,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// element.
 					FacebookStorePriceMsg facebookStorePriceMsg = Read((FacebookStorePriceMsg)null, source);
 					ProtoReader.EndSubItem(token4, source);
-					list2.Add(facebookStorePriceMsg);
+					list.Add(facebookStorePriceMsg);
 				}
 				while (source.TryReadFieldHeader(fieldNumber2));
 				break;

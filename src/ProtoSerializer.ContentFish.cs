@@ -264,13 +264,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<Assets.Code.Model.Proto.Content.PointMsg> list2 = list;
                     ProtoBuf.SubItemToken st = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Each element is read into a fresh instance by passing null. Repeated entries
                     // therefore never merge into one another.
                     Assets.Code.Model.Proto.Content.PointMsg item = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.PointMsg)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(st, reader);
-                    list2.Add(item);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -438,11 +437,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 int fieldNumber2 = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<Assets.Code.Model.Proto.Content.LockMsg> list4 = list3;
                     ProtoBuf.SubItemToken st3 = ProtoBuf.ProtoReader.StartSubItem(reader);
                     Assets.Code.Model.Proto.Content.LockMsg item2 = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.LockMsg)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(st3, reader);
-                    list4.Add(item2);
+                    list3.Add(item2);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber2));
                 continue;

@@ -95,13 +95,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     if(list1 == null) obj.levels = list1 = new List<Assets.Code.Model.Proto.Content.FishCollectionLevelMsg>();
                     int num1 = source.FieldNumber;
                     do {
-                        List<Assets.Code.Model.Proto.Content.FishCollectionLevelMsg> list3 = list1;
                         // A null target makes the nested Read create a fresh level for every
                         // entry.
                         ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
                         var item1 = Read((Assets.Code.Model.Proto.Content.FishCollectionLevelMsg)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                        list3.Add(item1);
+                        list1.Add(item1);
                     } while((source.TryReadFieldHeader(num1)));
                     continue;
                 }

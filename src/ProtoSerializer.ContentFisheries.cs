@@ -272,7 +272,6 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FisheryBossDataMsg> list = bossesData;
                             // StartSubItem limits reading to the length prefix, and EndSubItem
                             // checks that the nested Read stopped exactly at that limit. A body
                             // that is too short or too long fails here.
@@ -282,7 +281,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             // one.
                             Assets.Code.Model.Proto.Content.FisheryBossDataMsg item = Read((Assets.Code.Model.Proto.Content.FisheryBossDataMsg)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            list.Add(item);
+                            bossesData.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -342,11 +341,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishDuelDrawGroupMsg> list = duelDrawGroups;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             Assets.Code.Model.Proto.Content.FishDuelDrawGroupMsg item = Read((Assets.Code.Model.Proto.Content.FishDuelDrawGroupMsg)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            list.Add(item);
+                            duelDrawGroups.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -399,11 +397,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishCollectionMsg> list = fishCollections;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             Assets.Code.Model.Proto.Content.FishCollectionMsg item = Read((Assets.Code.Model.Proto.Content.FishCollectionMsg)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            list.Add(item);
+                            fishCollections.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -494,11 +491,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<Assets.Code.Model.Proto.Content.LockMsg> list = locks;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             Assets.Code.Model.Proto.Content.LockMsg item = Read((Assets.Code.Model.Proto.Content.LockMsg)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            list.Add(item);
+                            locks.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -576,11 +572,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<Assets.Code.Model.Proto.Content.FishingProbabilityMsg> list = probabilities;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             Assets.Code.Model.Proto.Content.FishingProbabilityMsg item = Read((Assets.Code.Model.Proto.Content.FishingProbabilityMsg)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            list.Add(item);
+                            probabilities.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;

@@ -497,13 +497,12 @@ public sealed partial class ProtoSerializer : TypeModel {
 							int fieldNumber = source.FieldNumber;
 							do
 							{
-								List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg> list2 = list;
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 								// Each element is read into a fresh instance, passed null, so list
 								// items never merge into one another.
 								Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg item = Read((Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg)null, source);
 								global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-								list2.Add(item);
+								list.Add(item);
 							}
 							while (source.TryReadFieldHeader(fieldNumber));
 							continue;

@@ -395,13 +395,12 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<PackElementMsg> items = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Each element is read into a new instance, never merged with an existing
 						// one.
 						PackElementMsg item = ProtoSerializer.Read(default(PackElementMsg), reader);
 						ProtoReader.EndSubItem(token, reader);
-						items.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
@@ -512,11 +511,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<TranslationParameterMsg> items = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					TranslationParameterMsg item = ProtoSerializer.Read(default(TranslationParameterMsg), reader);
 					ProtoReader.EndSubItem(token, reader);
-					items.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -903,11 +901,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<SinglePriceModelMsg> items = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					SinglePriceModelMsg item = ProtoSerializer.Read(default(SinglePriceModelMsg), reader);
 					ProtoReader.EndSubItem(token, reader);
-					items.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}

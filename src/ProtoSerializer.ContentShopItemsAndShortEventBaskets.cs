@@ -683,14 +683,13 @@ using Assets.Code.Model.Proto;
                                 int fieldNumber = reader.FieldNumber;
                                 do
                                 {
-                                    List<ShortEventThresholdRefMsg> target = list;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
                                     // Each threshold is read from scratch by passing null rather
                                     // than merging into an existing element, so every wire entry
                                     // becomes a new list item.
                                     ShortEventThresholdRefMsg item = Read((ShortEventThresholdRefMsg)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
-                                    target.Add(item);
+                                    list.Add(item);
                                 }
                                 while(reader.TryReadFieldHeader(fieldNumber));
                             }
@@ -715,13 +714,12 @@ using Assets.Code.Model.Proto;
                             int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                List<ShortEventTargetsGroupMsg> target = list;
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Each targets group is read into a new instance because null is
                                 // passed in, so entries are appended and never merged.
                                 ShortEventTargetsGroupMsg item = Read((ShortEventTargetsGroupMsg)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
-                                target.Add(item);
+                                list.Add(item);
                             }
                             while(reader.TryReadFieldHeader(fieldNumber));
                         }
@@ -870,11 +868,10 @@ using Assets.Code.Model.Proto;
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<EventBoolGoalMsg> target = list;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             EventBoolGoalMsg item = Read((EventBoolGoalMsg)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            list.Add(item);
                         }
                         while(reader.TryReadFieldHeader(fieldNumber));
                     }
@@ -898,11 +895,10 @@ using Assets.Code.Model.Proto;
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<EventConditionMsg> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         EventConditionMsg item = Read((EventConditionMsg)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while(reader.TryReadFieldHeader(fieldNumber));
                 }
@@ -1015,11 +1011,10 @@ using Assets.Code.Model.Proto;
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<EventChampionshipGoalMsg> target = list;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             EventChampionshipGoalMsg item = Read((EventChampionshipGoalMsg)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            list.Add(item);
                         }
                         while(reader.TryReadFieldHeader(fieldNumber));
                     }
@@ -1043,11 +1038,10 @@ using Assets.Code.Model.Proto;
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<EventConditionMsg> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         EventConditionMsg item = Read((EventConditionMsg)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while(reader.TryReadFieldHeader(fieldNumber));
                 }

@@ -272,11 +272,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             ShortEventTargetRef oneOf = null;
                             do
                             {
-                                List<ShortEventTargetRef> tmp4 = tmp;
                                 global::ProtoBuf.SubItemToken tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 ShortEventTargetRef tmp3 = Read(oneOf, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(tmp2, reader);
-                                tmp4.Add(tmp3);
+                                tmp.Add(tmp3);
                             } while(reader.TryReadFieldHeader(fieldNumber));
                             break;
                         }

@@ -126,7 +126,6 @@ public sealed partial class ProtoSerializer : TypeModel
                     int num = reader.FieldNumber;
                     do
                     {
-                        List<Assets.Code.Model.Proto.Content.EventIdGoalMsg> data = eventIdGoalMsgList;
                         // StartSubItem and EndSubItem must pair around the nested Read. The token
                         // bounds the length-prefixed payload, so the child reader stops at its own
                         // end and cannot consume the parent's next field.
@@ -135,7 +134,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         // entry. It never merges into an existing one.
                         Assets.Code.Model.Proto.Content.EventIdGoalMsg eventIdGoalMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventIdGoalMsg) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        data.Add(eventIdGoalMsg);
+                        eventIdGoalMsgList.Add(eventIdGoalMsg);
                     }
                     while (reader.TryReadFieldHeader(num));
                 }
@@ -156,11 +155,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 int num = reader.FieldNumber;
                 do
                 {
-                    List<Assets.Code.Model.Proto.Content.EventConditionMsg> data = eventConditionMsgList;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     Assets.Code.Model.Proto.Content.EventConditionMsg eventConditionMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventConditionMsg) null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    data.Add(eventConditionMsg);
+                    eventConditionMsgList.Add(eventConditionMsg);
                 }
                 while (reader.TryReadFieldHeader(num));
             }
@@ -273,11 +271,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     int num = reader.FieldNumber;
                     do
                     {
-                        List<Assets.Code.Model.Proto.Content.EventIntGoalMsg> data = eventIntGoalMsgList;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         Assets.Code.Model.Proto.Content.EventIntGoalMsg eventIntGoalMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventIntGoalMsg) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        data.Add(eventIntGoalMsg);
+                        eventIntGoalMsgList.Add(eventIntGoalMsg);
                     }
                     while (reader.TryReadFieldHeader(num));
                 }
@@ -296,11 +293,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 int num = reader.FieldNumber;
                 do
                 {
-                    List<Assets.Code.Model.Proto.Content.EventConditionMsg> data = eventConditionMsgList;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     Assets.Code.Model.Proto.Content.EventConditionMsg eventConditionMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventConditionMsg) null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    data.Add(eventConditionMsg);
+                    eventConditionMsgList.Add(eventConditionMsg);
                 }
                 while (reader.TryReadFieldHeader(num));
             }
@@ -479,11 +475,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 num1 = reader.FieldNumber;
                 do
                 {
-                    List<Assets.Code.Model.Proto.Content.EventBasketRefMsg> data = basketRefMsgList;
                     token = ProtoReader.StartSubItem(reader);
                     Assets.Code.Model.Proto.Content.EventBasketRefMsg basketRefMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventBasketRefMsg) null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    data.Add(basketRefMsg);
+                    basketRefMsgList.Add(basketRefMsg);
                 }
                 while (reader.TryReadFieldHeader(num1));
             }
@@ -594,11 +589,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     int num = reader.FieldNumber;
                     do
                     {
-                        List<Assets.Code.Model.Proto.Content.EventNoneGoalMsg> data = eventNoneGoalMsgList;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         Assets.Code.Model.Proto.Content.EventNoneGoalMsg eventNoneGoalMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventNoneGoalMsg) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        data.Add(eventNoneGoalMsg);
+                        eventNoneGoalMsgList.Add(eventNoneGoalMsg);
                     }
                     while (reader.TryReadFieldHeader(num));
                 }
@@ -617,11 +611,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 int num = reader.FieldNumber;
                 do
                 {
-                    List<Assets.Code.Model.Proto.Content.EventConditionMsg> data = eventConditionMsgList;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     Assets.Code.Model.Proto.Content.EventConditionMsg eventConditionMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventConditionMsg) null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    data.Add(eventConditionMsg);
+                    eventConditionMsgList.Add(eventConditionMsg);
                 }
                 while (reader.TryReadFieldHeader(num));
             }
@@ -731,11 +724,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     int num = reader.FieldNumber;
                     do
                     {
-                        List<Assets.Code.Model.Proto.Content.EventPerkGoalMsg> data = eventPerkGoalMsgList;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         Assets.Code.Model.Proto.Content.EventPerkGoalMsg eventPerkGoalMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventPerkGoalMsg) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        data.Add(eventPerkGoalMsg);
+                        eventPerkGoalMsgList.Add(eventPerkGoalMsg);
                     }
                     while (reader.TryReadFieldHeader(num));
                 }
@@ -754,11 +746,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 int num = reader.FieldNumber;
                 do
                 {
-                    List<Assets.Code.Model.Proto.Content.EventConditionMsg> data = eventConditionMsgList;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     Assets.Code.Model.Proto.Content.EventConditionMsg eventConditionMsg = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.EventConditionMsg) null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    data.Add(eventConditionMsg);
+                    eventConditionMsgList.Add(eventConditionMsg);
                 }
                 while (reader.TryReadFieldHeader(num));
             }

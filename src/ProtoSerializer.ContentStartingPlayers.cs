@@ -141,13 +141,12 @@ public sealed partial class ProtoSerializer : TypeModel
                     int num3 = reader.FieldNumber;
                     do
                     {
-                        List<global::Assets.Code.Model.Proto.Content.AdditionalShuffleMsg> _item3 = _item1;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each list element starts from null, so the element reader creates a
                         // fresh object. Elements are never merged into existing ones.
                         global::Assets.Code.Model.Proto.Content.AdditionalShuffleMsg _item4 = Read((global::Assets.Code.Model.Proto.Content.AdditionalShuffleMsg)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        _item3.Add(_item4);
+                        _item1.Add(_item4);
                     }
                     while (reader.TryReadFieldHeader(num3));
                 }
@@ -587,12 +586,11 @@ public sealed partial class ProtoSerializer : TypeModel
                     int num3 = reader.FieldNumber;
                     do
                     {
-                        List<global::Assets.Code.Model.Proto.Content.StartingBoosterMsg> _item3 = _item1;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each booster starts from null, so every entry becomes its own object.
                         global::Assets.Code.Model.Proto.Content.StartingBoosterMsg _item4 = Read((global::Assets.Code.Model.Proto.Content.StartingBoosterMsg)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        _item3.Add(_item4);
+                        _item1.Add(_item4);
                     }
                     while (reader.TryReadFieldHeader(num3));
                 }
@@ -629,11 +627,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     int num5 = reader.FieldNumber;
                     do
                     {
-                        List<global::Assets.Code.Model.Proto.Content.StartingLureMsg> _item7 = _item5;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         global::Assets.Code.Model.Proto.Content.StartingLureMsg _item8 = Read((global::Assets.Code.Model.Proto.Content.StartingLureMsg)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        _item7.Add(_item8);
+                        _item5.Add(_item8);
                     }
                     while (reader.TryReadFieldHeader(num5));
                 }
@@ -649,11 +646,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     int num7 = reader.FieldNumber;
                     do
                     {
-                        List<global::Assets.Code.Model.Proto.Content.StartingResourceMsg> _item11 = _item9;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         global::Assets.Code.Model.Proto.Content.StartingResourceMsg _item12 = Read((global::Assets.Code.Model.Proto.Content.StartingResourceMsg)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        _item11.Add(_item12);
+                        _item9.Add(_item12);
                     }
                     while (reader.TryReadFieldHeader(num7));
                 }

@@ -403,12 +403,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         fieldNumber = reader.FieldNumber;
         do
         {
-          System.Collections.Generic.List<Assets.Code.Model.Proto.PerkInSlot> perkInSlotList = perks;
           token = ProtoBuf.ProtoReader.StartSubItem(reader);
           // Each repeated field-3 entry is read into a fresh PerkInSlot.
           Assets.Code.Model.Proto.PerkInSlot perkInSlot1 = ProtoSerializer.Read((Assets.Code.Model.Proto.PerkInSlot)null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          perkInSlotList.Add(perkInSlot1);
+          perks.Add(perkInSlot1);
         }
         while (reader.TryReadFieldHeader(fieldNumber));
       }

@@ -39,7 +39,6 @@ using Assets.Code.Model.Proto;
                         // unread, so the outer switch can handle it.
                         do
                         {
-                            List<Assets.Code.Model.Proto.Resource> list = resources;
                             // StartSubItem limits reading to the length prefix of this entry.
                             // EndSubItem then moves the reader to the end of that entry, so a
                             // short nested read cannot slip into the next field.
@@ -48,7 +47,7 @@ using Assets.Code.Model.Proto;
                             // into an earlier one.
                             Assets.Code.Model.Proto.Resource ins = Read((Assets.Code.Model.Proto.Resource) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            resources.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -93,11 +92,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.Quest> list = storyQuests;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.Quest ins = Read((Assets.Code.Model.Proto.Quest) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            storyQuests.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -110,11 +108,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.Quest> list = achievementQuest;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.Quest ins = Read((Assets.Code.Model.Proto.Quest) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            achievementQuest.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -127,11 +124,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.Achievement> list = achievements;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.Achievement ins = Read((Assets.Code.Model.Proto.Achievement) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            achievements.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -157,11 +153,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.Fishery> list = fisheries;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.Fishery ins = Read((Assets.Code.Model.Proto.Fishery) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            fisheries.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -318,11 +313,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.OfferedBundle> list = offeredBundles;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.OfferedBundle ins = Read((Assets.Code.Model.Proto.OfferedBundle) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            offeredBundles.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -365,11 +359,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.FishInstance> list = fishRecords;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.FishInstance ins = Read((Assets.Code.Model.Proto.FishInstance) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            fishRecords.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -382,11 +375,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.WindowIntroduction> list = windowIntroductions;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.WindowIntroduction ins = Read((Assets.Code.Model.Proto.WindowIntroduction) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            windowIntroductions.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -420,11 +412,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.ActivationElementCollectionInfo> list = activationElements;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.ActivationElementCollectionInfo ins = Read((Assets.Code.Model.Proto.ActivationElementCollectionInfo) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            activationElements.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -437,11 +428,10 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.TimeLimitedLureInfo> list = timeLimitedLureInfo;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             Assets.Code.Model.Proto.TimeLimitedLureInfo ins = Read((Assets.Code.Model.Proto.TimeLimitedLureInfo) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            timeLimitedLureInfo.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -653,12 +643,11 @@ using Assets.Code.Model.Proto;
                         int num = source.FieldNumber;
                         do
                         {
-                            List<Assets.Code.Model.Proto.SinglePrice> list = prices;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each entry is read into a new SinglePrice, not merged.
                             Assets.Code.Model.Proto.SinglePrice ins = Read((Assets.Code.Model.Proto.SinglePrice) null,source);
                             ProtoReader.EndSubItem(token, source);
-                            list.Add(ins);
+                            prices.Add(ins);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;

@@ -42,7 +42,6 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<DuelRankingEntry> entries = list;
                             // Each entry is length-delimited. StartSubItem and EndSubItem bound
                             // the nested read, so the inner Read stops at the entry's end and
                             // cannot consume the next field.
@@ -51,7 +50,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             // element. Entries are never merged into existing ones.
                             DuelRankingEntry item = Read((DuelRankingEntry)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            entries.Add(item);
+                            list.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -352,11 +351,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<DuelRankingEntry> entries = list;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             DuelRankingEntry item = Read((DuelRankingEntry)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            entries.Add(item);
+                            list.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -376,11 +374,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int countryFieldNumber = source.FieldNumber;
                         do
                         {
-                            List<DuelRankingEntry> countryEntries = countryList;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             DuelRankingEntry countryItem = Read((DuelRankingEntry)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            countryEntries.Add(countryItem);
+                            countryList.Add(countryItem);
                         }
                         while (source.TryReadFieldHeader(countryFieldNumber));
                         continue;
@@ -400,11 +397,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int leagueFieldNumber = source.FieldNumber;
                         do
                         {
-                            List<DuelRankingEntry> leagueEntries = leagueList;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             DuelRankingEntry leagueItem = Read((DuelRankingEntry)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            leagueEntries.Add(leagueItem);
+                            leagueList.Add(leagueItem);
                         }
                         while (source.TryReadFieldHeader(leagueFieldNumber));
                         continue;
@@ -766,11 +762,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<EventRankingEntry> entries = list;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             EventRankingEntry item = Read((EventRankingEntry)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            entries.Add(item);
+                            list.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         continue;
