@@ -9,10 +9,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   {
     // Starts at the enum's default value. It is only overwritten by a value that the switch below
     // accepts.
-    Assets.Code.Model.Proto.DuelResult num_ = default(Assets.Code.Model.Proto.DuelResult);
-    Assets.Code.Model.Proto.ClaimableReward obj_;
-    ProtoBuf.SubItemToken token_;
-    int int_;
+    Assets.Code.Model.Proto.DuelResult result = default(Assets.Code.Model.Proto.DuelResult);
+    Assets.Code.Model.Proto.ClaimableReward claimableReward;
+    ProtoBuf.SubItemToken token;
+    int number;
     int fieldNumber;
     int field;
     // ReadFieldHeader returns 0 at the end of this message or of the enclosing sub-item, which
@@ -25,26 +25,26 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           // registers it with the reader before any nested read can refer back to it.
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          int_ = reader.ReadInt32();
+          number = reader.ReadInt32();
           // Only wire values 0, 1 and 2 map to DuelResult. Any other number, negative ones
           // included, is rejected instead of being cast blindly.
-          switch (int_)
+          switch (number)
           {
             case 0:
-              num_ = (Assets.Code.Model.Proto.DuelResult)0;
+              result = Assets.Code.Model.Proto.DuelResult.DUEL_WIN;
               break;
             case 1:
-              num_ = (Assets.Code.Model.Proto.DuelResult)1;
+              result = Assets.Code.Model.Proto.DuelResult.DUEL_DRAW;
               break;
             case 2:
-              num_ = (Assets.Code.Model.Proto.DuelResult)2;
+              result = Assets.Code.Model.Proto.DuelResult.DUEL_LOSE;
               break;
             default:
               // Throws, so the assignment below never sees an unmapped wire value.
-              reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.DuelResult), int_);
+              reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.DuelResult), number);
               break;
           }
-          message.result = num_;
+          message.result = result;
           continue;
         case 2:
           if (message == null)
@@ -54,8 +54,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 3:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          int_ = reader.ReadInt32();
-          message.gainTrophies = int_;
+          number = reader.ReadInt32();
+          message.gainTrophies = number;
           continue;
         case 4:
           if (message == null)
@@ -65,32 +65,32 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           Assets.Code.Model.Proto.ClaimableReward reward = message.reward;
           // The token bounds the nested read to the sub-message's length prefix. EndSubItem must
           // run after the nested Read, so the outer loop resumes at the right byte.
-          token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
+          token = ProtoBuf.ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.ClaimableReward reward1 = ProtoSerializer.Read(reward, reader);
-          ProtoBuf.ProtoReader.EndSubItem(token_, reader);
-          obj_ = reward1;
+          ProtoBuf.ProtoReader.EndSubItem(token, reader);
+          claimableReward = reward1;
           // Keeps the existing reward when the nested read yields null.
-          if (obj_ != null)
-            message.reward = obj_;
+          if (claimableReward != null)
+            message.reward = claimableReward;
           continue;
         case 5:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           Assets.Code.Model.Proto.ClaimableReward duelRewardByOrder = message.duelRewardByOrder;
-          token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
+          token = ProtoBuf.ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.ClaimableReward reward2 = ProtoSerializer.Read(duelRewardByOrder, reader);
-          ProtoBuf.ProtoReader.EndSubItem(token_, reader);
-          obj_ = reward2;
-          if (obj_ != null)
-            message.duelRewardByOrder = obj_;
+          ProtoBuf.ProtoReader.EndSubItem(token, reader);
+          claimableReward = reward2;
+          if (claimableReward != null)
+            message.duelRewardByOrder = claimableReward;
           continue;
         case 6:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           Assets.Code.Model.Proto.PlayerGeneralInfo opponentProfile = message.opponentProfile;
-          token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
+          token = ProtoBuf.ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.PlayerGeneralInfo generalInfo = ProtoSerializer.Read(opponentProfile, reader);
-          ProtoBuf.ProtoReader.EndSubItem(token_, reader);
+          ProtoBuf.ProtoReader.EndSubItem(token, reader);
           Assets.Code.Model.Proto.PlayerGeneralInfo profile_ = generalInfo;
           if (profile_ != null)
             message.opponentProfile = profile_;
@@ -129,11 +129,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           do
           {
             System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore> score = (playerFishScores);
-            token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
+            token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // Passes null, so every repeated entry becomes a fresh DuelFishScore instead of
             // merging into an earlier one.
             Assets.Code.Model.Proto.DuelFishScore fishScore = ProtoSerializer.Read((Assets.Code.Model.Proto.DuelFishScore) null, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token_, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
             score.Add(fishScore);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
@@ -148,11 +148,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           do
           {
             System.Collections.Generic.List<Assets.Code.Model.Proto.DuelFishScore> score = (opponentFishScores);
-            token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
+            token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // Same per-element rule as field 9. Opponent scores are kept in a separate list from
             // player scores.
             Assets.Code.Model.Proto.DuelFishScore fishScore = ProtoSerializer.Read((Assets.Code.Model.Proto.DuelFishScore) null, reader);
-            ProtoBuf.ProtoReader.EndSubItem(token_, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
             score.Add(fishScore);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
@@ -165,14 +165,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 12:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          int_ = reader.ReadInt32();
-          message.previousThropies = int_;
+          number = reader.ReadInt32();
+          message.previousThropies = number;
           continue;
         case 13:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          int_ = reader.ReadInt32();
-          message.finishThropies = int_;
+          number = reader.ReadInt32();
+          message.finishThropies = number;
           continue;
         case 14:
           if (message == null)
@@ -197,9 +197,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
           Assets.Code.Model.Proto.GearSimpleInfo opponentGearInfo = message.opponentGearInfo;
-          token_ = ProtoBuf.ProtoReader.StartSubItem(reader);
+          token = ProtoBuf.ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.GearSimpleInfo simpleInfo = ProtoSerializer.Read(opponentGearInfo, reader);
-          ProtoBuf.ProtoReader.EndSubItem(token_, reader);
+          ProtoBuf.ProtoReader.EndSubItem(token, reader);
           Assets.Code.Model.Proto.GearSimpleInfo obj1_ = simpleInfo;
           if (obj1_ != null)
             message.opponentGearInfo = obj1_;
@@ -207,8 +207,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 18:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          int_ = reader.ReadInt32();
-          message.playerEarnedAnchors = int_;
+          number = reader.ReadInt32();
+          message.playerEarnedAnchors = number;
           continue;
         case 19:
           if (message == null)
@@ -218,8 +218,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 20:
           if (message == null)
             ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFinishedMessage(), reader);
-          int_ = reader.ReadInt32();
-          message.playerEarnedClanAnchors = int_;
+          number = reader.ReadInt32();
+          message.playerEarnedClanAnchors = number;
           continue;
         // Unknown field numbers are not an error. Their raw bytes go into the message's extension
         // data.
@@ -266,7 +266,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static Assets.Code.Model.Proto.DuelFishScore Read(Assets.Code.Model.Proto.DuelFishScore message, ProtoBuf.ProtoReader reader)
   {
-    int int_;
+    int number;
     int field;
     while ((field = reader.ReadFieldHeader()) > 0)
     {
@@ -282,8 +282,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         if (message == null)
           ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelFishScore(), reader);
-        int_ = reader.ReadInt32();
-        message.score = int_;
+        number = reader.ReadInt32();
+        message.score = number;
       }
       else
       {
@@ -372,7 +372,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   private static Assets.Code.Model.Proto.DuelOpponentCaughtFish Read(Assets.Code.Model.Proto.DuelOpponentCaughtFish message, ProtoBuf.ProtoReader reader)
   {
     ProtoBuf.SubItemToken token;
-    int int_;
+    int number;
     int fieldNumber;
     int field;
     while ((field = reader.ReadFieldHeader()) > 0)
@@ -389,8 +389,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         if (message == null)
           ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelOpponentCaughtFish(), reader);
-        int_ = reader.ReadInt32();
-        message.fishPoints = int_;
+        number = reader.ReadInt32();
+        message.fishPoints = number;
       }
       else if (field == 3)
       {
@@ -462,7 +462,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
   private static Assets.Code.Model.Proto.DuelRankingEntry Read(Assets.Code.Model.Proto.DuelRankingEntry message, ProtoBuf.ProtoReader reader)
   {
-    int int_;
+    int number;
     int field;
     while ((field = reader.ReadFieldHeader()) > 0)
     {
@@ -470,8 +470,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         if (message == null)
           ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRankingEntry(), reader);
-        int_ = reader.ReadInt32();
-        message.place = int_;
+        number = reader.ReadInt32();
+        message.place = number;
       }
       else if (field == 2)
       {
@@ -490,8 +490,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         if (message == null)
           ProtoBuf.ProtoReader.NoteObject(message = new Assets.Code.Model.Proto.DuelRankingEntry(), reader);
-        int_ = reader.ReadInt32();
-        message.points = int_;
+        number = reader.ReadInt32();
+        message.points = number;
       }
       else
       {
@@ -591,23 +591,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
   private static Assets.Code.Model.Proto.DuelResult Read(Assets.Code.Model.Proto.DuelResult value, ProtoBuf.ProtoReader reader)
   {
     // value is not used. The result depends only on the varint at the current position.
-    int int_ = reader.ReadInt32();
+    int number = reader.ReadInt32();
     // Holds the default only until the switch assigns it. An unmapped value throws before the
     // return.
     Assets.Code.Model.Proto.DuelResult duelResult1 = default(Assets.Code.Model.Proto.DuelResult);
-    switch (int_)
+    switch (number)
     {
       case 0:
-        duelResult1 = (Assets.Code.Model.Proto.DuelResult) 0;
+        duelResult1 = Assets.Code.Model.Proto.DuelResult.DUEL_WIN;
         break;
       case 1:
-        duelResult1 = (Assets.Code.Model.Proto.DuelResult) 1;
+        duelResult1 = Assets.Code.Model.Proto.DuelResult.DUEL_DRAW;
         break;
       case 2:
-        duelResult1 = (Assets.Code.Model.Proto.DuelResult) 2;
+        duelResult1 = Assets.Code.Model.Proto.DuelResult.DUEL_LOSE;
         break;
       default:
-        reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.DuelResult), int_);
+        reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.DuelResult), number);
         break;
     }
     return duelResult1;
