@@ -1,23 +1,23 @@
 using System;
 using System.Collections.Generic;
-using PBuffEvent = global::Assets.Code.Model.Proto.Content;
+using Content = global::Assets.Code.Model.Proto.Content;
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
-    static void Write(PBuffEvent.ShortEventRankingMsg obj, global::ProtoBuf.ProtoWriter dest) {
+    static void Write(Content.ShortEventRankingMsg obj, global::ProtoBuf.ProtoWriter dest) {
         global::System.Type type;
         type = obj.GetType();
         // Only the exact type is accepted; a derived instance throws here rather than being
         // written as its base and silently losing its extra members.
-        if ((type != typeof(PBuffEvent.ShortEventRankingMsg))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBuffEvent.ShortEventRankingMsg), type);
+        if ((type != typeof(Content.ShortEventRankingMsg))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Content.ShortEventRankingMsg), type);
         }
         global::ProtoBuf.SubItemToken token;
-        global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg> list;
+        global::System.Collections.Generic.List<Content.ShortEventRankingRewardMsg> list;
         // Field 1 is repeated. Each element gets its own header and length prefix, so an empty or
         // null list writes nothing and the reader sees the field as absent.
         list = obj.clanRewards;
         if ((list != null)) {
             for (int i = 0; (i < list.Count); i = (i + 1)) {
-                PBuffEvent.ShortEventRankingRewardMsg objValue;
+                Content.ShortEventRankingRewardMsg objValue;
                 objValue = list[i];
                 // WireType.String means length-delimited. Nested messages use it so the reader can
                 // find where each reward ends.
@@ -41,11 +41,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // Rewards use the same element layout as clanRewards under field 3, so the two lists stay
         // apart only by field number.
-        global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg> listValue;
+        global::System.Collections.Generic.List<Content.ShortEventRankingRewardMsg> listValue;
         listValue = obj.rewards;
         if ((listValue != null)) {
             for (int i = 0; (i < listValue.Count); i = (i + 1)) {
-                PBuffEvent.ShortEventRankingRewardMsg objValue;
+                Content.ShortEventRankingRewardMsg objValue;
                 objValue = listValue[i];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(objValue, dest);
@@ -82,7 +82,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     /// Fields may arrive in any order and any number of times. For scalars the last value read
     /// wins.
     /// </summary>
-    static PBuffEvent.ShortEventRankingMsg Read(PBuffEvent.ShortEventRankingMsg obj, global::ProtoBuf.ProtoReader source) {
+    static Content.ShortEventRankingMsg Read(Content.ShortEventRankingMsg obj, global::ProtoBuf.ProtoReader source) {
         int num;
         // ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends the
         // loop.
@@ -92,39 +92,39 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     // The instance is created lazily on the first field, so an empty message
                     // allocates only at the end.
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingMsg();
+                        obj = new Content.ShortEventRankingMsg();
                         // NoteObject registers the new instance with the reader right after
                         // creation and before any nested read, so reference tracking sees it in
                         // creation order.
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg> list;
+                    global::System.Collections.Generic.List<Content.ShortEventRankingRewardMsg> list;
                     list = obj.clanRewards;
                     if ((list == null)) {
-                        obj.clanRewards = list = new global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg>();
+                        obj.clanRewards = list = new global::System.Collections.Generic.List<Content.ShortEventRankingRewardMsg>();
                     }
                     int field;
                     // The current field number is kept so the loop below consumes only consecutive
                     // elements with that same number.
                     field = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg> localList;
+                        global::System.Collections.Generic.List<Content.ShortEventRankingRewardMsg> localList;
                         localList = list;
                         global::ProtoBuf.SubItemToken token;
                         // Each element is its own length-delimited sub-item and must be closed
                         // with EndSubItem before the next header is tried.
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        PBuffEvent.ShortEventRankingRewardMsg localValue;
+                        Content.ShortEventRankingRewardMsg localValue;
                         // A null target makes the nested Read build a fresh reward for every
                         // element, so elements never share an instance.
-                        localValue = ProtoSerializer.Read(((PBuffEvent.ShortEventRankingRewardMsg)(null)), source);
+                        localValue = ProtoSerializer.Read(((Content.ShortEventRankingRewardMsg)(null)), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         localList.Add(localValue);
                     } while (source.TryReadFieldHeader(field));
                     continue;
                 case 2:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingMsg();
+                        obj = new Content.ShortEventRankingMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string idValue;
@@ -140,30 +140,30 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 3:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingMsg();
+                        obj = new Content.ShortEventRankingMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg> rewardList;
+                    global::System.Collections.Generic.List<Content.ShortEventRankingRewardMsg> rewardList;
                     rewardList = obj.rewards;
                     if ((rewardList == null)) {
-                        obj.rewards = rewardList = new global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg>();
+                        obj.rewards = rewardList = new global::System.Collections.Generic.List<Content.ShortEventRankingRewardMsg>();
                     }
                     int field1;
                     field1 = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<PBuffEvent.ShortEventRankingRewardMsg> ashortEventRankingRewardMsgs;
+                        global::System.Collections.Generic.List<Content.ShortEventRankingRewardMsg> ashortEventRankingRewardMsgs;
                         ashortEventRankingRewardMsgs = rewardList;
                         global::ProtoBuf.SubItemToken token;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        PBuffEvent.ShortEventRankingRewardMsg shortEventRankingRewardMsg;
-                        shortEventRankingRewardMsg = ProtoSerializer.Read(((PBuffEvent.ShortEventRankingRewardMsg)(null)), source);
+                        Content.ShortEventRankingRewardMsg shortEventRankingRewardMsg;
+                        shortEventRankingRewardMsg = ProtoSerializer.Read(((Content.ShortEventRankingRewardMsg)(null)), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         ashortEventRankingRewardMsgs.Add(shortEventRankingRewardMsg);
                     } while (source.TryReadFieldHeader(field1));
                     continue;
                 case 4:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingMsg();
+                        obj = new Content.ShortEventRankingMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     bool showClanRankingValue;
@@ -174,7 +174,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 5:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingMsg();
+                        obj = new Content.ShortEventRankingMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     bool showRankingValue;
@@ -184,7 +184,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 6:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingMsg();
+                        obj = new Content.ShortEventRankingMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     bool showRankingInClanValue;
@@ -194,7 +194,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 7:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingMsg();
+                        obj = new Content.ShortEventRankingMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int topSizeValue;
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingMsg();
+                        obj = new Content.ShortEventRankingMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     // Unrecognised field numbers are stored on the object rather than skipped, so
@@ -217,7 +217,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         // A message with no fields still yields a registered, non-null instance with every flag
         // false.
         if ((obj == null)) {
-            obj = new PBuffEvent.ShortEventRankingMsg();
+            obj = new Content.ShortEventRankingMsg();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
@@ -226,11 +226,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     /// Field numbers here are the wire contract. Renumbering breaks data already written by either
     /// side.
     /// </summary>
-    static void Write(PBuffEvent.ShortEventRankingRewardMsg obj, global::ProtoBuf.ProtoWriter dest) {
+    static void Write(Content.ShortEventRankingRewardMsg obj, global::ProtoBuf.ProtoWriter dest) {
         global::System.Type type;
         type = obj.GetType();
-        if ((type != typeof(PBuffEvent.ShortEventRankingRewardMsg))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBuffEvent.ShortEventRankingRewardMsg), type);
+        if ((type != typeof(Content.ShortEventRankingRewardMsg))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Content.ShortEventRankingRewardMsg), type);
         }
         string strValue;
         if (obj.idSpecified) {
@@ -269,13 +269,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same rules as the ranking reader: lazy creation, flags set on presence, unknown fields kept.
     /// </summary>
-    static PBuffEvent.ShortEventRankingRewardMsg Read(PBuffEvent.ShortEventRankingRewardMsg obj, global::ProtoBuf.ProtoReader source) {
+    static Content.ShortEventRankingRewardMsg Read(Content.ShortEventRankingRewardMsg obj, global::ProtoBuf.ProtoReader source) {
         int num;
         while ((0 < (num = source.ReadFieldHeader()))) {
             switch (num) {
                 case 1:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingRewardMsg();
+                        obj = new Content.ShortEventRankingRewardMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string idValue;
@@ -287,7 +287,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 2:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingRewardMsg();
+                        obj = new Content.ShortEventRankingRewardMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int orderValue;
@@ -298,7 +298,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 3:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingRewardMsg();
+                        obj = new Content.ShortEventRankingRewardMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     bool rangeInPercentValue;
@@ -308,7 +308,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 4:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingRewardMsg();
+                        obj = new Content.ShortEventRankingRewardMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int rangeMaxValue;
@@ -318,7 +318,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 5:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingRewardMsg();
+                        obj = new Content.ShortEventRankingRewardMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string rewardIdValue;
@@ -330,7 +330,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventRankingRewardMsg();
+                        obj = new Content.ShortEventRankingRewardMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
@@ -338,25 +338,25 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            obj = new PBuffEvent.ShortEventRankingRewardMsg();
+            obj = new Content.ShortEventRankingRewardMsg();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
-    static void Write(PBuffEvent.ShortEventScheduleMsg obj, global::ProtoBuf.ProtoWriter dest) {
+    static void Write(Content.ShortEventScheduleMsg obj, global::ProtoBuf.ProtoWriter dest) {
         global::System.Type type;
         type = obj.GetType();
-        if ((type != typeof(PBuffEvent.ShortEventScheduleMsg))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBuffEvent.ShortEventScheduleMsg), type);
+        if ((type != typeof(Content.ShortEventScheduleMsg))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Content.ShortEventScheduleMsg), type);
         }
         global::ProtoBuf.SubItemToken token;
         // Each scheduled event is written as its own nested message under field 1, in list order,
         // and read back in the same order.
-        global::System.Collections.Generic.List<PBuffEvent.ScheduledShortEventMsg> eventList;
+        global::System.Collections.Generic.List<Content.ScheduledShortEventMsg> eventList;
         eventList = obj.events;
         if ((eventList != null)) {
             for (int i = 0; (i < eventList.Count); i = (i + 1)) {
-                PBuffEvent.ScheduledShortEventMsg objValue;
+                Content.ScheduledShortEventMsg objValue;
                 objValue = eventList[i];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(objValue, dest);
@@ -384,7 +384,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // startData has no Specified flag. A null reference alone decides whether field 5 is
         // written.
-        PBuffEvent.DateMsg dateValue;
+        Content.DateMsg dateValue;
         dateValue = obj.startData;
         if ((dateValue != null)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
@@ -395,36 +395,36 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
-    static PBuffEvent.ShortEventScheduleMsg Read(PBuffEvent.ShortEventScheduleMsg obj, global::ProtoBuf.ProtoReader source) {
+    static Content.ShortEventScheduleMsg Read(Content.ShortEventScheduleMsg obj, global::ProtoBuf.ProtoReader source) {
         int num;
         while ((0 < (num = source.ReadFieldHeader()))) {
             switch (num) {
                 case 1:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleMsg();
+                        obj = new Content.ShortEventScheduleMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    global::System.Collections.Generic.List<PBuffEvent.ScheduledShortEventMsg> list;
+                    global::System.Collections.Generic.List<Content.ScheduledShortEventMsg> list;
                     list = obj.events;
                     if ((list == null)) {
-                        obj.events = list = new global::System.Collections.Generic.List<PBuffEvent.ScheduledShortEventMsg>();
+                        obj.events = list = new global::System.Collections.Generic.List<Content.ScheduledShortEventMsg>();
                     }
                     int field;
                     field = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<PBuffEvent.ScheduledShortEventMsg> localList;
+                        global::System.Collections.Generic.List<Content.ScheduledShortEventMsg> localList;
                         localList = list;
                         global::ProtoBuf.SubItemToken token;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        PBuffEvent.ScheduledShortEventMsg localValue;
-                        localValue = ProtoSerializer.Read(((PBuffEvent.ScheduledShortEventMsg)(null)), source);
+                        Content.ScheduledShortEventMsg localValue;
+                        localValue = ProtoSerializer.Read(((Content.ScheduledShortEventMsg)(null)), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         localList.Add(localValue);
                     } while (source.TryReadFieldHeader(field));
                     continue;
                 case 2:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleMsg();
+                        obj = new Content.ShortEventScheduleMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string idValue;
@@ -436,7 +436,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 3:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleMsg();
+                        obj = new Content.ShortEventScheduleMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int lengthInDaysValue;
@@ -446,7 +446,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 4:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleMsg();
+                        obj = new Content.ShortEventScheduleMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int repeatCountValue;
@@ -456,20 +456,20 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 5:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleMsg();
+                        obj = new Content.ShortEventScheduleMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     // The field is opened as a sub-item before the nested Read, so the date reader
                     // stops at its own end and does not consume the schedule's remaining fields.
                     global::ProtoBuf.SubItemToken dateToken;
                     dateToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    PBuffEvent.DateMsg dateResult;
+                    Content.DateMsg dateResult;
                     // The existing startData is passed in, so a repeated field 5 merges into the
                     // same date instead of replacing it, following protobuf's rule for repeated
                     // singular messages.
                     dateResult = ProtoSerializer.Read(obj.startData, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(dateToken, source);
-                    PBuffEvent.DateMsg startDataValue;
+                    Content.DateMsg startDataValue;
                     startDataValue = dateResult;
                     // The nested Read never returns null, so this assignment always happens. It
                     // matters only the first time, when startData was null.
@@ -479,7 +479,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleMsg();
+                        obj = new Content.ShortEventScheduleMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
@@ -489,16 +489,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         // An empty schedule still returns a non-null instance whose events list is left as the
         // model constructed it.
         if ((obj == null)) {
-            obj = new PBuffEvent.ShortEventScheduleMsg();
+            obj = new Content.ShortEventScheduleMsg();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
-    static void Write(PBuffEvent.ShortEventScheduleRangeMsg obj, global::ProtoBuf.ProtoWriter dest) {
+    static void Write(Content.ShortEventScheduleRangeMsg obj, global::ProtoBuf.ProtoWriter dest) {
         global::System.Type type;
         type = obj.GetType();
-        if ((type != typeof(PBuffEvent.ShortEventScheduleRangeMsg))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBuffEvent.ShortEventScheduleRangeMsg), type);
+        if ((type != typeof(Content.ShortEventScheduleRangeMsg))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Content.ShortEventScheduleRangeMsg), type);
         }
         // duration, startDay and startSecond are three independent optional varints. A range with
         // only some of them set is written and read as such.
@@ -520,13 +520,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     /// Field order on the wire does not matter here. Each case sets its value and flag no matter
     /// what was read before it.
     /// </summary>
-    static PBuffEvent.ShortEventScheduleRangeMsg Read(PBuffEvent.ShortEventScheduleRangeMsg obj, global::ProtoBuf.ProtoReader source) {
+    static Content.ShortEventScheduleRangeMsg Read(Content.ShortEventScheduleRangeMsg obj, global::ProtoBuf.ProtoReader source) {
         int num;
         while ((0 < (num = source.ReadFieldHeader()))) {
             switch (num) {
                 case 1:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleRangeMsg();
+                        obj = new Content.ShortEventScheduleRangeMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int durationValue;
@@ -536,7 +536,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 2:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleRangeMsg();
+                        obj = new Content.ShortEventScheduleRangeMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int startDayValue;
@@ -546,7 +546,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 3:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleRangeMsg();
+                        obj = new Content.ShortEventScheduleRangeMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int startSecondValue;
@@ -556,7 +556,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventScheduleRangeMsg();
+                        obj = new Content.ShortEventScheduleRangeMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
@@ -564,16 +564,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            obj = new PBuffEvent.ShortEventScheduleRangeMsg();
+            obj = new Content.ShortEventScheduleRangeMsg();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
-    static void Write(PBuffEvent.ShortEventTargetRefMsg obj, global::ProtoBuf.ProtoWriter dest) {
+    static void Write(Content.ShortEventTargetRefMsg obj, global::ProtoBuf.ProtoWriter dest) {
         global::System.Type type;
         type = obj.GetType();
-        if ((type != typeof(PBuffEvent.ShortEventTargetRefMsg))) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBuffEvent.ShortEventTargetRefMsg), type);
+        if ((type != typeof(Content.ShortEventTargetRefMsg))) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Content.ShortEventTargetRefMsg), type);
         }
         string strValue;
         // id and targetType are both optional strings with the same rule: written only when
@@ -598,13 +598,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     /// Unknown fields are kept here too, so new target attributes survive being read and written
     /// back by this model.
     /// </summary>
-    static PBuffEvent.ShortEventTargetRefMsg Read(PBuffEvent.ShortEventTargetRefMsg obj, global::ProtoBuf.ProtoReader source) {
+    static Content.ShortEventTargetRefMsg Read(Content.ShortEventTargetRefMsg obj, global::ProtoBuf.ProtoReader source) {
         int num;
         while ((0 < (num = source.ReadFieldHeader()))) {
             switch (num) {
                 case 1:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventTargetRefMsg();
+                        obj = new Content.ShortEventTargetRefMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string idValue;
@@ -616,7 +616,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 2:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventTargetRefMsg();
+                        obj = new Content.ShortEventTargetRefMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string targetTypeValue;
@@ -630,7 +630,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if ((obj == null)) {
-                        obj = new PBuffEvent.ShortEventTargetRefMsg();
+                        obj = new Content.ShortEventTargetRefMsg();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
@@ -638,7 +638,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            obj = new PBuffEvent.ShortEventTargetRefMsg();
+            obj = new Content.ShortEventTargetRefMsg();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
