@@ -238,8 +238,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                             reader.ThrowEnumException(typeof(Assets.Code.Model.Proto.OfferedBundle.Type), val);
                             break;
                     }
-                    _Type = _Type;
-                    obj.type = _Type;;
+                    obj.type = _Type;
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.OfferedBundle(), reader);
@@ -414,8 +413,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                             reader.ThrowEnumException(typeof(Assets.Code.Model.Proto.OpenClanChestReply.Status), val);
                             break;
                     }
-                    _Status = _Status;
-                    obj.status = _Status;;
+                    obj.status = _Status;
                     break;
                 case 2:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.OpenClanChestReply(), reader);
